@@ -1,0 +1,60 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+
+namespace odxLib
+{
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOLS", "", (bool)(true), (bool)(false), (bool)(false))]
+	public partial class PROTOCOLS : global::odxLib.XmlCommonBase
+	{
+		protected global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL> m_PROTOCOL;
+
+		protected override void Init()
+		{
+			m_PROTOCOL = new global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL>("", "", (long)(1), (long)(-1), (bool)(false));
+		}
+		/// <summary>
+		/// Each PROTOCOL is cloned in order, so the copy holds separate items in the same sequence.
+		/// An empty list gives an empty copy.
+		/// </summary>
+		public override object Clone()
+		{
+			global::odxLib.PROTOCOLS o = new global::odxLib.PROTOCOLS(_elementName);
+			foreach (global::odxLib.PROTOCOL u in (global::LiquidTechnologies.Runtime.XmlTemplatedCollectionBase<global::odxLib.PROTOCOL>)(m_PROTOCOL))
+			{
+				((global::LiquidTechnologies.Runtime.XmlTemplatedCollectionBase<global::odxLib.PROTOCOL>)(o.m_PROTOCOL)).Add((global::odxLib.PROTOCOL)(((global::LiquidTechnologies.Runtime.XmlObjectBase)(u)).Clone()));
+			}
+			return o;
+		}
+		protected override string TargetNamespace
+		{
+			get
+			{
+				return "";
+			}
+		}
+		/// <summary>
+		/// The property is get-only, so callers add or remove items on this collection rather than
+		/// replacing it.
+		/// </summary>
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0))]
+		public global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL> PROTOCOL
+		{
+			get
+			{
+				return m_PROTOCOL;
+			}
+		}
+		public override string Namespace
+		{
+			get
+			{
+				return "";
+			}
+		}
+		public override LiquidTechnologies.Runtime.XmlObjectBase GetBase()
+		{
+			return this;
+		}
+	}
+}
