@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -17,6 +17,17 @@ namespace odxLib
         {
             if (true)
                 Init();
+        }
+
+        /// <summary>The object takes the given element name before Init runs.</summary>
+        protected XmlCommonBase(string elementName)
+        {
+            _elementName = elementName;
+            Init();
+        }
+
+        protected XmlCommonBase(string elementName, System.Xml.XmlNamespaceManager namespaceManager) : this(elementName)
+        {
         }
     }
 
@@ -43,6 +54,8 @@ namespace odxLib
     ]
     public partial class ACCESS_LEVEL : XmlCommonBase
     {
+        public ACCESS_LEVEL() : base() { }
+        public ACCESS_LEVEL(string elementName) : base(elementName) { }
         protected uint m_VALUE;
         protected DESCRIPTION m_DESC;
         protected ACCESS_LEVEL_Choice m_ACCESS_LEVEL_Choice;

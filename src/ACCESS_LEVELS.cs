@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ACCESS-LEVELS", "", true, false, false)]
     public partial class ACCESS_LEVELS : XmlCommonBase
     {
+        public ACCESS_LEVELS() : base() { }
+        public ACCESS_LEVELS(string elementName) : base(elementName) { }
         protected override void Init()
         {
             // The collection is created once here and the property has no setter, so callers

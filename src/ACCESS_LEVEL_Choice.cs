@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ACCESS-LEVEL_Choice", "", false, false, false)]
     public partial class ACCESS_LEVEL_Choice : XmlCommonBase
     {
+        public ACCESS_LEVEL_Choice() : base() { }
+        public ACCESS_LEVEL_Choice(string elementName) : base(elementName) { }
         /// <summary>
         /// Both members start unset and the selection marker is empty, so a new instance reports no
         /// chosen member.

@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDRDEF-FILTER", "", true, true, false)]
     public partial class ADDRDEF_FILTER : XmlCommonBase, IFILTER
     {
+        public ADDRDEF_FILTER() : base() { }
+        public ADDRDEF_FILTER(string elementName) : base(elementName) { }
         /// <summary>
         /// Both bounds start as BinaryData.Empty rather than null, so the getters return a value on
         /// a new instance.

@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADDRDEF-PHYS-SEGMENT", "", true, true, false)]
 	public partial class ADDRDEF_PHYS_SEGMENT : LiquidTechnologies.Runtime.XmlCommonBase, IPHYS_SEGMENT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+		public ADDRDEF_PHYS_SEGMENT() : base() { }
+		public ADDRDEF_PHYS_SEGMENT(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -8,6 +8,8 @@ using LiquidTechnologies.Runtime;
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUT-METHODS", "", true, false, false)]
     public partial class AUT_METHODS : XmlCommonBase
     {
+        public AUT_METHODS() : base() { }
+        public AUT_METHODS(string elementName) : base(elementName) { }
         // Private declarations
         protected XmlSimpleTypeCollection<string> m_AUT_METHOD;
 

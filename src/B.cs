@@ -8,6 +8,8 @@ using LiquidTechnologies.Runtime;
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "b", "", false, true, false)]
     public partial class B : XmlCommonBase, IInline
     {
+        public B() : base() { }
+        public B(string elementName) : base(elementName) { }
         // Private declarations
         protected XmlObjectCollection<Inline_Type> m_InlineData;
         protected string _validElement;

@@ -2,11 +2,13 @@ namespace odxLib
 {
   using System;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "BASE-VARIANT", "", true, true, false)]
   public partial class BASE_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
   {
+    public BASE_VARIANT() : base() { }
+    public BASE_VARIANT(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;

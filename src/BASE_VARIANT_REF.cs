@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequenced, XmlObjectBase.XmlElementType.ComplexType, "BASE-VARIANT-REF", "", true, true, false )]
 	public partial class BASE_VARIANT_REF : XmlCommonBase , IPARENT_REF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+		public BASE_VARIANT_REF() : base() { }
+		public BASE_VARIANT_REF(string elementName) : base(elementName) { }
 		protected string m_ID_REF;
 		protected string m_DOCREF;
 		protected Enumerations.DOCTYPE? m_DOCTYPE;
@@ -196,6 +198,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequenced, XmlObjectBase.XmlElementType.ComplexType, "BASE-VARIANTS", "", true, false, false )]
 	public partial class BASE_VARIANTS : XmlCommonBase
 	{
+	public BASE_VARIANTS() : base() { }
+	public BASE_VARIANTS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<BASE_VARIANT> m_BASE_VARIANT;
 
 		protected override void Init()

@@ -20,6 +20,8 @@ namespace odxLib {
     // Element info: (Element: True, Type: ClassExplicitSeq (PARAMS), Name: PARAMS, Form:, Has minOccurs/MaxOccurs Info: False, Use Line Info: True, Collapse??: False, Is Derived: False)
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementSequence, XmlObjectBase.XmlElementType.XmlElementGlobal, "BASIC-STRUCTURE", "", true, true, false)] // This class represents the XML element "BASIC-STRUCTURE"
     public partial class BASIC_STRUCTURE : XmlCommonBase, IBASIC_STRUCTURE, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable, ICOMPLEX_DOP, IDOP_BASE {
+        public BASIC_STRUCTURE() : base() { }
+        public BASIC_STRUCTURE(string elementName) : base(elementName) { }
         
         // Instance variables
         protected string m_ID;

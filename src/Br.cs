@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GroupChoice, XmlObjectBase.XmlElementType.ElementNamespaceQualified, "br", "", true, false, false)]
 	public partial class Br : XmlCommonBase
 	{
+		public Br() : base() { }
+		public Br(string elementName) : base(elementName) { }
 		protected ElementCol	m_AnyElement=null;
 
 	    protected string _validElement;

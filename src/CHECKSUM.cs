@@ -14,6 +14,8 @@ namespace odxLib;
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "CHECKSUM", "", true, false, false)]
 public partial class CHECKSUM:
 	XmlCommonBase {
+		public CHECKSUM() : base() { }
+		public CHECKSUM(string elementName) : base(elementName) { }
 
 	#region Data Members
 
@@ -316,7 +318,7 @@ public partial class CHECKSUM:
 		aStUEtmXs199lKscb6.VM3F4A7a56vIjnX1J5.jPt0XjrzhXjGy();
 	}
 	[MethodImpl(NoInlining)]
-	internal static void InvokeInit(object o) => ((LiquidTechnologies.Runtime.XmlGeneratedClass)o).Init();
+	internal static void InvokeInit(object o) => ((CHECKSUM)o).Init();
 	[MethodImpl(NoInlining)]
 	internal static bool AlwaysTrue() => true;
 	[MethodImpl(NoInlining)]

@@ -5,6 +5,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CODED-CONST", "", true, true, false)]
     public partial class CODED_CONST : XmlCommonBase, IPOSITIONABLE_PARAM
     {
+        public CODED_CONST() : base() { }
+        public CODED_CONST(string elementName) : base(elementName) { }
         protected string m_OID;
         protected string m_SEMANTIC;
         protected string m_SHORT_NAME;

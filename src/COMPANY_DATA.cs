@@ -10,6 +10,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-DATA", "", true, false, false)]
     public partial class COMPANY_DATA : XmlCommonBase
     {
+        public COMPANY_DATA() : base() { }
+        public COMPANY_DATA(string elementName) : base(elementName) { }
         //
         // Fields for Attribute properties
         //

@@ -11,6 +11,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPANY-DATAS", "", true, false, false)]
     public partial class COMPANY_DATAS : XmlCommonBase
     {
+        public COMPANY_DATAS() : base() { }
+        public COMPANY_DATAS(string elementName) : base(elementName) { }
         //
         // Fields for Collections
         //

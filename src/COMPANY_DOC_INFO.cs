@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #pragma warning restore 618
 #pragma warning restore 162
 
@@ -46,7 +46,7 @@ namespace odxLib
 			// The mandatory link starts as a new empty ODXLINK, named with the same key the setter
 			// uses, so it is not null after construction. Its content must still be set before
 			// serializing.
-			m_COMPANY_DATA_REF = new ODXLINK(Strings.Get(17138));
+			m_COMPANY_DATA_REF = new ODXLINK(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17138));
 			// Optional members start null, which marks their element as absent.
 			m_TEAM_MEMBER_REF = null;
 			m_DOC_LABEL = null;
@@ -134,7 +134,7 @@ namespace odxLib
 				{
 					// The assigned object is renamed so it serializes under this element's name,
 					// whatever name it was built with.
-					SetElementName(value, Strings.Get(17138));
+					SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17138));
 				}
 				m_COMPANY_DATA_REF = value;
 			}
@@ -162,7 +162,7 @@ namespace odxLib
 					m_TEAM_MEMBER_REF = null;
 					return;
 				}
-				SetElementName(value, Strings.Get(17210));
+				SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17210));
 				m_TEAM_MEMBER_REF = value;
 			}
 		}
@@ -214,7 +214,7 @@ namespace odxLib
 					m_SDGS = null;
 					return;
 				}
-				SetElementName(value, Strings.Get(8526));
+				SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(8526));
 				m_SDGS = value;
 			}
 		}

@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 #pragma warning restore 618
 #pragma warning restore 162
 
@@ -44,7 +44,7 @@ namespace odxLib
 		{
 			// The bounds 1 and -1 give the one-or-more rule for entries: at least one is required
 			// and no upper limit is set.
-			m_COMPANY_DOC_INFO = new XmlObjectCollection<COMPANY_DOC_INFO>(Strings.Get(784), "", 1, -1, false);
+			m_COMPANY_DOC_INFO = new XmlObjectCollection<COMPANY_DOC_INFO>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(784), "", 1, -1, false);
 		}
 
 		/// <summary>

@@ -10,6 +10,8 @@ namespace odxLib
 	"COMPANY-REVISION-INFO", "", true, false, false)]
 	public partial class COMPANY_REVISION_INFO : XmlCommonBase
 	{
+		public COMPANY_REVISION_INFO() : base() { }
+		public COMPANY_REVISION_INFO(string elementName) : base(elementName) { }
 		protected ODXLINK m_COMPANY_DATA_REF = default;
 		protected string m_REVISION_LABEL = default;
 		protected string m_STATE = default;

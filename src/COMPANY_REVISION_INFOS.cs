@@ -10,6 +10,8 @@ namespace odxLib
 	"COMPANY-REVISION-INFOS", "", true, false, false)]
 	public partial class COMPANY_REVISION_INFOS : XmlCommonBase
 	{
+		public COMPANY_REVISION_INFOS() : base() { }
+		public COMPANY_REVISION_INFOS(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<COMPANY_REVISION_INFO> m_COMPANY_REVISION_INFO = default;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()

@@ -10,6 +10,8 @@ namespace odxLib
 	"COMPANY-SPECIFIC-INFO", "", true, false, false)]
 	public partial class COMPANY_SPECIFIC_INFO : XmlCommonBase
 	{
+		public COMPANY_SPECIFIC_INFO() : base() { }
+		public COMPANY_SPECIFIC_INFO(string elementName) : base(elementName) { }
 		protected RELATED_DOCS m_RELATED_DOCS = default;
 		protected SDGS m_SDGS = default;
 		[MethodImpl(MethodImplOptions.NoInlining)]

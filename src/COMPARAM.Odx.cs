@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.ClassType, "COMPARAM", "", true, false, false)]
 	public class COMPARAM : XmlCommonBase
 	{
+		public COMPARAM() : base() { }
+		public COMPARAM(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_PARAM_CLASS;

@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-SPEC", "", true, true, false)]
 	public partial class COMPARAM_SPEC : XmlCommonBase, IODX_CATEGORY, XmlObjectInterface, global::System.ICloneable
 	{
+		public COMPARAM_SPEC() : base() { }
+		public COMPARAM_SPEC(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -7,6 +7,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPLEX-DOP", "", true, true, false)]
 	public partial class COMPLEX_DOP : XmlCommonBase, ICOMPLEX_DOP, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDOP_BASE
 	{
+		public COMPLEX_DOP() : base() { }
+		public COMPLEX_DOP(string elementName) : base(elementName) { }
 		protected System.String m_ID;
 
 		protected System.String m_OID;

@@ -7,6 +7,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPU-CONST", "", true, false, false)]
 	public partial class COMPU_CONST : XmlCommonBase
 	{
+		public COMPU_CONST() : base() { }
+		public COMPU_CONST(string elementName) : base(elementName) { }
 		protected System.String m_V;
 
 		protected VT m_VT;

@@ -129,26 +129,23 @@ namespace odxLib
             string ClassIdentifier, LtType;
 
             //Determine class to construct
-            if (xmlParent.GetAttribute("id") == "")
+            if (StringEquals(GetElementType(xmlParent), ""))
             {
-                // GetAttribute returns "" both for a missing id and for id="", so both cases take
-                // this branch. Here the local name and namespace URI select the class, so the
+                // Without an xsi:type the local name and namespace URI select the class, so the
                 // element's prefix plays no part.
                 ClassIdentifier = xmlParent.LocalName;
                 LtType = xmlParent.NamespaceURI;
             }
             else
             {
-                // With an id, the id value and the qualified name are passed instead, and Name
-                // keeps any prefix. For example "p:X" and "X" reach the helper as different
-                // strings.
-                ClassIdentifier = xmlParent.GetAttribute("id");
-                LtType = xmlParent.Name;
+                // With an xsi:type, the type's name and namespace select the class instead.
+                ClassIdentifier = (string)GetElementType(xmlParent);
+                LtType = (string)GetElementTypeNamespaceUri(xmlParent);
             }
 
             // The `as` cast turns a created object that is not an XmlObjectBase into null. Such an
             // object ends up at the exception below just like an unknown class.
-            retVal = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(SFaZvu48U, ClassIdentifier, LtType, context) as LiquidTechnologies.Runtime.XmlObjectBase;
+            retVal = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap01, ClassIdentifier, LtType, context) as LiquidTechnologies.Runtime.XmlObjectBase;
             if (retVal == null)
             {
                 // Unlike the typed factories below, this entry point throws rather than returning
@@ -173,7 +170,7 @@ namespace odxLib
             IBASIC_STRUCTURE o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 // The default object is returned without reading anything else from xmlParent, so
@@ -184,7 +181,7 @@ namespace odxLib
             // This returns null when no class matches or when the created object does not
             // implement IBASIC_STRUCTURE. No exception is raised here, so callers must check for
             // null.
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(RojPGCXQN, LtType, xmlParent.Name, context) as IBASIC_STRUCTURE;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap02, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IBASIC_STRUCTURE;
             IBASIC_STRUCTURE retVal = o;
             return retVal;
         }
@@ -200,7 +197,7 @@ namespace odxLib
             ICOMPLEX_DOP o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new COMPLEX_DOP();
@@ -208,7 +205,7 @@ namespace odxLib
 
             // The lookups run in a fixed order and the first non-null result wins. The
             // basic-structure lookup is tried first, then the field lookup, and this type's own
-            // table only when both return null. The id is known to be non-empty here, so the
+            // table only when both return null. The type is known to be non-empty here, so the
             // nested factories never take their default branch. Each returns either a looked-up
             // object or null. A null passes the direct cast unchanged and lets the next step run.
             // A non-null object that does not implement ICOMPLEX_DOP makes the cast throw
@@ -218,7 +215,7 @@ namespace odxLib
             if (o == null)
                 o = (ICOMPLEX_DOP)IFIELDCreateObject(xmlParent, context);
             if (o == null)
-                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(W1S1SoSdF, LtType, xmlParent.Name, context) as ICOMPLEX_DOP;
+                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap03, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as ICOMPLEX_DOP;
             ICOMPLEX_DOP retVal = o;
             return retVal;
         }
@@ -234,14 +231,14 @@ namespace odxLib
             IDIAG_CODED_TYPE o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new DIAG_CODED_TYPE();
             }
 
             // A miss returns null rather than throwing.
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(pTdt6LJTX, LtType, xmlParent.Name, context) as IDIAG_CODED_TYPE;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap04, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IDIAG_CODED_TYPE;
             IDIAG_CODED_TYPE retVal = o;
             return retVal;
         }
@@ -257,14 +254,14 @@ namespace odxLib
             IDIAG_COMM o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new DIAG_COMM();
             }
 
             // A miss returns null rather than throwing.
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(SOfaPhweS, LtType, xmlParent.Name, context) as IDIAG_COMM;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap05, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IDIAG_COMM;
             IDIAG_COMM retVal = o;
             return retVal;
         }
@@ -280,7 +277,7 @@ namespace odxLib
             IDIAG_LAYER o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new DIAG_LAYER();
@@ -292,7 +289,7 @@ namespace odxLib
             if (o == null)
                 o = (IDIAG_LAYER)IHIERARCHY_ELEMENTCreateObject(xmlParent, context);
             if (o == null)
-                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(sbK6msoCn, LtType, xmlParent.Name, context) as IDIAG_LAYER;
+                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap06, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IDIAG_LAYER;
             IDIAG_LAYER retVal = o;
             return retVal;
         }
@@ -308,7 +305,7 @@ namespace odxLib
             IDOP_BASE o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new DOP_BASE();
@@ -316,11 +313,11 @@ namespace odxLib
 
             // This delegates to the complex-DOP chain, so the full order is basic structure,
             // field, complex DOP, then this type's own table. Reordering any step changes which
-            // class wins when more than one table knows the same id.
+            // class wins when more than one table knows the same type.
             if (o == null)
                 o = (IDOP_BASE)ICOMPLEX_DOPCreateObject(xmlParent, context);
             if (o == null)
-                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(V5JFaUZfM, LtType, xmlParent.Name, context) as IDOP_BASE;
+                o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap07, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IDOP_BASE;
             IDOP_BASE retVal = o;
             return retVal;
         }
@@ -336,14 +333,14 @@ namespace odxLib
             IFIELD o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new FIELD();
             }
 
             // A null here lets the complex-DOP chain fall through to its next lookup.
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(QpSKuJkqt, LtType, xmlParent.Name, context) as IFIELD;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap08, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IFIELD;
             IFIELD retVal = o;
             return retVal;
         }
@@ -359,13 +356,13 @@ namespace odxLib
             IFILTER o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new FILTER();
             }
 
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(zdeHJnN2D, LtType, xmlParent.Name, context) as IFILTER;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap09, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IFILTER;
             IFILTER retVal = o;
             return retVal;
         }
@@ -381,13 +378,13 @@ namespace odxLib
             IFLASHDATA o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new FLASHDATA();
             }
 
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(JpVCPjJns, LtType, xmlParent.Name, context) as IFLASHDATA;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap10, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IFLASHDATA;
             IFLASHDATA retVal = o;
             return retVal;
         }
@@ -403,13 +400,13 @@ namespace odxLib
             IFlow o = null;
 
             //Determine class to construct
-            string LtType = xmlParent.GetAttribute("id");
+            string LtType = (string)GetElementType(xmlParent);
             if (LtType == "")
             {
                 return new Flow();
             }
 
-            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(eJ1Dh4pMU, LtType, xmlParent.Name, context) as IFlow;
+            o = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap11, LtType, (string)GetElementTypeNamespaceUri(xmlParent), context) as IFlow;
             IFlow retVal = o;
             return retVal;
         }

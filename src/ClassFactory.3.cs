@@ -22,15 +22,15 @@ namespace odxLib
 			// A cast to string lets null through unchanged, so a missing type reference reaches
 			// the check below as null. A non-string value would throw InvalidCastException at this
 			// point.
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
+			string typeRef = (string)GetElementType(xmlParent);
 			// When no derived type is named, the base class is built directly. In that case the
 			// runtime helper is never called and nothing else is read from xmlParent.
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			if (StringEquals(typeRef, ""))
 				return new HIERARCHY_ELEMENT();
 			// The "as" cast turns a created object that does not implement IHIERARCHY_ELEMENT into
 			// null instead of throwing. Callers must therefore be ready for a null return when the
 			// named derived type is unexpected.
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(yxBqaQPNo, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IHIERARCHY_ELEMENT;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap12, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IHIERARCHY_ELEMENT;
 		}
 
 		/// <summary>
@@ -45,10 +45,10 @@ namespace odxLib
 			// Same steps as IHIERARCHY_ELEMENTCreateObject. Only the default class, the first
 			// CreateObject argument and the target interface differ, and those three must stay
 			// matched to each other.
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new INFO_COMPONENT();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(PKUE6JrER, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IINFO_COMPONENT;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap13, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IINFO_COMPONENT;
 		}
 
 		/// <summary>
@@ -60,10 +60,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IInline IInlineCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new Inline();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(fkBXntlmO, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IInline;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap14, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IInline;
 		}
 
 		/// <summary>
@@ -75,10 +75,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static ILOGICAL_LINK ILOGICAL_LINKCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new LOGICAL_LINK();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(agDvviDOh, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as ILOGICAL_LINK;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap15, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as ILOGICAL_LINK;
 		}
 
 		/// <summary>
@@ -90,10 +90,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IODX_CATEGORY IODX_CATEGORYCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new ODX_CATEGORY();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(r2ONqJvGd, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IODX_CATEGORY;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap16, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IODX_CATEGORY;
 		}
 
 		/// <summary>
@@ -107,18 +107,18 @@ namespace odxLib
 		{
 			// Unlike the other factories in this class, a named derived type here can pass through
 			// two lookups, so the step order below decides which object is returned.
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new PARAM();
 			// PARAM alone tries this lookup before the generic helper. The direct cast throws
 			// InvalidCastException if the lookup returns an object that is not an IPARAM. Only a
 			// null result falls through to the next step.
-			IPARAM retVal = (IPARAM)RtsZNDk6jGIAHiV5pr(xmlParent, context);
+			IPARAM retVal = (IPARAM)CreatePositionableParam(xmlParent, context);
 			// The generic helper runs only when the first lookup yields null. Any non-null result
 			// from the first lookup wins, even if the helper could resolve the same type
 			// reference.
 			if (retVal == null)
-				retVal = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(cr0xyD7Hn, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IPARAM;
+				retVal = LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap17, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IPARAM;
 			return retVal;
 		}
 
@@ -131,10 +131,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IPARENT_REF IPARENT_REFCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new PARENT_REF();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(lfOTsBiyg, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IPARENT_REF;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap18, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IPARENT_REF;
 		}
 
 		/// <summary>
@@ -146,10 +146,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IPHYS_SEGMENT IPHYS_SEGMENTCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new PHYS_SEGMENT();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(wgJUcSUE4, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IPHYS_SEGMENT;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap19, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IPHYS_SEGMENT;
 		}
 
 		/// <summary>
@@ -161,10 +161,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IPOSITIONABLE_PARAM IPOSITIONABLE_PARAMCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new POSITIONABLE_PARAM();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(tauuD3snN, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IPOSITIONABLE_PARAM;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap20, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IPOSITIONABLE_PARAM;
 		}
 
 		/// <summary>
@@ -176,10 +176,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static IRESPONSE IRESPONSECreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new RESPONSE();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(a1y83Tydi, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as IRESPONSE;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap21, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as IRESPONSE;
 		}
 
 		/// <summary>
@@ -191,10 +191,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static ISPECIAL_DATA ISPECIAL_DATACreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new SPECIAL_DATA();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(jC1Wlql9q, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as ISPECIAL_DATA;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap22, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as ISPECIAL_DATA;
 		}
 
 		/// <summary>
@@ -206,10 +206,10 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static ITARGET_ADDR_OFFSET ITARGET_ADDR_OFFSETCreateObject(System.Xml.XmlElement xmlParent, LiquidTechnologies.Runtime.SerializationContext context)
 		{
-			string typeRef = (string)nXT08N3JQ8WPMEeD6F(xmlParent);
-			if (xZFsVvLSZkgPa7rFLX(typeRef, ""))
+			string typeRef = (string)GetElementType(xmlParent);
+			if (StringEquals(typeRef, ""))
 				return new TARGET_ADDR_OFFSET();
-			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(n1dJwMLtw, typeRef, (string)CL4s73oXpXaSW9aFuQ(xmlParent), context) as ITARGET_ADDR_OFFSET;
+			return LiquidTechnologies.Runtime.ClassFactoryHelper.CreateObject(typeMap23, typeRef, (string)GetElementTypeNamespaceUri(xmlParent), context) as ITARGET_ADDR_OFFSET;
 		}
 
 		/// <summary>

@@ -56,5 +56,56 @@ namespace odxLib
 		private static Dictionary<string, Dictionary<string, Type>> typeMap22 = null;
 
 		private static Dictionary<string, Dictionary<string, Type>> typeMap23 = null;
+
+		/// <summary>
+		/// Fills each table once. typeMap01 gives the class of each root element name (ODX is read
+		/// into ODXA, whose MODEL-VERSION accepts 2.0.1); the others give, for each xsi:type name,
+		/// the class of that name that implements the factory's interface.
+		/// </summary>
+		static ClassFactory()
+		{
+			typeMap01 = CreateTypeMap(typeof(LiquidTechnologies.Runtime.XmlObjectBase));
+			typeMap01[""]["ODX"] = typeof(ODXA);
+			typeMap02 = CreateTypeMap(typeof(IBASIC_STRUCTURE));
+			typeMap03 = CreateTypeMap(typeof(ICOMPLEX_DOP));
+			typeMap04 = CreateTypeMap(typeof(IDIAG_CODED_TYPE));
+			typeMap05 = CreateTypeMap(typeof(IDIAG_COMM));
+			typeMap06 = CreateTypeMap(typeof(IDIAG_LAYER));
+			typeMap07 = CreateTypeMap(typeof(IDOP_BASE));
+			typeMap08 = CreateTypeMap(typeof(IFIELD));
+			typeMap09 = CreateTypeMap(typeof(IFILTER));
+			typeMap10 = CreateTypeMap(typeof(IFLASHDATA));
+			typeMap11 = CreateTypeMap(typeof(IFlow));
+			typeMap12 = CreateTypeMap(typeof(IHIERARCHY_ELEMENT));
+			typeMap13 = CreateTypeMap(typeof(IINFO_COMPONENT));
+			typeMap14 = CreateTypeMap(typeof(IInline));
+			typeMap15 = CreateTypeMap(typeof(ILOGICAL_LINK));
+			typeMap16 = CreateTypeMap(typeof(IODX_CATEGORY));
+			typeMap17 = CreateTypeMap(typeof(IPARAM));
+			typeMap18 = CreateTypeMap(typeof(IPARENT_REF));
+			typeMap19 = CreateTypeMap(typeof(IPHYS_SEGMENT));
+			typeMap20 = CreateTypeMap(typeof(IPOSITIONABLE_PARAM));
+			typeMap21 = CreateTypeMap(typeof(IRESPONSE));
+			typeMap22 = CreateTypeMap(typeof(ISPECIAL_DATA));
+			typeMap23 = CreateTypeMap(typeof(ITARGET_ADDR_OFFSET));
+		}
+
+		/// <summary>The classes of real elements that derive from or implement the type, by namespace and then element name.</summary>
+		private static Dictionary<string, Dictionary<string, Type>> CreateTypeMap(Type baseType)
+		{
+			Dictionary<string, Dictionary<string, Type>> map = new Dictionary<string, Dictionary<string, Type>>();
+			map[""] = new Dictionary<string, Type>();
+			foreach (Type t in typeof(ClassFactory).Assembly.GetTypes())
+			{
+				LiquidTechnologies.Runtime.XmlObjectInfoAttribute info = (LiquidTechnologies.Runtime.XmlObjectInfoAttribute)Attribute.GetCustomAttribute(t, typeof(LiquidTechnologies.Runtime.XmlObjectInfoAttribute), false);
+				if (info == null || t.IsAbstract || !baseType.IsAssignableFrom(t) || info.XmlElementType != LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)
+					continue;
+				string ns = info.Namespace ?? "";
+				if (!map.ContainsKey(ns))
+					map[ns] = new Dictionary<string, Type>();
+				map[ns][info.ElementName] = t;
+			}
+			return map;
+		}
 	}
 }

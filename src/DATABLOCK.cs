@@ -1,12 +1,14 @@
 using System.ComponentModel;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib {
 	#region========== DATABLOCK class ==========
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATABLOCK", "", true, false, false)]
 	public partial class DATABLOCK : XmlCommonBase {
+		public DATABLOCK() : base() { }
+		public DATABLOCK(string elementName) : base(elementName) { }
 
 
 		

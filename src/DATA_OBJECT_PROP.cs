@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.MinOne, XmlObjectBase.XmlElementType.Begin, "DATA-OBJECT-PROP", "", true, true, false)]
     public partial class DATA_OBJECT_PROP : XmlCommonBase, IDOP_BASE
     {
+        public DATA_OBJECT_PROP() : base() { }
+        public DATA_OBJECT_PROP(string elementName) : base(elementName) { }
         
         protected string                m_ID;
         protected string                m_OID;

@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DIAG-COMM", "", true, true, false)]
 	public partial class DIAG_COMM: XmlCommonBase, IDIAG_COMM
 	{
+	    public DIAG_COMM() : base() { }
+	    public DIAG_COMM(string elementName) : base(elementName) { }
 	    // Fields...
 		protected string m_ID;
 	

@@ -12,6 +12,8 @@ namespace odxLib {
 	/// </summary>
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotAGroup,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,  "DIAG-DATA-DICTIONARY-SPEC", "", true, false, false)]
 	public partial class DIAG_DATA_DICTIONARY_SPEC : XmlCommonBase {
+		public DIAG_DATA_DICTIONARY_SPEC() : base() { }
+		public DIAG_DATA_DICTIONARY_SPEC(string elementName) : base(elementName) { }
 
 		#region "ADMIN_DATA"
 		/// <summary>

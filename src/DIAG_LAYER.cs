@@ -6,6 +6,8 @@ namespace odxLib
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eClassElement,XmlObjectBase.XmlElementType.eSEQUENCE,"DIAG-LAYER","",true,true,false)]
 
 public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
+		public DIAG_LAYER() : base() { }
+		public DIAG_LAYER(string elementName) : base(elementName) { }
 
 	protected string m_ID;
 	protected string m_OID;

@@ -9,7 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using LiquidTechnologies.Runtime.ErrorHandling;
 
 using XmlCommonBase = LiquidTechnologies.Runtime.XmlCommonBase;
@@ -21,6 +21,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "DIAG-LAYER-CONTAINER", "", true, true, false)]
     public partial class DIAG_LAYER_CONTAINER : XmlCommonBase, IODX_CATEGORY,  System.ICloneable, XmlObjectInterface
     {
+        public DIAG_LAYER_CONTAINER() : base() { }
+        public DIAG_LAYER_CONTAINER(string elementName) : base(elementName) { }
         #region Init and Clone
         /// <summary>
         /// Resets every member to its default. ID and SHORT_NAME start as empty strings rather than

@@ -9,6 +9,8 @@ namespace odxLib {
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.kNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, "DIAG-SERVICE", "", true, true, false)]
 
     public partial class DIAG_SERVICE: XmlCommonBase, IDIAG_COMM {
+        public DIAG_SERVICE() : base() { }
+        public DIAG_SERVICE(string elementName) : base(elementName) { }
         /// <summary>
         /// Attribute fields are declared here. Element fields are declared next to their properties
         /// further down. Null in a reference or nullable field means the item is not written.

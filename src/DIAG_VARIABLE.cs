@@ -11,6 +11,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XsdSequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, @"DIAG-VARIABLE", @"", true, false, false)]
 	public class DIAG_VARIABLE : XmlCommonBase
 	{
+		public DIAG_VARIABLE() : base() { }
+		public DIAG_VARIABLE(string elementName) : base(elementName) { }
 		protected override void Init()
 		{
 			// ID and SHORT_NAME start as empty strings while every optional part starts as null.

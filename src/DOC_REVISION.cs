@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DOC-REVISION", "", true, false, false)]
 	public partial class DOC_REVISION : XmlCommonBase
 	{  
+		public DOC_REVISION() : base() { }
+		public DOC_REVISION(string elementName) : base(elementName) { }
 		#region <<Members>>
 		/// <summary>
 		/// Contained by 'TEAM-MEMBER-REF'

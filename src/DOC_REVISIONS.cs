@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DOC-REVISIONS", "", true, false, false)]
 	public partial class DOC_REVISIONS : XmlCommonBase
 	{  
+		public DOC_REVISIONS() : base() { }
+		public DOC_REVISIONS(string elementName) : base(elementName) { }
 		#region <<Members>>
 		/// <summary>
 		/// Contained by 'DOC_REVISION_List'

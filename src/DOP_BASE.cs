@@ -10,6 +10,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOP-BASE", "", true, true, false)]
 	public class DOP_BASE : XmlCommonBase, IDOP_BASE
 	{
+		public DOP_BASE() : base() { }
+		public DOP_BASE(string elementName) : base(elementName) { }
 		/// <summary>
 /// Sets default values to all possible fields
 /// </summary>

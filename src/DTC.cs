@@ -29,6 +29,8 @@ using Runtime = LiquidTechnologies.Runtime;
 		, IsUnnamedType = false
 		)]
 	public partial class DTC : XmlCommonBase {
+		public DTC() : base() { }
+		public DTC(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// A member field to hold the value of the 'ID' attribute

@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "DYNAMIC", "", true, true, false)]
     public partial class DYNAMIC : LiquidTechnologies.Runtime.XmlCommonBase, IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IPARAM
     {
+        public DYNAMIC() : base() { }
+        public DYNAMIC(string elementName) : base(elementName) { }
         protected string m_OID;
         protected string m_SEMANTIC;
         protected string m_SHORT_NAME;

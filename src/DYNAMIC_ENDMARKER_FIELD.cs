@@ -10,6 +10,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DYNAMIC-ENDMARKER-FIELD", "", false, true, false)]
   public class DYNAMIC_ENDMARKER_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP
   {
+    public DYNAMIC_ENDMARKER_FIELD() : base() { }
+    public DYNAMIC_ENDMARKER_FIELD(string elementName) : base(elementName) { }
     
     protected string m_ID;
     
@@ -41,8 +43,8 @@ namespace odxLib
       this.m_LONG_NAME = null;
       this.m_DESC = null;
       this.m_ADMIN_DATA = null;
-      this.m_FIELDData = new FIELD_Type(StringResources.Get(18224));
-      this.m_DATA_OBJECT_PROP_REF = new DYN_END_DOP_REF(StringResources.Get(17244));
+      this.m_FIELDData = new FIELD_Type(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(18224));
+      this.m_DATA_OBJECT_PROP_REF = new DYN_END_DOP_REF(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17244));
     }
     
     /// <summary>
@@ -189,7 +191,7 @@ namespace odxLib
         {
           // Renames the child to this slot's element name, so an object built under another name
           // is written under this one.
-          this.SetElementName(value, StringResources.Get(16460));
+          this.SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
           this.m_LONG_NAME = value;
         }
         else
@@ -214,7 +216,7 @@ namespace odxLib
       {
         if ((value != null))
         {
-          this.SetElementName(value, StringResources.Get(16290));
+          this.SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
           this.m_DESC = value;
         }
         else
@@ -238,7 +240,7 @@ namespace odxLib
       {
         if ((value != null))
         {
-          this.SetElementName(value, StringResources.Get(176));
+          this.SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(176));
           this.m_ADMIN_DATA = value;
         }
         else
@@ -262,7 +264,7 @@ namespace odxLib
       {
         // FIELDData is mandatory: a null value throws here, so this setter can never clear it.
         // Unlike the other children it is not renamed.
-        this.Throw_IfPropertyIsNull(value, StringResources.Get(18224));
+        this.Throw_IfPropertyIsNull(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(18224));
         this.m_FIELDData = value;
        }
     }
@@ -281,10 +283,10 @@ namespace odxLib
       {
         // A null value throws before anything changes; the reference is renamed only after it
         // passes that check.
-        this.Throw_IfPropertyIsNull(value, StringResources.Get(17288));
+        this.Throw_IfPropertyIsNull(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17288));
         if ((value != null))
         {
-          this.SetElementName(value, StringResources.Get(17244));
+          this.SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(17244));
         }
         this.m_DATA_OBJECT_PROP_REF = value;
        }

@@ -9,6 +9,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DYNAMIC-ENDMARKER-FIELDS", "", true, false, false)]
   public class DYNAMIC_ENDMARKER_FIELDS : XmlCommonBase
   {
+    public DYNAMIC_ENDMARKER_FIELDS() : base() { }
+    public DYNAMIC_ENDMARKER_FIELDS(string elementName) : base(elementName) { }
     
     protected XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD> m_DYNAMIC_ENDMARKER_FIELD;
     
@@ -19,7 +21,7 @@ namespace odxLib
     {
       // The collection is created once here and never replaced; the property has no setter, so
       // callers add to and remove from this instance.
-      this.m_DYNAMIC_ENDMARKER_FIELD = new XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD>(StringResources.Get(2634), "", 1, -1, false);
+      this.m_DYNAMIC_ENDMARKER_FIELD = new XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(2634), "", 1, -1, false);
     }
     
     /// <summary>

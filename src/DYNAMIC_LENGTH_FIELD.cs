@@ -12,6 +12,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.UnBound, "DYNAMIC-LENGTH-FIELD", "", false, true, false)]
 	public partial class DYNAMIC_LENGTH_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE
 	{
+		public DYNAMIC_LENGTH_FIELD() : base() { }
+		public DYNAMIC_LENGTH_FIELD(string elementName) : base(elementName) { }
 		
 		#region Handling of base constructors in derived classes
 		

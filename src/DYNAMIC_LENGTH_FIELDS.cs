@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.UnBound, "DYNAMIC-LENGTH-FIELDS", "", true, false, false)]
 	public partial class DYNAMIC_LENGTH_FIELDS : XmlCommonBase
 	{
+		public DYNAMIC_LENGTH_FIELDS() : base() { }
+		public DYNAMIC_LENGTH_FIELDS(string elementName) : base(elementName) { }
 		
 		#pragma warning disable 1591
 		

@@ -12,6 +12,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DYN-DEFINED-SPEC", "", true, false, false)]
 	public partial class DYN_DEFINED_SPEC : XmlCommonBase
 	{
+		public DYN_DEFINED_SPEC() : base() { }
+		public DYN_DEFINED_SPEC(string elementName) : base(elementName) { }
 		/// <summary>
 		/// The only child; null is the empty state, set by Init and accepted by the setter.
 		/// </summary>

@@ -12,6 +12,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DYN-END-DOP-REF", "", true, false, false)]
 	public partial class DYN_END_DOP_REF : XmlCommonBase
 	{
+		public DYN_END_DOP_REF() : base() { }
+		public DYN_END_DOP_REF(string elementName) : base(elementName) { }
 		protected System.String m_ID_REF;
 		protected System.String m_DOCREF;
 		protected System.Nullable<Enumerations.DOCTYPE> m_DOCTYPE;

@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Both,"DYN-ID-DEF-MODE-INFO","",true,false,false)]
 	public partial class DYN_ID_DEF_MODE_INFO : XmlCommonBase
 	{
+		public DYN_ID_DEF_MODE_INFO() : base() { }
+		public DYN_ID_DEF_MODE_INFO(string elementName) : base(elementName) { }
 		
 		protected string m_DEF_MODE;
 		protected DYN_ID_DEF_MODE_INFO_Choice m_DYN_ID_DEF_MODE_INFO_Choice;
@@ -112,7 +114,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_Choice","",XmlObjectBase.XmlElementType.Element,typeof(DYN_ID_DEF_MODE_INFO_Choice),false)]
+		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_Choice","",XmlObjectBase.XmlElementType.PseudoElement,typeof(DYN_ID_DEF_MODE_INFO_Choice),false)]
 		public DYN_ID_DEF_MODE_INFO_Choice DYN_ID_DEF_MODE_INFO_Choice
 		{
 			
@@ -131,7 +133,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_ChoiceA","",XmlObjectBase.XmlElementType.Element,typeof(DYN_ID_DEF_MODE_INFO_ChoiceA),false)]
+		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_ChoiceA","",XmlObjectBase.XmlElementType.PseudoElement,typeof(DYN_ID_DEF_MODE_INFO_ChoiceA),false)]
 		public DYN_ID_DEF_MODE_INFO_ChoiceA DYN_ID_DEF_MODE_INFO_ChoiceA
 		{
 			
@@ -148,7 +150,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_ChoiceB","",XmlObjectBase.XmlElementType.Element,typeof(DYN_ID_DEF_MODE_INFO_ChoiceB),false)]
+		[ElementInfoSeqClsMndAttribute("DYN-ID-DEF-MODE-INFO_ChoiceB","",XmlObjectBase.XmlElementType.PseudoElement,typeof(DYN_ID_DEF_MODE_INFO_ChoiceB),false)]
 		public DYN_ID_DEF_MODE_INFO_ChoiceB DYN_ID_DEF_MODE_INFO_ChoiceB
 		{
 			

@@ -8,9 +8,11 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	// Type: DYN-ID-DEF-MODE-INFO_Choice
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.Element,"DYN-ID-DEF-MODE-INFO_Choice","",false,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice,XmlObjectBase.XmlElementType.PseudoElement,"DYN-ID-DEF-MODE-INFO_Choice","",false,false,false)]
 	public partial class DYN_ID_DEF_MODE_INFO_Choice : XmlCommonBase
 	{
+		public DYN_ID_DEF_MODE_INFO_Choice() : base() { }
+		public DYN_ID_DEF_MODE_INFO_Choice(string elementName) : base(elementName) { }
 		
 		/// <summary>
 		/// At most one of the two references is held at a time. _validElement names the selected

@@ -12,6 +12,8 @@ namespace odxLib {
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ECU-GROUP","",true,false, false)]
 	public partial class ECU_GROUP : XmlCommonBase
 	{
+		public ECU_GROUP() : base() { }
+		public ECU_GROUP(string elementName) : base(elementName) { }
 		protected string m_OID;
 		protected string m_SHORT_NAME;
 		protected text_ m_LONG_NAME;

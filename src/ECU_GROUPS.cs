@@ -12,6 +12,8 @@ namespace odxLib {
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ECU-GROUPS","",true,false, false)]
 	public partial class ECU_GROUPS : XmlCommonBase
 	{
+		public ECU_GROUPS() : base() { }
+		public ECU_GROUPS(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Holds the ECU-GROUP children; Init replaces this instance with a new one on every call.
 		/// </summary>

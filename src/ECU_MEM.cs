@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassMandatory, "ECU-MEM", "", true, false, false)]
     public partial class ECU_MEM : XmlCommonBase
     {
+		public ECU_MEM() : base() { }
+		public ECU_MEM(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

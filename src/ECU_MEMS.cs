@@ -8,13 +8,15 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEMS", "", true, false, false)]
   public  partial class ECU_MEMS : XmlCommonBase
   {
+    public ECU_MEMS() : base() { }
+    public ECU_MEMS(string elementName) : base(elementName) { }
     protected XmlObjectCollection<ECU_MEM> m_ECU_MEM;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
       
-        m_ECU_MEM = new XmlObjectCollection<ECU_MEM>(Language.ids_Instance.id(3210),"",1, -1, false);
+        m_ECU_MEM = new XmlObjectCollection<ECU_MEM>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(3210),"",1, -1, false);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,6 +8,8 @@ namespace odxLib {
 	/// </remarks>
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTOR", "", true, false, false)]
 	public partial class ECU_MEM_CONNECTOR : XmlCommonBase {
+		public ECU_MEM_CONNECTOR() : base() { }
+		public ECU_MEM_CONNECTOR(string elementName) : base(elementName) { }
 
 		//
 		// Members

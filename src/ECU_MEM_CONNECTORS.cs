@@ -8,6 +8,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTORS", "", true, false, false)]
   public  partial class ECU_MEM_CONNECTORS : XmlCommonBase
   {
+    public ECU_MEM_CONNECTORS() : base() { }
+    public ECU_MEM_CONNECTORS(string elementName) : base(elementName) { }
     /// <summary>
     /// Holds the ECU-MEM-CONNECTOR children in document order. The accessor hands out this same
     /// collection, so callers add and remove items through it.
@@ -17,7 +19,7 @@ namespace odxLib
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {      
-        m_ECU_MEM_CONNECTOR = new XmlObjectCollection<ECU_MEM_CONNECTOR>(Language.ids_Instance.id(3228),"",1, -1, false); 
+        m_ECU_MEM_CONNECTOR = new XmlObjectCollection<ECU_MEM_CONNECTOR>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(3228),"",1, -1, false); 
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

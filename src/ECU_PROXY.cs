@@ -10,6 +10,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-PROXY", "", true, true, false)]
   public  partial class ECU_PROXY : XmlCommonBase, IINFO_COMPONENT,XmlObjectInterface ,System.ICloneable 
   {
+    public ECU_PROXY() : base() { }
+    public ECU_PROXY(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;  // required
@@ -129,7 +131,7 @@ namespace odxLib
         if (value == null) { m_LONG_NAME = null; return; }
         // The assigned object is renamed in place to this slot's element name and stored by
         // reference, not copied. Null just removes the element.
-        SetElementName(value, Language.ids_Instance.id(16460));
+        SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
         m_LONG_NAME = value;
       }
     }
@@ -151,7 +153,7 @@ namespace odxLib
           return; 
         }
         // As with LONG_NAME, the caller's object is renamed and kept by reference.
-        SetElementName(value, Language.ids_Instance.id(16290));
+        SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
         m_DESC = value;
       }
     }
@@ -170,7 +172,7 @@ namespace odxLib
         if (value == null) { m_MATCHING_COMPONENTS = null;  return; }
         // Same rule here: the object is renamed in place and kept by reference, and assigning null
         // drops the element.
-        SetElementName(value, Language.ids_Instance.id(6144));
+        SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(6144));
         m_MATCHING_COMPONENTS = value;
       }
     }

@@ -11,6 +11,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotSpecified, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, "ECU-SHARED-DATA", "", true, true, false)]
     public partial class ECU_SHARED_DATA : XmlCommonBase, IDIAG_LAYER
     {
+        public ECU_SHARED_DATA() : base() { }
+        public ECU_SHARED_DATA(string elementName) : base(elementName) { }
         /// <summary>
         /// Resets every member to the state of an empty element. ID and SHORT_NAME start as empty
         /// strings rather than null because their schema info marks them as required (the ID

@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-SHARED-DATAS", "", true, false, false)]
 	public partial class ECU_SHARED_DATAS : XmlCommonBase
 	{
+		public ECU_SHARED_DATAS() : base() { }
+		public ECU_SHARED_DATAS(string elementName) : base(elementName) { }
 		// Methods
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()

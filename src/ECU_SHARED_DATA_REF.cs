@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-SHARED-DATA-REF", "", true, true, false)]
 	public partial class ECU_SHARED_DATA_REF : XmlCommonBase, IPARENT_REF, XmlObjectInterface, ICloneable
 	{
+		public ECU_SHARED_DATA_REF() : base() { }
+		public ECU_SHARED_DATA_REF(string elementName) : base(elementName) { }
 		// Methods
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Init()

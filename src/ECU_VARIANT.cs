@@ -1,13 +1,15 @@
 using System;
 using System.Xml;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
 [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlElement, "ECU-VARIANT", "", true, true, false)]
 public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDIAG_LAYER
 {
+  public ECU_VARIANT() : base() { }
+  public ECU_VARIANT(string elementName) : base(elementName) { }
   /// <summary>
   /// Each field backs one XML attribute or child element of ECU-VARIANT. The class-level info
   /// declares the children as a sequence, so their order in the file is fixed.

@@ -1,5 +1,5 @@
     using System;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using convNs = LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
 
@@ -8,6 +8,8 @@
         [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-OF-PDU-FIELD", "", false, true, false)]
      public partial class END_OF_PDU_FIELD: XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE
     {
+        public END_OF_PDU_FIELD() : base() { }
+        public END_OF_PDU_FIELD(string elementName) : base(elementName) { }
         
         protected String m_ID;
         

@@ -1,5 +1,5 @@
     using System;
-    using LiquidTechnologies.Runtime.Conversions;
+    using static LiquidTechnologies.Runtime.Conversions;
     using convNs = LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
 
@@ -8,6 +8,8 @@
         [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "END-OF-PDU-FIELDS", "", true, false, false)]
      public partial class END_OF_PDU_FIELDS: XmlCommonBase
     {
+        public END_OF_PDU_FIELDS() : base() { }
+        public END_OF_PDU_FIELDS(string elementName) : base(elementName) { }
         
                 /// <summary>
                 /// There is no setter, so the collection instance stays fixed. Callers add or

@@ -7,6 +7,8 @@ namespace odxLib
 
     public partial class ENV_DATA : XmlCommonBase, IBASIC_STRUCTURE, XmlObjectInterface, System.ICloneable, ICOMPLEX_DOP, IDOP_BASE
     {
+		public ENV_DATA() : base() { }
+		public ENV_DATA(string elementName) : base(elementName) { }
 
         /// <summary>
         /// Resets every field to its schema default: mandatory strings start empty, optional

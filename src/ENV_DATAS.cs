@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ENV-DATAS", "", true, false, false)]
     public partial class ENV_DATAS : XmlCommonBase
     {
+        public ENV_DATAS() : base() { }
+        public ENV_DATAS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<ENV_DATAS_Choice> m_ENV_DATAS_Choice;
         protected override void Init()
         {

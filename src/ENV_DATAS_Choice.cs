@@ -5,6 +5,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "ENV-DATAS_Choice", "", false, false, false)]
     public partial class ENV_DATAS_Choice : XmlCommonBase
     {
+        public ENV_DATAS_Choice() : base() { }
+        public ENV_DATAS_Choice(string elementName) : base(elementName) { }
         protected ODXLINK m_ENV_DATA_REF;
         protected ENV_DATA m_ENV_DATA;
         protected string _validElement;

@@ -18,6 +18,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "ENV-DATA-DESC", "", true, true, false)]
     public partial class ENV_DATA_DESC : XmlCommonBase, ICOMPLEX_DOP
     {
+        public ENV_DATA_DESC() : base() { }
+        public ENV_DATA_DESC(string elementName) : base(elementName) { }
         
         protected string m_ID;
 

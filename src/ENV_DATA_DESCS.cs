@@ -17,6 +17,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "ENV-DATA-DESCS", "", true, false, false)]
     public partial class ENV_DATA_DESCS : XmlCommonBase
     {
+        public ENV_DATA_DESCS() : base() { }
+        public ENV_DATA_DESCS(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<ENV_DATA_DESC> m_ENV_DATA_DESC;
         

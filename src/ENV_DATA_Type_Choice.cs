@@ -4,6 +4,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "ENV-DATA_Type_Choice", "", false, false, false)]
     public partial class ENV_DATA_Type_Choice : XmlCommonBase
     {
+        public ENV_DATA_Type_Choice() : base() { }
+        public ENV_DATA_Type_Choice(string elementName) : base(elementName) { }
         protected ALL_VALUE m_ALL_VALUE;
         protected DTC_VALUES m_DTC_VALUES;
         protected string _validElement;

@@ -8,6 +8,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EXTERN-FLASHDATA", "", true, true, false)]
     public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, XmlObjectInterface, ICloneable
     {
+        public EXTERN_FLASHDATA() : base() { }
+        public EXTERN_FLASHDATA(string elementName) : base(elementName) { }
         /// <summary>
         /// The empty namespace means this element belongs to no XML namespace.
         /// </summary>

@@ -14,19 +14,17 @@ namespace odxLib				{
 			// This is avoids the use of reflection, and so speeds up the operation
 			switch (enumValue)
 			{
-			// Matching is ordinal and case-sensitive, so "asciistring", or text with surrounding
+			// Matching is ordinal and case-sensitive, so "a_asciistring", or text with surrounding
 			// whitespace, falls to the default and throws. A null input also reaches the default.
-			case  @"ASCIISTRING":
+			case  @"A_ASCIISTRING":
 				{
-					// The member carries an A_ prefix that the schema text lacks, and this table
-					// is what links the two.
 					return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_ASCIISTRING;
 				}
-			case  @"BYTEFIELD":
+			case  @"A_BYTEFIELD":
 				{
 					return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_BYTEFIELD;
 				}
-			case  @"UINT32":
+			case  @"A_UINT32":
 				{
 					return global::odxLib.Enumerations.IDENT_VALUE_TYPE.A_UINT32;
 				}

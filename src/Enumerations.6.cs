@@ -21,12 +21,12 @@ namespace odxLib
         [MethodImpl (MethodImplOptions.NoInlining)]
 	    public static Enumerations.DATAFORMAT_SELECTION DATAFORMAT_SELECTIONFromString(String enumValue)
 	    {
-            // Matching is exact and case-sensitive, including the type prefix. A null value or a
-            // bare "BINARY" falls to default and throws.
+            // Matching is exact and case-sensitive, so "binary", "MOTOROLAMinusS" or a null value
+            // falls to default and throws.
             switch( enumValue) {
-                case "DATAFORMAT_SELECTION.MOTOROLAMinusS": return DATAFORMAT_SELECTION.MOTOROLAMinusS;
-                case "DATAFORMAT_SELECTION.INTELMinusHEX": return DATAFORMAT_SELECTION.INTELMinusHEX;
-                case "DATAFORMAT_SELECTION.BINARY": return DATAFORMAT_SELECTION.BINARY;
+                case "MOTOROLA-S": return DATAFORMAT_SELECTION.MOTOROLAMinusS;
+                case "INTEL-HEX": return DATAFORMAT_SELECTION.INTELMinusHEX;
+                case "BINARY": return DATAFORMAT_SELECTION.BINARY;
                 default: throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter in method DATAFORMAT_SELECTIONFromString: '", enumValue, "'"));
             }
 	    }
@@ -54,12 +54,12 @@ namespace odxLib
         public static Enumerations.PROJ_IDENT_TYPE PROJ_IDENT_TYPEFromString(String enumValue)
         {
             switch( enumValue) {
-                // The text for PARTMinusNO is "PROJ_IDENT_TYPE.PART", which is not built from the
-                // member name. It must match PROJ_IDENT_TYPEToString, or a written value will not
+                // The text for PARTMinusNO is "PART-NO": the member name spells the hyphen as
+                // "Minus". It must match PROJ_IDENT_TYPEToString, or a written value will not
                 // read back.
-                case "PROJ_IDENT_TYPE.PART": return PROJ_IDENT_TYPE.PARTMinusNO;
-                case "PROJ_IDENT_TYPE.TOOL": return PROJ_IDENT_TYPE.TOOL;
-                case "PROJ_IDENT_TYPE.DOC": return PROJ_IDENT_TYPE.DOC;
+                case "PART-NO": return PROJ_IDENT_TYPE.PARTMinusNO;
+                case "TOOL": return PROJ_IDENT_TYPE.TOOL;
+                case "DOC": return PROJ_IDENT_TYPE.DOC;
                 default: throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter in method PROJ_IDENT_TYPEFromString: '", enumValue, "'"));
             }
         }
@@ -89,9 +89,9 @@ namespace odxLib
             {
                  // This must stay identical to the text that PROJ_IDENT_TYPEFromString accepts for
                  // PARTMinusNO.
-                 case PROJ_IDENT_TYPE.PARTMinusNO: returnValue = "PROJ_IDENT_TYPE.PART"; break;
-                 case PROJ_IDENT_TYPE.TOOL: returnValue = "PROJ_IDENT_TYPE.TOOL"; break;
-                 case PROJ_IDENT_TYPE.DOC: returnValue = "PROJ_IDENT_TYPE.DOC"; break;
+                 case PROJ_IDENT_TYPE.PARTMinusNO: returnValue = "PART-NO"; break;
+                 case PROJ_IDENT_TYPE.TOOL: returnValue = "TOOL"; break;
+                 case PROJ_IDENT_TYPE.DOC: returnValue = "DOC"; break;
                 // This is reached only by an integer cast to the enum that names no member, such
                 // as (PROJ_IDENT_TYPE)3.
                 default:  throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter passed to method 'PROJ_IDENT_TYPEToString': '", enumValue.ToString(), "'"));
@@ -121,15 +121,15 @@ namespace odxLib
             // Each case must mirror one in PIN_TYPEToString so that every written value reads
             // back.
             switch (enumValue) {
-		        case "PIN_TYPE.K": return PIN_TYPE.K;
-                case "PIN_TYPE.LOW": return PIN_TYPE.LOW;
-                case "PIN_TYPE.RX": return PIN_TYPE.RX;
-                case "PIN_TYPE.TX": return PIN_TYPE.TX;
-                case "PIN_TYPE.L": return PIN_TYPE.L;
-                case "PIN_TYPE.HI": return PIN_TYPE.HI;
-		        case "PIN_TYPE.SINGLE": return PIN_TYPE.SINGLE;
-		        case "PIN_TYPE.PLUS": return PIN_TYPE.PLUS;
-                case "PIN_TYPE.MINUS": return PIN_TYPE.MINUS;
+		        case "K": return PIN_TYPE.K;
+                case "LOW": return PIN_TYPE.LOW;
+                case "RX": return PIN_TYPE.RX;
+                case "TX": return PIN_TYPE.TX;
+                case "L": return PIN_TYPE.L;
+                case "HI": return PIN_TYPE.HI;
+		        case "SINGLE": return PIN_TYPE.SINGLE;
+		        case "PLUS": return PIN_TYPE.PLUS;
+                case "MINUS": return PIN_TYPE.MINUS;
                 default: throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter in method PIN_TYPEFromString: '", enumValue, "'"));
             }
         }
@@ -150,15 +150,15 @@ namespace odxLib
             
             switch( enumValue)
             {
-	            case PIN_TYPE.K: returnValue = "PIN_TYPE.K"; break;
-        	    case PIN_TYPE.LOW: returnValue = "PIN_TYPE.LOW"; break;
-        	    case PIN_TYPE.RX: returnValue = "PIN_TYPE.RX"; break;
-        	    case PIN_TYPE.TX: returnValue = "PIN_TYPE.TX"; break;
-        	    case PIN_TYPE.L: returnValue = "PIN_TYPE.L"; break;
-        	    case PIN_TYPE.HI: returnValue = "PIN_TYPE.HI"; break;
-        	    case PIN_TYPE.SINGLE: returnValue = "PIN_TYPE.SINGLE"; break;
-        	    case PIN_TYPE.PLUS: returnValue = "PIN_TYPE.PLUS"; break;
-        	    case PIN_TYPE.MINUS: returnValue = "PIN_TYPE.MINUS"; break;
+	            case PIN_TYPE.K: returnValue = "K"; break;
+        	    case PIN_TYPE.LOW: returnValue = "LOW"; break;
+        	    case PIN_TYPE.RX: returnValue = "RX"; break;
+        	    case PIN_TYPE.TX: returnValue = "TX"; break;
+        	    case PIN_TYPE.L: returnValue = "L"; break;
+        	    case PIN_TYPE.HI: returnValue = "HI"; break;
+        	    case PIN_TYPE.SINGLE: returnValue = "SINGLE"; break;
+        	    case PIN_TYPE.PLUS: returnValue = "PLUS"; break;
+        	    case PIN_TYPE.MINUS: returnValue = "MINUS"; break;
 	            // This is reached only by a cast integer that names no member, such as
 	            // (PIN_TYPE)9.
 	            default:  throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter passed to method 'PIN_TYPEToString': '", enumValue.ToString(), "'"));
@@ -191,14 +191,14 @@ namespace odxLib
 
             switch (local_enum)
             {
-                 case DATA_TYPE.A_INT32: returnValue = "DATA_TYPE.A_INT32"; break;
-                 case DATA_TYPE.A_FLOAT32: returnValue = "DATA_TYPE.A_FLOAT32"; break;
-                 case DATA_TYPE.A_FLOAT64: returnValue = "DATA_TYPE.A_FLOAT64"; break;
-                 case DATA_TYPE.A_BYTEFIELD: returnValue = "DATA_TYPE.A_BYTEFIELD"; break;
-                 case DATA_TYPE.A_ASCIISTRING: returnValue = "DATA_TYPE.A_ASCIISTRING"; break;
-                 case DATA_TYPE.A_UNICODE2STRING: returnValue = "DATA_TYPE.A_UNICODE2STRING"; break;
-                 case DATA_TYPE.A_UTF8STRING: returnValue = "DATA_TYPE.A_UTF8STRING"; break;
-                 case DATA_TYPE.A_UINT32: returnValue = "DATA_TYPE.A_UINT32"; break;
+                 case DATA_TYPE.A_INT32: returnValue = "A_INT32"; break;
+                 case DATA_TYPE.A_FLOAT32: returnValue = "A_FLOAT32"; break;
+                 case DATA_TYPE.A_FLOAT64: returnValue = "A_FLOAT64"; break;
+                 case DATA_TYPE.A_BYTEFIELD: returnValue = "A_BYTEFIELD"; break;
+                 case DATA_TYPE.A_ASCIISTRING: returnValue = "A_ASCIISTRING"; break;
+                 case DATA_TYPE.A_UNICODE2STRING: returnValue = "A_UNICODE2STRING"; break;
+                 case DATA_TYPE.A_UTF8STRING: returnValue = "A_UTF8STRING"; break;
+                 case DATA_TYPE.A_UINT32: returnValue = "A_UINT32"; break;
                 // This is reached only by a cast integer outside 0 to 7, such as (DATA_TYPE)8.
                 default:  throw new LtInvalidValueException(String.Concat("Invalid value for the 'enumValue' parameter passed to method 'DATA_TYPEToString': '", enumValue.ToString(), "'"));
             }

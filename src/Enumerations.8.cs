@@ -186,22 +186,5 @@ namespace odxLib
             RATMinusFUNC,
             SCALEMinusRATMinusFUNC,
         }
-        public enum DATAFORMAT_SELECTION
-        {
-            INTELMinusHEX,
-            MOTOROLAMinusS,
-            BINARY,
-        }
-        public enum DATA_TYPE
-        {
-            A_INT32,
-            A_UINT32,
-            A_FLOAT32,
-            A_FLOAT64,
-            A_ASCIISTRING,
-            A_UTF8STRING,
-            A_UNICODE2STRING,
-            A_BYTEFIELD,
-        }
     }
 }

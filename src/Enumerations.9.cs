@@ -24,13 +24,6 @@ namespace odxLib
             COMPARAMMinusSPEC,
         };
 
-        public enum PROJ_IDENT_TYPE
-        {
-            DOC,
-            PARTMinusNO,
-            TOOL,
-        };
-
         public enum ROW_FRAGMENT
         {
             KEY,
@@ -78,19 +71,6 @@ namespace odxLib
             A_UINT32 ,
             A_BYTEFIELD,
             A_ASCIISTRING,
-        };
-
-        public enum PIN_TYPE
-        {
-            HI,
-            LOW,
-            K,
-            L,
-            TX,
-            RX,
-            PLUS,
-            MINUS,
-            SINGLE,
         };
 
         public enum PHYSICAL_LINK_TYPE

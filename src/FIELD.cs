@@ -10,6 +10,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NONE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REGULAR, "FIELD", "", false, true, false)]
 	public partial class FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP
 	{
+		public FIELD() : base() { }
+		public FIELD(string elementName) : base(elementName) { }
 		// Protected members
 		protected string m_ID;
 		protected string m_OID;

@@ -41,6 +41,8 @@ namespace odxLib
     [LXmlInfo(LSeq.Sequence, LEmtType.Class, "FLASHDATA", "", true, true, false)]
 	public partial class FLASHDATA: LXmlCommon, IFLASHDATA, System.ICloneable
 	{
+		public FLASHDATA() : base() { }
+		public FLASHDATA(string elementName) : base(elementName) { }
 		protected System.String m_ID;
 		protected System.String m_OID;
 		protected System.String m_SHORT_NAME;
@@ -228,6 +230,8 @@ namespace odxLib
 	[LXmlInfo(LSeq.Sequence, LEmtType.Class, "FLASHDATAS", "", true, false, false)]
 	public partial class FLASHDATAS: LXmlCommon
 	{
+	public FLASHDATAS() : base() { }
+	public FLASHDATAS(string elementName) : base(elementName) { }
 		protected XmlAbstractObjectCollection<IFLASHDATA> m_FLASHDATA;
 
 		protected override void Init()

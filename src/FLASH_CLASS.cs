@@ -6,6 +6,8 @@ using System.Xml.Schema;
 namespace odxLib {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS", "", true, false, false)]
     public partial class FLASH_CLASS : XmlCommonBase {
+	public FLASH_CLASS() : base() { }
+	public FLASH_CLASS(string elementName) : base(elementName) { }
 	#region Implementation
 
 	protected string m_ID;

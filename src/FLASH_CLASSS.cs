@@ -6,6 +6,8 @@ using System.Xml.Schema;
 namespace odxLib {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASSS", "", true, false, false)]
     public partial class FLASH_CLASSS : XmlCommonBase {
+	public FLASH_CLASSS() : base() { }
+	public FLASH_CLASSS(string elementName) : base(elementName) { }
 	#region Implementation
 
 	/// <summary>

@@ -6,6 +6,8 @@ using System.Xml.Schema;
 namespace odxLib {
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS-REFS", "", true, false, false)]
     public partial class FLASH_CLASS_REFS : XmlCommonBase {
+	public FLASH_CLASS_REFS() : base() { }
+	public FLASH_CLASS_REFS(string elementName) : base(elementName) { }
 	#region Implementation
 
 	/// <summary>

@@ -7,6 +7,8 @@ namespace odxLib {
 
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUP", "", true, true, false)]
 	public partial class FUNCTIONAL_GROUP : XmlCommonBase , IHIERARCHY_ELEMENT, IDIAG_LAYER {
+		public FUNCTIONAL_GROUP() : base() { }
+		public FUNCTIONAL_GROUP(string elementName) : base(elementName) { }
 		/// <summary>
 		/// One field per attribute and child element of FUNCTIONAL-GROUP; a null child field means
 		/// that child is not set.

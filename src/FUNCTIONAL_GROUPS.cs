@@ -16,6 +16,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FUNCTIONAL-GROUPS", "", true, false, false)]
 	public partial class FUNCTIONAL_GROUPS : XmlCommonBase
 	{
+		public FUNCTIONAL_GROUPS() : base() { }
+		public FUNCTIONAL_GROUPS(string elementName) : base(elementName) { }
 		// Field declarations
 		protected XmlObjectCollection<FUNCTIONAL_GROUP> m_FUNCTIONAL_GROUP;
 		

@@ -17,6 +17,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FUNCTIONAL-GROUP-REF", "", true, true, false)]
 	public partial class FUNCTIONAL_GROUP_REF : XmlCommonBase, IPARENT_REF
 	{
+		public FUNCTIONAL_GROUP_REF() : base() { }
+		public FUNCTIONAL_GROUP_REF(string elementName) : base(elementName) { }
 		// Field declarations
 		protected string m_ID_REF;
 		protected string m_DOCREF;

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCT-CLASS", "", true, false, false)]
     public partial class FUNCT_CLASS : XmlCommonBase {
+        public FUNCT_CLASS() : base() { }
+        public FUNCT_CLASS(string elementName) : base(elementName) { }
         
         protected string m_ID;
         

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCT-CLASSS", "", true, false, false)]
     public partial class FUNCT_CLASSS : XmlCommonBase {
+        public FUNCT_CLASSS() : base() { }
+        public FUNCT_CLASSS(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<FUNCT_CLASS> m_FUNCT_CLASS;
         

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCT-CLASS-REFS", "", true, false, false)]
     public partial class FUNCT_CLASS_REFS : XmlCommonBase {
+        public FUNCT_CLASS_REFS() : base() { }
+        public FUNCT_CLASS_REFS(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<ODXLINK> m_FUNCT_CLASS_REF;
         

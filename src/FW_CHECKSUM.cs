@@ -17,6 +17,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FW-CHECKSUM", "", true, false, false)]
 	public partial class FW_CHECKSUM : XmlCommonBase
 	{
+		public FW_CHECKSUM() : base() { }
+		public FW_CHECKSUM(string elementName) : base(elementName) { }
 		// Field declarations
 		protected Enumerations.SESSION_SUB_ELEM_TYPE m_TYPE;
 		protected string _primitiveValue;

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.IsSequence, XmlObjectBase.XmlElementType.AsClassType, "FLASH", "", true, true, false)]
     public partial class FLASH : XmlCommonBase, IODX_CATEGORY
     {
+        public FLASH() : base() { }
+        public FLASH(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

@@ -1,6 +1,8 @@
 namespace odxLib {
   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "Flow_Type_Group_ChoiceA", "", false, false, false)]
   public partial class Flow_Type_Group_ChoiceA : XmlCommonBase {
+    public Flow_Type_Group_ChoiceA() : base() { }
+    public Flow_Type_Group_ChoiceA(string elementName) : base(elementName) { }
     /// <summary>
     /// Starts with no alternative chosen and an empty selection name. ChoiceSelectedElement reads
     /// "" until a setter stores a non-null value.

@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GATEWAY-LOGICAL-LINK", "", true, true, false)]
 	public partial class GATEWAY_LOGICAL_LINK : XmlCommonBase, ILOGICAL_LINK, XmlObjectInterface, ICloneable
 	{
+		public GATEWAY_LOGICAL_LINK() : base() { }
+		public GATEWAY_LOGICAL_LINK(string elementName) : base(elementName) { }
 		protected string m_ID;
 
 		protected string m_OID;

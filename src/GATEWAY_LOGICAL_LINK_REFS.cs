@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GATEWAY-LOGICAL-LINK-REFS", "", true, false, false)]
     public partial class GATEWAY_LOGICAL_LINK_REFS : XmlCommonBase
     {
+        public GATEWAY_LOGICAL_LINK_REFS() : base() { }
+        public GATEWAY_LOGICAL_LINK_REFS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<ODXLINK> m_GATEWAY_LOGICAL_LINK_REF;
         protected override void Init()
         {

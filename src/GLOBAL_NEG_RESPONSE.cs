@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 
 namespace odxLib
@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "GLOBAL-NEG-RESPONSE", "", true, true, false)]
     public partial class GLOBAL_NEG_RESPONSE : XmlCommonBase, IRESPONSE
     {
+        public GLOBAL_NEG_RESPONSE() : base() { }
+        public GLOBAL_NEG_RESPONSE(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

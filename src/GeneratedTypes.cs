@@ -12,6 +12,8 @@ namespace odxLib
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "CHECKSUM_ChoiceA", "", false, false, false)]
 public partial class CHECKSUM_ChoiceA : XmlCommonBase
 {
+  public CHECKSUM_ChoiceA() : base() { }
+  public CHECKSUM_ChoiceA(string elementName) : base(elementName) { }
   protected System.String m_SOURCE_END_ADDRESS;
   protected System.String m_UNCOMPRESSED_SIZE;
   protected System.String _validElement;
@@ -145,6 +147,8 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUM-RESULT", "", true, false, false)]
 public partial class CHECKSUM_RESULT : XmlCommonBase
 {
+		public CHECKSUM_RESULT() : base() { }
+		public CHECKSUM_RESULT(string elementName) : base(elementName) { }
   protected Enumerations.SESSION_SUB_ELEM_TYPE m_TYPE;
   protected System.String _primitiveValue;
 
@@ -229,6 +233,8 @@ public partial class CHECKSUM_RESULT : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CHECKSUMS", "", true, false, false)]
 public partial class CHECKSUMS : XmlCommonBase
 {
+		public CHECKSUMS() : base() { }
+		public CHECKSUMS(string elementName) : base(elementName) { }
   protected XmlObjectCollection<CHECKSUM> m_CHECKSUM;
 
   [MethodImpl(MethodImplOptions.NoInlining)]

@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo((XmlObjectBase.XmlElementGroupType)0, (XmlObjectBase.XmlElementType)0, "HIERARCHY-ELEMENT", "", true, true, false)]
 	public partial class HIERARCHY_ELEMENT : XmlCommonBase, IHIERARCHY_ELEMENT, XmlObjectInterface, ICloneable, IDIAG_LAYER
 	{
+		public HIERARCHY_ELEMENT() : base() { }
+		public HIERARCHY_ELEMENT(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Written to the ID attribute; holds the collapsed form once set through the property.
 		/// </summary>

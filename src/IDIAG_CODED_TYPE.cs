@@ -1,4 +1,4 @@
-using Enumerations;
+using static odxLib.Enumerations;
 
 namespace odxLib
 {

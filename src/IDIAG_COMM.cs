@@ -1,5 +1,5 @@
 using System;
-using Enumerations;
+using static odxLib.Enumerations;
 
 namespace odxLib
 {

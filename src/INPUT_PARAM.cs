@@ -6,6 +6,8 @@
  namespace odxLib{
  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"INPUT-PARAM","",true,false,false)]
  public partial class INPUT_PARAM:XmlCommonBase {
+ 	           public INPUT_PARAM() : base() { }
+ 	           public INPUT_PARAM(string elementName) : base(elementName) { }
  	           /// <summary>
  	           /// Strings are stored as given; null in an optional field marks that value as
  	           /// absent.

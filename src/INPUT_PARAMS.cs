@@ -8,6 +8,8 @@
  namespace odxLib{
  [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"INPUT-PARAMS","",true,false,false)]
  public partial class INPUT_PARAMS:XmlCommonBase {
+ 	           public INPUT_PARAMS() : base() { }
+ 	           public INPUT_PARAMS(string elementName) : base(elementName) { }
  	           protected XmlObjectCollection<INPUT_PARAM> m_INPUT_PARAM;
                            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
               protected override void Init(){

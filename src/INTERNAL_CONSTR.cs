@@ -3,6 +3,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, "INTERNAL-CONSTR", "", true, false, false)]
 public partial class INTERNAL_CONSTR : LiquidTechnologies.Runtime.XmlCommonBase
 {
+		public INTERNAL_CONSTR() : base() { }
+		public INTERNAL_CONSTR(string elementName) : base(elementName) { }
 /// <summary>
 /// All three children are optional, and null means the element is absent from the XML.
 /// </summary>

@@ -10,6 +10,8 @@ namespace odxLib
 		"Inline", "", false, true, false)]
 	public partial class Inline : XmlCommonBase, IInline
 	{
+		public Inline() : base() { }
+		public Inline(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<Inline_Type> m_InlineData;
 		
 		protected string _primitiveValue;
@@ -27,7 +29,7 @@ namespace odxLib
 		{
 			// Starts empty; an Inline with no items is its normal initial state, and Clone copies
 			// an empty list as empty.
-			m_InlineData = new XmlObjectCollection<Inline_Type>(GetString(16518), "", 0, -1, true);
+			m_InlineData = new XmlObjectCollection<Inline_Type>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16518), "", 0, -1, true);
 			// Empty rather than null, so PrimitiveValue reads as empty until it is set.
 			_primitiveValue = "";
 		}

@@ -10,6 +10,8 @@ namespace odxLib
 		"Inline_Type", "", false, false, false)]
 	public partial class Inline_Type : XmlCommonBase
 	{
+		public Inline_Type() : base() { }
+		public Inline_Type(string elementName) : base(elementName) { }
 		protected XmlObjectCollection<Inline_Type_Group_Choice> m_Inline_Type_Group_Choice;
 		
 		protected string _primitiveValue;
@@ -26,7 +28,7 @@ namespace odxLib
 		protected override void Init()
 		{
 			// Starts with no choice items; Clone copies an empty list as empty.
-			m_Inline_Type_Group_Choice = new XmlObjectCollection<Inline_Type_Group_Choice>(GetString(5262), "", 0, -1, true);
+			m_Inline_Type_Group_Choice = new XmlObjectCollection<Inline_Type_Group_Choice>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(5262), "", 0, -1, true);
 			// Empty rather than null, so PrimitiveValue reads as empty until it is set.
 			_primitiveValue = "";
 		}

@@ -10,6 +10,8 @@ namespace odxLib
 		"Inline_Type_Group_Choice", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice : XmlCommonBase
 	{
+		public Inline_Type_Group_Choice() : base() { }
+		public Inline_Type_Group_Choice(string elementName) : base(elementName) { }
 		protected Inline_Type_Group_Choice_Choice m_Inline_Type_Group_Choice_Choice;
 		protected Inline_Type_Group_Choice_ChoiceA m_Inline_Type_Group_Choice_ChoiceA;
 		protected Inline_Type_Group_Choice_ChoiceB m_Inline_Type_Group_Choice_ChoiceB;
@@ -124,7 +126,7 @@ namespace odxLib
 				// ClearChoice must run before the assignment, or it would wipe the new value.
 				// Assigning null clears every alternative, even one set through another property,
 				// and leaves ChoiceSelectedElement empty.
-				ClearChoice(value == null ? "" : GetString(5314));
+				ClearChoice(value == null ? "" : iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(5314));
 
 				bool isNull = value == null;
 				if(isNull == false)
@@ -156,7 +158,7 @@ namespace odxLib
 			{
 				// Same order as the other setters: clear all alternatives, then store this one;
 				// null leaves none selected.
-				ClearChoice(value == null ? "" : GetString(5460));
+				ClearChoice(value == null ? "" : iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(5460));
 
 				bool isNull = value == null;
 				if(isNull == false)
@@ -187,7 +189,7 @@ namespace odxLib
 			set
 			{
 				// Choosing this alternative discards any value held by the other two alternatives.
-				ClearChoice(value == null ? "" : GetString(5528));
+				ClearChoice(value == null ? "" : iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(5528));
 
 				bool isNull = value == null;
 				if(isNull == false)

@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "Inline_Type_Group_Choice_Choice", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_Choice : XmlCommonBase
 	{
+		public Inline_Type_Group_Choice_Choice() : base() { }
+		public Inline_Type_Group_Choice_Choice(string elementName) : base(elementName) { }
 		protected Inline_Type_Group_Choice_Choice_Choice m_Inline_Type_Group_Choice_Choice_Choice;
 		protected string _validElement;
 

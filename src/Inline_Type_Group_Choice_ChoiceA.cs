@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "Inline_Type_Group_Choice_ChoiceA", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_ChoiceA : XmlCommonBase
 	{
+		public Inline_Type_Group_Choice_ChoiceA() : base() { }
+		public Inline_Type_Group_Choice_ChoiceA(string elementName) : base(elementName) { }
 		protected I m_I;
 		protected B m_B;
 		protected string _validElement;

@@ -3,6 +3,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "Inline_Type_Group_Choice_ChoiceB", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_ChoiceB : LiquidTechnologies.Runtime.XmlCommonBase
 	{
+		public Inline_Type_Group_Choice_ChoiceB() : base() { }
+		public Inline_Type_Group_Choice_ChoiceB(string elementName) : base(elementName) { }
 		protected Sub m_Sub;
 
 		protected Sup m_Sup;

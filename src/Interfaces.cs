@@ -8,6 +8,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "LINK-COMPARAM-REF", "", true, false, false)]
 	public partial class LINK_COMPARAM_REF : XmlCommonBase
 	{
+		public LINK_COMPARAM_REF() : base() { }
+		public LINK_COMPARAM_REF(string elementName) : base(elementName) { }
 		#region Protected Member Variables
 		protected string						m_ID_REF;					// Optional, CDATA datatype
 		protected string						m_DOCREF;					// Optional, CDATA datatype
@@ -167,6 +169,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "LINK-COMPARAM-REFS", "", true, false, false)]
 	public partial class LINK_COMPARAM_REFS : XmlCommonBase
 	{
+	public LINK_COMPARAM_REFS() : base() { }
+	public LINK_COMPARAM_REFS(string elementName) : base(elementName) { }
 		#region Protected Member Variables
 		protected XmlObjectCollection<LINK_COMPARAM_REF>	m_LINK_COMPARAM_REF;	// Sequence of one or more, iso path:  \v31\specification\odx\v2.0.1\schema\basic.xsd
 		#endregion

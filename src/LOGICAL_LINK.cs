@@ -5,6 +5,8 @@ namespace odxLib  {
   [global::LiquidTechnologies.Runtime.XmlObjectInfo(0, 0, "LOGICAL-LINK", "", true, true, false)]
   public partial class LOGICAL_LINK : XmlCommonBase, ILOGICAL_LINK
   {
+		public LOGICAL_LINK() : base() { }
+		public LOGICAL_LINK(string elementName) : base(elementName) { }
 
     protected String m_ID;
     protected String m_OID;

@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MATCHING-PARAMETERS", "", true, false, false)]
 	public partial class MATCHING_PARAMETERS : XmlCommonBase
 	{
+		public MATCHING_PARAMETERS() : base() { }
+		public MATCHING_PARAMETERS(string elementName) : base(elementName) { }
 		#region Fields
 		protected XmlObjectCollection<MATCHING_PARAMETER> m_MATCHING_PARAMETER;
 		#endregion Fields

@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MATCHING-REQUEST-PARAM", "", true, true, false)]
 	public partial class MATCHING_REQUEST_PARAM : XmlCommonBase, IPOSITIONABLE_PARAM, XmlObjectInterface, ICloneable, IPARAM
 	{
+		public MATCHING_REQUEST_PARAM() : base() { }
+		public MATCHING_REQUEST_PARAM(string elementName) : base(elementName) { }
 		#region Fields
 		protected string m_OID;
 		protected string m_SEMANTIC;

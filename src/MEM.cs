@@ -28,6 +28,8 @@ namespace odxLib {
     /// </summary>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.Normal, "MEM", "", true, false, false)]
     public partial class MEM : XmlCommonBase {
+        public MEM() : base() { }
+        public MEM(string elementName) : base(elementName) { }
         
         protected SESSIONS m_SESSIONS;
         protected DATABLOCKS m_DATABLOCKS;

@@ -4,7 +4,7 @@
 using System;
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -13,6 +13,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEMBER-LOGICAL-LINK", "", true, true, false)]
 	public partial class MEMBER_LOGICAL_LINK : XmlCommonBase, ILOGICAL_LINK, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+		public MEMBER_LOGICAL_LINK() : base() { }
+		public MEMBER_LOGICAL_LINK(string elementName) : base(elementName) { }
 		#region Member variables
 
 		protected string m_ID;

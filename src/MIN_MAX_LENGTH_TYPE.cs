@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.ComplexType, "MIN-MAX-LENGTH-TYPE", "", true, true, false)]
     public partial class MIN_MAX_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
     {
+        public MIN_MAX_LENGTH_TYPE() : base() { }
+        public MIN_MAX_LENGTH_TYPE(string elementName) : base(elementName) { }
         /// <summary>
         /// Nullable so the optional encoding can be absent. Null leaves it unset; it does not pick
         /// an encoding.

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.ComplexType, "MODEL-YEAR", "", true, true, false)]
     public partial class MODEL_YEAR : XmlCommonBase, IINFO_COMPONENT
     {
+        public MODEL_YEAR() : base() { }
+        public MODEL_YEAR(string elementName) : base(elementName) { }
         /// <summary>
         /// ID and SHORT_NAME are mandatory and start as empty strings. OID and the three child
         /// objects are optional and start as null.

@@ -5,6 +5,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType) (0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), "MULTIPLE-ECU-JOB", "", true, false, false)]
 	public partial class MULTIPLE_ECU_JOB : XmlCommonBase
 	{
+		public MULTIPLE_ECU_JOB() : base() { }
+		public MULTIPLE_ECU_JOB(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SEMANTIC;

@@ -3,6 +3,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SingleElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, "MULTIPLE-ECU-JOB-SPEC", "", true, true, false)]
     public partial class MULTIPLE_ECU_JOB_SPEC : odxLib.XmlCommonBase, IODX_CATEGORY
     {
+        public MULTIPLE_ECU_JOB_SPEC() : base() { }
+        public MULTIPLE_ECU_JOB_SPEC(string elementName) : base(elementName) { }
         protected string m_ID;
         protected string m_OID;
         protected string m_SHORT_NAME;

@@ -6,6 +6,8 @@ namespace odxLib {
     /// </summary>
     [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, "MUX", "", true, true, false)]
     public partial class MUX : XmlCommonBase, ICOMPLEX_DOP, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDOP_BASE {
+        public MUX() : base() { }
+        public MUX(string elementName) : base(elementName) { }
         #region Member Variables
 
         protected string m_ID;

@@ -6,6 +6,8 @@ using System.Xml.Schema;
 namespace odxLib {
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMM-RELATION", "", true, false, false)]
 	public  partial class COMM_RELATION : XmlCommonBase {
+		public COMM_RELATION() : base() { }
+		public COMM_RELATION(string elementName) : base(elementName) { }
 
 		protected Enumerations.COMM_RELATION_VALUE_TYPE? m_VALUE_TYPE;
 		protected DESCRIPTION m_DESC;

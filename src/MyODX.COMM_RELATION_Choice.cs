@@ -6,6 +6,8 @@ using System.Xml.Schema;
 namespace odxLib {
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "COMM-RELATION_Choice", "", false, false, false)]
 	public  partial class COMM_RELATION_Choice : XmlCommonBase {
+		public COMM_RELATION_Choice() : base() { }
+		public COMM_RELATION_Choice(string elementName) : base(elementName) { }
 
 		protected ODXLINK m_DIAG_COMM_REF;
 		protected SNREF m_DIAG_COMM_SNREF;

@@ -9,6 +9,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-RESPONSE", "", true, true, false)]
     public partial class NEG_RESPONSE : XmlCommonBase, IRESPONSE
     {
+        public NEG_RESPONSE() : base() { }
+        public NEG_RESPONSE(string elementName) : base(elementName) { }
         
         protected string m_ID;
         protected string m_OID;

@@ -9,6 +9,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-RESPONSE-REFS", "", true, false, false)]
     public partial class NEG_RESPONSE_REFS : XmlCommonBase
     {
+        public NEG_RESPONSE_REFS() : base() { }
+        public NEG_RESPONSE_REFS(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<ODXLINK> m_NEG_RESPONSE_REF;
 

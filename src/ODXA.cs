@@ -5,6 +5,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.None, "ODX", "", true, false, false)]
 	public partial class ODXA : XmlCommonBase
 	{
+		public ODXA() : base() { }
+		public ODXA(string elementName) : base(elementName) { }
 		protected string m_MODEL_VERSION;
 		protected DIAG_LAYER_CONTAINER m_DIAG_LAYER_CONTAINER;
 		protected COMPARAM_SPEC m_COMPARAM_SPEC;

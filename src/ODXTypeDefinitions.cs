@@ -11,6 +11,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementGroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XeNormal, "DETERMINE-NUMBER-OF-ITEMS", "", true, false, false)]
 	public partial class DETERMINE_NUMBER_OF_ITEMS : XmlCommonBase
 	{
+		public DETERMINE_NUMBER_OF_ITEMS() : base() { }
+		public DETERMINE_NUMBER_OF_ITEMS(string elementName) : base(elementName) { }
 		#region Members 
 		protected UInt32 m_BYTE_POSITION;
 		protected System.Nullable<UInt32> m_BIT_POSITION;
@@ -167,6 +169,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementGroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XeNormal, "DIAG-CODED-TYPE", "", true, true, false)]
 	public partial class DIAG_CODED_TYPE : XmlCommonBase, IDIAG_CODED_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
+	public DIAG_CODED_TYPE() : base() { }
+	public DIAG_CODED_TYPE(string elementName) : base(elementName) { }
 		#region Members 
 		protected System.Nullable<Enumerations.ENCODING> m_BASE_TYPE_ENCODING;
 		protected Enumerations.DATA_TYPE m_BASE_DATA_TYPE;

@@ -9,6 +9,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, "OEM", "", true, true, false)]
 public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 {
+	public OEM() : base() { }
+	public OEM(string elementName) : base(elementName) { }
 	#region Fields
 
 	/// <summary>

@@ -7,6 +7,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "OUTPUT-PARAM", "", true, false, false)]
     public partial class OUTPUT_PARAM : XmlCommonBase
     {
+        public OUTPUT_PARAM() : base() { }
+        public OUTPUT_PARAM(string elementName) : base(elementName) { }
         // Declare the field names     
         protected string m_ID;
         protected string m_OID;

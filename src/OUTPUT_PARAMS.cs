@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "OUTPUT-PARAMS", "", true, false, false)]
     public partial class OUTPUT_PARAMS : XmlCommonBase
     {
+        public OUTPUT_PARAMS() : base() { }
+        public OUTPUT_PARAMS(string elementName) : base(elementName) { }
         // Declare the field names     
         protected XmlObjectCollection<OUTPUT_PARAM> m_OUTPUT_PARAM;
 

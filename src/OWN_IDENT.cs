@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OWN-IDENT", "", true, false, false)]
 	public partial class OWN_IDENT : XmlCommonBase
 	{
+		public OWN_IDENT() : base() { }
+		public OWN_IDENT(string elementName) : base(elementName) { }
 
 		#region Construction
 		protected override void Init()
@@ -180,6 +182,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "OWN-IDENTS", "", true, false, false)]
 	public partial class OWN_IDENTS : XmlCommonBase
 	{
+	public OWN_IDENTS() : base() { }
+	public OWN_IDENTS(string elementName) : base(elementName) { }
 
 		#region Construction
 		protected override void Init()

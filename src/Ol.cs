@@ -1,5 +1,6 @@
 #pragma warning disable 108
 
+using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     #region Classes
@@ -9,6 +10,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, "ol", "", true, false, false)]
 public partial class Ol:	XmlCommonBase
 {
+	public Ol() : base() { }
+	public Ol(string elementName) : base(elementName) { }
 	#region Fields
 
 	/// <summary>

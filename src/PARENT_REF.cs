@@ -10,13 +10,15 @@ namespace odxLib
     [XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARENT-REF", "", true, true, false)]
     public partial class PARENT_REF : global::odxLib.XmlCommonBase, global::odxLib.IPARENT_REF
     {
+        public PARENT_REF() : base() { }
+        public PARENT_REF(string elementName) : base(elementName) { }
         /// <summary>
         /// ID_REF is the only field that does not start out null: Init sets it to an empty string,
         /// while the other fields start null and stay absent until set.
         /// </summary>
         protected System.String m_ID_REF;
         protected System.String m_DOCREF;
-        protected global::Enumerations.DOCTYPE? m_DOCTYPE;
+        protected global::odxLib.Enumerations.DOCTYPE? m_DOCTYPE;
         protected System.String m_REVISION;
         protected global::odxLib.NOT_INHERITED_DIAG_COMMS m_NOT_INHERITED_DIAG_COMMS;
         protected global::odxLib.NOT_INHERITED_VARIABLES m_NOT_INHERITED_VARIABLES;
@@ -118,8 +120,8 @@ namespace odxLib
         /// <summary>
         /// XML attribute <c>DOCTYPE</c>
         /// </summary>
-        [AttributeInfoEnumAttribute("DOCTYPE", "", true, typeof(global::Enumerations), "DOCTYPEFromString", "DOCTYPEToString", null)]
-        public global::Enumerations.DOCTYPE? DOCTYPE
+        [AttributeInfoEnumAttribute("DOCTYPE", "", true, typeof(global::odxLib.Enumerations), "DOCTYPEFromString", "DOCTYPEToString", null)]
+        public global::odxLib.Enumerations.DOCTYPE? DOCTYPE
         {
             get
             {

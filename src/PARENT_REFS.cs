@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARENT-REFS", "", true, false, false)]
     public partial class PARENT_REFS : global::odxLib.XmlCommonBase
     {
+        public PARENT_REFS() : base() { }
+        public PARENT_REFS(string elementName) : base(elementName) { }
         protected XmlAbstractObjectCollection<global::odxLib.IPARENT_REF> m_PARENT_REF;
 
         protected override void Init()

@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NORMAL, "PHYS-CONST", "", true, true, false)]
 	public partial class PHYS_CONST : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
 	{
+		public PHYS_CONST() : base() { }
+		public PHYS_CONST(string elementName) : base(elementName) { }
 		protected string m_OID; /*RES-NONE*/
 		protected string m_SEMANTIC; /*RES-NONE*/
 		protected string m_SHORT_NAME; /*RES-NONE*/

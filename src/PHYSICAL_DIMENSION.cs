@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Single, "PHYSICAL-DIMENSION", "", true, false, false)]
 	public partial class PHYSICAL_DIMENSION : XmlCommonBase
 	{
+		public PHYSICAL_DIMENSION() : base() { }
+		public PHYSICAL_DIMENSION(string elementName) : base(elementName) { }
 		// Attributes
  		protected string m_ID;
 

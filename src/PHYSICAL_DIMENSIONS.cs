@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Single, "PHYSICAL-DIMENSIONS", "", true, false, false)]
 	public partial class PHYSICAL_DIMENSIONS : XmlCommonBase
 	{
+		public PHYSICAL_DIMENSIONS() : base() { }
+		public PHYSICAL_DIMENSIONS(string elementName) : base(elementName) { }
 		// Child Elements
 		protected XmlObjectCollection<PHYSICAL_DIMENSION> m_PHYSICAL_DIMENSION;
 

@@ -6,6 +6,8 @@ namespace odxLib
 [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlInvalid, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "PHYSICAL-TYPE", "", true, false, false)]
 public partial class PHYSICAL_TYPE : global::LiquidTechnologies.Runtime.XmlCommonBase // Anonymous
 {
+		public PHYSICAL_TYPE() : base() { }
+		public PHYSICAL_TYPE(string elementName) : base(elementName) { }
 
 #region implementation variables
 protected Enumerations.PHYSICAL_DATA_TYPE m_BASE_DATA_TYPE;
@@ -28,7 +30,7 @@ protected override void Init()
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static void CallInit(object o)
 {
-  ((global::LiquidTechnologies.Runtime.XmlGeneratedClass)o).Init();
+  ((PHYSICAL_TYPE)o).Init();
 }
 
 #endregion

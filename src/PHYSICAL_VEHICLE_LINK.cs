@@ -6,6 +6,8 @@ namespace odxLib
 [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlInvalid, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "PHYSICAL-VEHICLE-LINK", "", true, false, false)]
 public partial class PHYSICAL_VEHICLE_LINK : global::LiquidTechnologies.Runtime.XmlCommonBase // Anonymous
 {
+		public PHYSICAL_VEHICLE_LINK() : base() { }
+		public PHYSICAL_VEHICLE_LINK(string elementName) : base(elementName) { }
 
 #region implementation variables
 protected string m_ID;
@@ -39,7 +41,7 @@ protected override void Init()
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 internal static void CallInit(object o)
 {
-  ((global::LiquidTechnologies.Runtime.XmlGeneratedClass)o).Init();
+  ((PHYSICAL_VEHICLE_LINK)o).Init();
 }
 
 /// <summary>

@@ -9,6 +9,8 @@ namespace odxLib {
     /// </remarks>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, XmlObjectBase.XmlElementType.Named, "PHYS-SEGMENT", "", true, true, false)]
     public partial class PHYS_SEGMENT : XmlCommonBase, IPHYS_SEGMENT {
+        public PHYS_SEGMENT() : base() { }
+        public PHYS_SEGMENT(string elementName) : base(elementName) { }
         
         protected string m_ID;
         

@@ -11,6 +11,8 @@ namespace odxLib {
     /// </remarks>
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, XmlObjectBase.XmlElementType.Named, "PHYS-SEGMENTS", "", true, false, false)]
     public partial class PHYS_SEGMENTS : XmlCommonBase {
+        public PHYS_SEGMENTS() : base() { }
+        public PHYS_SEGMENTS(string elementName) : base(elementName) { }
         
         /// <summary>
         /// Items are held through the interface, and Init supplies PHYS_SEGMENT as the concrete

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -22,6 +22,8 @@ System.ICloneable,
 IPARAM
 		
 	{
+		public POSITIONABLE_PARAM() : base() { }
+		public POSITIONABLE_PARAM(string elementName) : base(elementName) { }
 		#region Element Representation
 
 		#region OID

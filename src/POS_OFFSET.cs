@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
@@ -17,6 +17,8 @@ namespace odxLib
 			ITARGET_ADDR_OFFSET, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 		
 	{
+		public POS_OFFSET() : base() { }
+		public POS_OFFSET(string elementName) : base(elementName) { }
 
 		#region Element Representation
 

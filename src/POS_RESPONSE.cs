@@ -2,11 +2,13 @@ namespace odxLib
 {
   using System.Runtime.CompilerServices;
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.Conversions;
+  using static LiquidTechnologies.Runtime.Conversions;
   
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-RESPONSE", "", true, true, false)]
   public partial class POS_RESPONSE : XmlCommonBase, IRESPONSE
   {
+    public POS_RESPONSE() : base() { }
+    public POS_RESPONSE(string elementName) : base(elementName) { }
     
     
     /// <summary>

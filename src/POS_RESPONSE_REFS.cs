@@ -8,6 +8,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-RESPONSE-REFS", "", true, false, false)]
   public partial class POS_RESPONSE_REFS : XmlCommonBase
   {
+    public POS_RESPONSE_REFS() : base() { }
+    public POS_RESPONSE_REFS(string elementName) : base(elementName) { }
     /// <summary>
     /// Each entry is a link to a positive response, not the response itself.
     /// </summary>

@@ -4,7 +4,7 @@ namespace odxLib
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 using System.Runtime.CompilerServices;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning restore 1591 
 
@@ -13,6 +13,8 @@ using LiquidTechnologies.Runtime.Conversions;
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"PROG-CODE","",true,false,false)]
 public  partial class PROG_CODE:XmlCommonBase 
  {
+   public PROG_CODE() : base() { }
+   public PROG_CODE(string elementName) : base(elementName) { }
    
    
 #pragma warning disable 1591 

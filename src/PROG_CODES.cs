@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
 using System.Runtime.CompilerServices;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 #pragma warning restore 1591 
 
@@ -15,6 +15,8 @@ using LiquidTechnologies.Runtime.Conversions;
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"PROG-CODES","",true,false,false)]
 public  partial class PROG_CODES:XmlCommonBase 
  {
+   public PROG_CODES() : base() { }
+   public PROG_CODES(string elementName) : base(elementName) { }
    
    
 #pragma warning disable 1591 

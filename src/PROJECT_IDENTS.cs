@@ -4,12 +4,14 @@ namespace odxLib {
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROJECT-IDENTS", "", true, false, false)]
   public partial class PROJECT_IDENTS : XmlCommonBase {
+		public PROJECT_IDENTS() : base() { }
+		public PROJECT_IDENTS(string elementName) : base(elementName) { }
 
     /// <summary>
     /// Initialises the object ready for use.
     /// </summary>
     protected override void Init() {
-      Registration.RegistrationIndicator = 0;
+      EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
       // The collection starts empty even though the schema requires at least one PROJECT-IDENT, so
       // callers must add one before the object is valid.
       m_PROJECT_IDENT = new XmlObjectCollection<PROJECT_IDENT>("PROJECT-IDENT", "", 1, -1, false);

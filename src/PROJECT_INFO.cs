@@ -3,12 +3,14 @@ namespace odxLib {
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROJECT-INFO", "", true, false, false)]
   public partial class PROJECT_INFO : XmlCommonBase {
+		public PROJECT_INFO() : base() { }
+		public PROJECT_INFO(string elementName) : base(elementName) { }
 
     /// <summary>
     /// Initialises the object ready for use.
     /// </summary>
     protected override void Init() {
-      Registration.RegistrationIndicator = 0;
+      EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
       // The two optional string elements start as null, and their setters also accept null.
       this.m_ECU_FAMILY_DESC = null;
       this.m_MODIFICATION_LETTER = null;

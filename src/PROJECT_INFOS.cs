@@ -4,12 +4,14 @@ namespace odxLib {
 
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROJECT-INFOS", "", true, false, false)]
   public partial class PROJECT_INFOS : XmlCommonBase {
+		public PROJECT_INFOS() : base() { }
+		public PROJECT_INFOS(string elementName) : base(elementName) { }
 
     /// <summary>
     /// Initialises the object ready for use.
     /// </summary>
     protected override void Init() {
-      Registration.RegistrationIndicator = 0;
+      EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
       // The collection starts empty although the schema requires at least one PROJECT-INFO.
       m_PROJECT_INFO = new XmlObjectCollection<PROJECT_INFO>("PROJECT-INFO", "", 1, -1, false);
     }

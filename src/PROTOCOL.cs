@@ -1,10 +1,12 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 namespace odxLib
 {
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PROTOCOL", "", true, true, false)]
 	public partial class PROTOCOL : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
 	{
+		public PROTOCOL() : base() { }
+		public PROTOCOL(string elementName) : base(elementName) { }
 		/// <summary>
 		/// This class maps one PROTOCOL element. Each property corresponds to an attribute or child
 		/// element, in the sequence order declared by its attribute.

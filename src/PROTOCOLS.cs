@@ -7,11 +7,13 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOLS", "", (bool)(true), (bool)(false), (bool)(false))]
 	public partial class PROTOCOLS : global::odxLib.XmlCommonBase
 	{
-		protected global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL> m_PROTOCOL;
+		public PROTOCOLS() : base() { }
+		public PROTOCOLS(string elementName) : base(elementName) { }
+		protected global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL> m_PROTOCOL;
 
 		protected override void Init()
 		{
-			m_PROTOCOL = new global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL>("", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL>("", "", (long)(1), (long)(-1), (bool)(false));
 		}
 		/// <summary>
 		/// Each PROTOCOL is cloned in order, so the copy holds separate items in the same sequence.
@@ -38,7 +40,7 @@ namespace odxLib
 		/// replacing it.
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0))]
-		public global::odxLib.XmlObjectCollection<global::odxLib.PROTOCOL> PROTOCOL
+		public global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL> PROTOCOL
 		{
 			get
 			{

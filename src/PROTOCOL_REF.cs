@@ -8,6 +8,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOL-REF", "", (bool)(true), (bool)(true), (bool)(false))]
 	public partial class PROTOCOL_REF : global::odxLib.XmlCommonBase, global::odxLib.IPARENT_REF
 	{
+		public PROTOCOL_REF() : base() { }
+		public PROTOCOL_REF(string elementName) : base(elementName) { }
 		protected string m_ID_REF;
 		protected string m_DOCREF;
 		protected Nullable<global::odxLib.Enumerations.DOCTYPE> m_DOCTYPE;

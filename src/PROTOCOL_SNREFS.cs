@@ -7,11 +7,13 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOL-SNREFS", "", (bool)(true), (bool)(false), (bool)(false))]
 	public partial class PROTOCOL_SNREFS : global::odxLib.XmlCommonBase
 	{
-		protected global::odxLib.XmlObjectCollection<global::odxLib.SNREF> m_PROTOCOL_SNREF;
+		public PROTOCOL_SNREFS() : base() { }
+		public PROTOCOL_SNREFS(string elementName) : base(elementName) { }
+		protected global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF> m_PROTOCOL_SNREF;
 
 		protected override void Init()
 		{
-			m_PROTOCOL_SNREF = new global::odxLib.XmlObjectCollection<global::odxLib.SNREF>("", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL_SNREF = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF>("", "", (long)(1), (long)(-1), (bool)(false));
 		}
 		/// <summary>
 		/// Each SNREF is cloned in order, so the copy holds separate items in the same sequence. An
@@ -38,7 +40,7 @@ namespace odxLib
 		/// replacing it.
 		/// </summary>
 		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL-SNREF", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0))]
-		public global::odxLib.XmlObjectCollection<global::odxLib.SNREF> PROTOCOL_SNREF
+		public global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF> PROTOCOL_SNREF
 		{
 			get
 			{

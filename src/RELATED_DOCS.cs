@@ -12,6 +12,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, "RELATED-DOCS", "", true, false, false)]
 	public  partial class  RELATED_DOCS : global::LiquidTechnologies.Runtime.XmlCommonBase
 	{
+		public RELATED_DOCS() : base() { }
+		public RELATED_DOCS(string elementName) : base(elementName) { }
 
         #pragma warning restore 1591
 

@@ -12,6 +12,8 @@ namespace odxLib
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, "REQUEST", "", true, false, false)]
 	public  partial class  REQUEST : global::LiquidTechnologies.Runtime.XmlCommonBase
 	{
+		public REQUEST() : base() { }
+		public REQUEST(string elementName) : base(elementName) { }
 
         #pragma warning restore 1591
 

@@ -5,6 +5,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "REQUESTS", "", true, false, false)]
     public partial class REQUESTS: XmlCommonBase
     {
+		public REQUESTS() : base() { }
+		public REQUESTS(string elementName) : base(elementName) { }
 
         // Member Variables
         protected XmlObjectCollection<REQUEST> m_REQUEST;

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "RESERVED", "", true, true, false)]
     public partial class RESERVED: XmlCommonBase, IPOSITIONABLE_PARAM, IPARAM
     {
+		public RESERVED() : base() { }
+		public RESERVED(string elementName) : base(elementName) { }
 
         // Member Variables
         protected string m_OID;

@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlElementGroupType.Seq,XmlElementType.Cls,"RESPONSE","", true, true, false)]
 	public partial class RESPONSE: XmlCommonBase, System.ICloneable, IRESPONSE
 	{
+		public RESPONSE() : base() { }
+		public RESPONSE(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

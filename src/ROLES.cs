@@ -8,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlElementGroupType.Seq, XmlElementType.Cls, "ROLES", "", true, false, false)]
 	public partial class ROLES : XmlCommonBase
 	{
+		public ROLES() : base() { }
+		public ROLES(string elementName) : base(elementName) { }
 		protected XmlSimpleTypeCollection<string> m_ROLE;
 
 		protected override void Init()

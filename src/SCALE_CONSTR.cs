@@ -6,6 +6,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "", true, false, false)]
     public partial class SCALE_CONSTR : LiquidTechnologies.Runtime.XmlCommonBase
     {
+        public SCALE_CONSTR() : base() { }
+        public SCALE_CONSTR(string elementName) : base(elementName) { }
         #region  -------------------- Attributes --------------------    
         /// <summary>
         /// Defaults to VALID in Init. It is written as an XML attribute, converted through

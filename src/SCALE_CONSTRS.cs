@@ -6,6 +6,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTRS", "", true, false, false)]
     public partial class SCALE_CONSTRS : LiquidTechnologies.Runtime.XmlCommonBase
     {
+        public SCALE_CONSTRS() : base() { }
+        public SCALE_CONSTRS(string elementName) : base(elementName) { }
         #region  -------------------- Attributes --------------------    
         #endregion
 

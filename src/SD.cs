@@ -17,6 +17,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"SD", @"", true, false, false)]
     public class SD : XmlCommonBase
     {
+        public SD() : base() { }
+        public SD(string elementName) : base(elementName) { }
         #region Variable Declarations
 
         // Member Declarations

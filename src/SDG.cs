@@ -16,6 +16,8 @@ namespace odxLib
     /// </remarks>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"SDG", @"", true, true, false)]
     public class SDG : XmlCommonBase, ISPECIAL_DATA {
+        public SDG() : base() { }
+        public SDG(string elementName) : base(elementName) { }
         #region Variable Declarations
 
         // Member Declarations

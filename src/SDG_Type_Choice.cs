@@ -16,6 +16,8 @@ namespace odxLib
     /// </remarks>
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, @"SDG_Type_Choice", @"", false, false, false)]
     public class SDG_Type_Choice : XmlCommonBase {
+        public SDG_Type_Choice() : base() { }
+        public SDG_Type_Choice(string elementName) : base(elementName) { }
         #region Variable Declarations
 
         // Member Declarations

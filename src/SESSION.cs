@@ -11,6 +11,8 @@ namespace odxLib
 
 	public partial class  SESSION :  XmlCommonBase
 	{
+		public SESSION() : base() { }
+		public SESSION(string elementName) : base(elementName) { }
 		/// <summary>
 		/// All string attributes and elements of this session share this conversion type. SESSION
 		/// holds one flashing session, and its attribute metadata drives serialization.

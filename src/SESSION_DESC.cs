@@ -8,6 +8,8 @@ namespace odxLib {
   ///<summary>SESSION-DESC</summary>
   [XmlObjectInfo( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SESSION-DESC", "", true, false, false)] 
   public partial class SESSION_DESC : XmlCommonBase  {
+    public SESSION_DESC() : base() { }
+    public SESSION_DESC(string elementName) : base(elementName) { }
     /// <summary>
     /// An empty target namespace means SESSION-DESC and its children are unqualified. This matches
     /// the empty namespace strings in the element attributes.

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SINGLE-ECU-JOB", "", true, true, false)]
     public partial class SINGLE_ECU_JOB : XmlCommonBase, IDIAG_COMM {
+        public SINGLE_ECU_JOB() : base() { }
+        public SINGLE_ECU_JOB(string elementName) : base(elementName) { }
         
         /// <summary>
         /// The fields back the public properties one to one. Init sets their starting values, and

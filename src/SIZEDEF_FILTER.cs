@@ -19,6 +19,8 @@ namespace odxLib
 
   [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIZEDEF-FILTER", "", true, true, false)]
   public partial class SIZEDEF_FILTER : global::odxLib.XmlCommonBase, global::odxLib.IFILTER, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable {
+		public SIZEDEF_FILTER() : base() { }
+		public SIZEDEF_FILTER(string elementName) : base(elementName) { }
 
     //-----------------------------------------
     //

@@ -19,6 +19,8 @@ namespace odxLib
 
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SNREF", "", true, false, false)]
 	public partial class SNREF : global::odxLib.XmlCommonBase {
+		public SNREF() : base() { }
+		public SNREF(string elementName) : base(elementName) { }
 
 		//-----------------------------------------
 		//

@@ -6,6 +6,8 @@ namespace odxLib
   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SPECIAL-DATA", "", true, true, false)]
   public partial class SPECIAL_DATA : XmlCommonBase, ISPECIAL_DATA, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable
   {
+    public SPECIAL_DATA() : base() { }
+    public SPECIAL_DATA(string elementName) : base(elementName) { }
     /// <summary>
     /// Init stores no element values; it only zeroes a static field, as Init in the other element
     /// type does.

@@ -6,6 +6,8 @@ namespace odxLib
   [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STANDARD-LENGTH-TYPE", "", true, true, false)]
   public partial class STANDARD_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable
   {
+    public STANDARD_LENGTH_TYPE() : base() { }
+    public STANDARD_LENGTH_TYPE(string elementName) : base(elementName) { }
     /// <summary>
     /// A null encoding means the optional BASE-TYPE-ENCODING attribute is absent.
     /// </summary>

@@ -4,6 +4,8 @@ namespace odxLib
    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATIC-FIELD", "", false, true, false)]
    public partial class STATIC_FIELD : XmlCommonBase, IFIELD
    {
+      public STATIC_FIELD() : base() { }
+      public STATIC_FIELD(string elementName) : base(elementName) { }
       /// <summary>
       /// Backing fields for one static field entry. The two uint fields cannot hold negative counts
       /// or sizes.

@@ -1,9 +1,12 @@
+using LiquidTechnologies.Runtime;
 namespace odxLib
 {
    // STATIC-FIELDS
    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "STATIC-FIELDS", "", true, false, false)]
    public partial class STATIC_FIELDS : XmlCommonBase
    {
+      public STATIC_FIELDS() : base() { }
+      public STATIC_FIELDS(string elementName) : base(elementName) { }
       /// <summary>
       /// Ordered list of STATIC-FIELD children. It is created once in Init and never replaced,
       /// because the property has no setter.

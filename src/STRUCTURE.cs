@@ -12,6 +12,7 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STRUCTURE", "", true, true, false)]
     public partial class @STRUCTURE : XmlCommonBase, IBASIC_STRUCTURE, ICOMPLEX_DOP, IDOP_BASE
     {
+        public @STRUCTURE(string elementName) : base(elementName) { }
 
 #pragma warning disable 1591, 649
 
@@ -395,6 +396,7 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STRUCTURES", "", true, false, false)]
     public partial class @STRUCTURES : XmlCommonBase
     {
+        public @STRUCTURES(string elementName) : base(elementName) { }
 
 #pragma warning disable 1591, 649
 

@@ -1,3 +1,4 @@
+using static iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
 
@@ -6,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SUPPORTED-DYN-IDS", "", true, false, false)]
 	public partial class SUPPORTED_DYN_IDS : XmlCommonBase
 	{
+		public SUPPORTED_DYN_IDS() : base() { }
+		public SUPPORTED_DYN_IDS(string elementName) : base(elementName) { }
 		#region Member variables
 		protected XmlSimpleTypeCollection<string> m_SUPPORTED_DYN_ID;
 		#endregion

@@ -1,3 +1,4 @@
+using static iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY;
 using System;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
@@ -7,6 +8,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "sub", "", false, true, false)]
 	public partial class Sub : XmlCommonBase, IInline
 	{
+		public Sub() : base() { }
+		public Sub(string elementName) : base(elementName) { }
 		#region Member variables
 		protected XmlObjectCollection<Inline_Type> m_InlineData;
 		protected string _validElement;
@@ -115,6 +118,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "sup", "", false, true, false)]
 	public partial class Sup : XmlCommonBase, IInline
 	{
+	public Sup() : base() { }
+	public Sup(string elementName) : base(elementName) { }
 		#region Member variables
 		protected XmlObjectCollection<Inline_Type> m_InlineData;
 		protected string _validElement;

@@ -5,6 +5,8 @@ namespace odxLib {
 
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TABLE", "", true, false, false)]
     public class TABLE : XmlCommonBase {
+        public TABLE() : base() { }
+        public TABLE(string elementName) : base(elementName) { }
         protected string m_ID;
         
         protected string m_OID;

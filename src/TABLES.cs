@@ -23,6 +23,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"TABLES", "", true, false, false)]
   public partial class TABLES : XmlCommonBase
   {
+    public TABLES() : base() { }
+    public TABLES(string elementName) : base(elementName) { }
     #region Private fields
 
     #pragma warning disable 169

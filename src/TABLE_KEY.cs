@@ -16,13 +16,15 @@ namespace odxLib
 	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "TABLE-KEY", "", false, true, false)]
 	public partial class TABLE_KEY : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
 	{
+		public TABLE_KEY() : base() { }
+		public TABLE_KEY(string elementName) : base(elementName) { }
 		/// <summary>
 		/// 
 		///          Initialises the object. 
 		///        
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void Init() { SEMANTIC = null; OID = null; TABLE_KEYData = new TABLE_KEY_Type(_element); SHORT_NAME = ""; LONG_NAME = null; DESC = null; BIT_POSITION = null; BYTE_POSITION = null;}
+		protected override void Init() { SEMANTIC = null; OID = null; TABLE_KEYData = new TABLE_KEY_Type(_elementName); SHORT_NAME = ""; LONG_NAME = null; DESC = null; BIT_POSITION = null; BYTE_POSITION = null;}
 		/// <summary>
 		/// 
 		///          Performs a deep copy of an object, returning it as type Object (cast is required

@@ -6,6 +6,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfo((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)1, "TABLE-KEY_Type", "", false, false, false)]
 	public partial class TABLE_KEY_Type: global::LiquidTechnologies.Runtime.XmlCommonBase
 	{
+		public TABLE_KEY_Type() : base() { }
+		public TABLE_KEY_Type(string elementName) : base(elementName) { }
 		protected global::System.String m_ID;
 		protected global::odxLib.ODXLINK m_TABLE_REF;
 		protected global::odxLib.ODXLINK m_TABLE_ROW_REF;

@@ -2,6 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using LiquidTechnologies.Runtime;
+using static LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.WhitespaceUtils;
 
 namespace odxLib
 {
@@ -62,6 +64,8 @@ namespace odxLib
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"TABLE-ROW", "", true, false, false)]
   public partial class TABLE_ROW : XmlCommonBase
   {
+    public TABLE_ROW() : base() { }
+    public TABLE_ROW(string elementName) : base(elementName) { }
     #region Private fields
 
     #pragma warning disable 169

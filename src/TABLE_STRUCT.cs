@@ -18,6 +18,8 @@ namespace odxLib
 	)]
 	public partial class TABLE_STRUCT : odxLib.XmlCommonBase, IPOSITIONABLE_PARAM, IPARAM
 	{
+		public TABLE_STRUCT() : base() { }
+		public TABLE_STRUCT(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Field defaults are set in Init. The two optional positions are nullable so that "not
 		/// given" stays distinct from position 0.

@@ -18,6 +18,8 @@ namespace odxLib
 	)]
 	public partial class TARGET_ADDR_OFFSET : odxLib.XmlCommonBase, ITARGET_ADDR_OFFSET
 	{
+		public TARGET_ADDR_OFFSET() : base() { }
+		public TARGET_ADDR_OFFSET(string elementName) : base(elementName) { }
 
 		/// <summary>
 		/// There are no fields to reset. This element carries no content of its own here.

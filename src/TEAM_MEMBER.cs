@@ -1,5 +1,5 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using odxLib;
 using System.Runtime.CompilerServices;
 
@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "TEAM-MEMBER", "", true, false, false)]
 	public class TEAM_MEMBER : XmlCommonBase
 	{
+		public TEAM_MEMBER() : base() { }
+		public TEAM_MEMBER(string elementName) : base(elementName) { }
 		/// <summary>
 		/// Mandatory values (ID, SHORT_NAME) start as empty strings so the object always holds a
 		/// value for them. Every optional member starts as null, which means absent.

@@ -5,6 +5,8 @@ namespace odxLib{
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ChoiceType, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type", "", false, false, false)]
 	public partial class FIELD_Type : XmlCommonBase
 	{
+		public FIELD_Type() : base() { }
+		public FIELD_Type(string elementName) : base(elementName) { }
 
 		protected bool? m_IS_VISIBLE;
 
@@ -183,6 +185,8 @@ namespace odxLib{
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "FILTER", "", true, true, false)]
 public partial class FILTER : XmlCommonBase, IFILTER
 	{
+		public FILTER() : base() { }
+		public FILTER(string elementName) : base(elementName) { }
 
 		protected BinaryData m_FILTER_START;
 
@@ -245,6 +249,8 @@ public partial class FILTER : XmlCommonBase, IFILTER
 	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "FILTERS", "", true, false, false)]
 	public partial class FILTERS : XmlCommonBase
 	{
+	public FILTERS() : base() { }
+	public FILTERS(string elementName) : base(elementName) { }
 
 		protected XmlAbstractObjectCollection<IFILTER> m_FILTER;
 

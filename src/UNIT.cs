@@ -1,12 +1,14 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
     [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "UNIT", "", true, false, false)]
     public partial class UNIT : XmlCommonBase
     {
+        public UNIT() : base() { }
+        public UNIT(string elementName) : base(elementName) { }
         #region Construction and Initialisation
 
         /// <summary>
@@ -145,7 +147,7 @@ namespace odxLib
                 {
                     // Renaming the child makes it serialize under the LONG-NAME tag, whatever
                     // element name it carried before it was assigned.
-                    value.SetElementName(this, "LONG-NAME");
+                    SetElementName(value, "LONG-NAME");
 					m_LONG_NAME = value;
 				}
             }
@@ -167,7 +169,7 @@ namespace odxLib
                 else
                 {
                     // The assigned description is renamed so it is written as DESC.
-                    value.SetElementName(this, "DESC");
+                    SetElementName(value, "DESC");
 					m_DESC = value;
 				}
             }
@@ -246,7 +248,7 @@ namespace odxLib
                 else
                 {
                     // The assigned link is renamed so it is written as PHYSICAL-DIMENSION-REF.
-                    value.SetElementName(this, "PHYSICAL-DIMENSION-REF");
+                    SetElementName(value, "PHYSICAL-DIMENSION-REF");
 					m_PHYSICAL_DIMENSION_REF = value;
 				}
             }

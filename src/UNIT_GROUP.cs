@@ -9,6 +9,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "UNIT-GROUP", "", true, false, false)]
 public partial class UNIT_GROUP : XmlCommonBase
 {
+	public UNIT_GROUP() : base() { }
+	public UNIT_GROUP(string elementName) : base(elementName) { }
 	/// <summary>
 	/// Sets all default values required by the schema data contract.
 	/// </summary>

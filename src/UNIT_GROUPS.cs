@@ -9,6 +9,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "UNIT-GROUPS", "", true, false, false)]
 public partial class UNIT_GROUPS : XmlCommonBase
 {
+	public UNIT_GROUPS() : base() { }
+	public UNIT_GROUPS(string elementName) : base(elementName) { }
 	/// <summary>
 	/// Sets all default values required by the schema data contract.
 	/// </summary>

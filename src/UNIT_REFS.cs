@@ -9,6 +9,8 @@ namespace odxLib
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "UNIT-REFS", "", true, false, false)]
 public partial class UNIT_REFS : XmlCommonBase
 {
+	public UNIT_REFS() : base() { }
+	public UNIT_REFS(string elementName) : base(elementName) { }
 	/// <summary>
 	/// Sets all default values required by the schema data contract.
 	/// </summary>

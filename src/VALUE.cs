@@ -4,6 +4,8 @@ namespace odxLib {
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VALUE", "", true, true, false)]
     public partial class VALUE : XmlCommonBase, IPOSITIONABLE_PARAM {
+        public VALUE() : base() { }
+        public VALUE(string elementName) : base(elementName) { }
         
         protected string m_OID;
         

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VARIABLE-GROUPS", "", true, false, false)]
     public partial class VARIABLE_GROUPS : XmlCommonBase {
+        public VARIABLE_GROUPS() : base() { }
+        public VARIABLE_GROUPS(string elementName) : base(elementName) { }
         
         /// <summary>
         /// Holds the VARIABLE-GROUP children in document order; the getter hands out this live

@@ -5,6 +5,8 @@ namespace odxLib {
     
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTOR", "", true, false, false)]
     public partial class VEHICLE_CONNECTOR : XmlCommonBase {
+        public VEHICLE_CONNECTOR() : base() { }
+        public VEHICLE_CONNECTOR(string elementName) : base(elementName) { }
         
         protected string m_OID;
         

@@ -3,6 +3,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, @"VEHICLE-INFORMATION", @"", true, false, false)]
     public partial class VEHICLE_INFORMATION : global::LiquidTechnologies.Runtime.XmlCommonBase
     {
+        public VEHICLE_INFORMATION() : base() { }
+        public VEHICLE_INFORMATION(string elementName) : base(elementName) { }
         protected string m_OID;
         protected string m_SHORT_NAME;
         protected global::odxLib.text_ m_LONG_NAME;

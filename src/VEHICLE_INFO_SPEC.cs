@@ -7,6 +7,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "VEHICLE-INFO-SPEC", "", true, true, false)]
 	public partial class VEHICLE_INFO_SPEC : XmlCommonBase, IODX_CATEGORY
 	{
+		public VEHICLE_INFO_SPEC() : base() { }
+		public VEHICLE_INFO_SPEC(string elementName) : base(elementName) { }
 #region Fields
 		// ID
 		protected string m_ID;

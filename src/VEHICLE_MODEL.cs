@@ -6,6 +6,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "VEHICLE-MODEL", "", true, true, false)]
 	public partial class VEHICLE_MODEL : XmlCommonBase, IINFO_COMPONENT
 	{
+		public VEHICLE_MODEL() : base() { }
+		public VEHICLE_MODEL(string elementName) : base(elementName) { }
 		#region Protected Fields
 
 		protected string m_ID;

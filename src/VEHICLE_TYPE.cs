@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Linq.Expressions;
 
 
@@ -11,6 +11,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "VEHICLE-TYPE", "", true, true, false)]
     public partial class VEHICLE_TYPE  : XmlCommonBase, IINFO_COMPONENT, XmlObjectInterface, ICloneable
     {
+        public VEHICLE_TYPE() : base() { }
+        public VEHICLE_TYPE(string elementName) : base(elementName) { }
         
         
         

@@ -1,6 +1,6 @@
 using System;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Linq.Expressions;
 
 
@@ -11,6 +11,8 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "VT", "", true, false, false)]
     public partial class VT  : XmlCommonBase
     {
+        public VT() : base() { }
+        public VT(string elementName) : base(elementName) { }
         
         
         

@@ -6,6 +6,8 @@ namespace odxLib
     [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"XDOC", @"", true, false, false)]
     public  partial class XDOC : XmlCommonBase
     {
+        public XDOC() : base() { }
+        public XDOC(string elementName) : base(elementName) { }
         // Member variable representing the SHORT-NAME element
         protected System.String m_SHORT_NAME;
         // Member variable representing the LONG-NAME element

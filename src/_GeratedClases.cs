@@ -8,6 +8,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SECURITY", "", true, false, false)]
     public partial class SECURITY: XmlCommonBase
     {
+        public SECURITY() : base() { }
+        public SECURITY(string elementName) : base(elementName) { }
         protected SECURITY_METHOD m_SECURITY_METHOD;
 
         protected FW_SIGNATURE m_FW_SIGNATURE;
@@ -127,6 +129,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SECURITY-METHOD", "", true, false, false)]
     public partial class SECURITY_METHOD: XmlCommonBase
     {
+    public SECURITY_METHOD() : base() { }
+    public SECURITY_METHOD(string elementName) : base(elementName) { }
         protected Enumerations.SESSION_SUB_ELEM_TYPE m_TYPE;
 
         protected string _primitiveValue;
@@ -187,6 +191,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SECURITYS", "", true, false, false)]
     public partial class SECURITYS: XmlCommonBase
     {
+    public SECURITYS() : base() { }
+    public SECURITYS(string elementName) : base(elementName) { }
         protected XmlObjectCollection<SECURITY> m_SECURITY;
 
         #region INITIALISATION

@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GroupSequence, XmlObjectBase.XmlElementType.ElementNamespaceQualified, "CASE", "", true, false, false)]
 	public partial class case_ : XmlCommonBase
 	{
+		public case_() : base() { }
+		public case_(string elementName) : base(elementName) { }
 		protected string	m_SHORT_NAME=null;
 		protected text_	m_LONG_NAME=null;
 		protected DESCRIPTION	m_DESC=null;

@@ -19,6 +19,8 @@ namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Typ
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LEADING-LENGTH-INFO-TYPE", "", true, true, false)]
   public partial class LEADING_LENGTH_INFO_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
   {
+    public LEADING_LENGTH_INFO_TYPE() : base() { }
+    public LEADING_LENGTH_INFO_TYPE(string elementName) : base(elementName) { }
     #region "Class data"
     // Typesafe enumerations for fixed length strings
     #region "Enumeration structures for Data Types With AllowedValues Facet"
@@ -139,6 +141,8 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
   [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LENGTH-KEY", "", false, true, false)]
   public partial class LENGTH_KEY : XmlCommonBase, IPOSITIONABLE_PARAM
   {
+  public LENGTH_KEY() : base() { }
+  public LENGTH_KEY(string elementName) : base(elementName) { }
     #region "Class data"
     // Typesafe enumerations for fixed length strings
     #region "Enumeration structures for Data Types With AllowedValues Facet"

@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "LENGTH-KEY_Type", "", false, false, false)]
     public partial class LENGTH_KEY_Type : XmlCommonBase
     {
+        public LENGTH_KEY_Type() : base() { }
+        public LENGTH_KEY_Type(string elementName) : base(elementName) { }
         // Attributes
         protected string m_ID;
 
@@ -174,6 +176,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "li", "", false, true, false)]
     public partial class Li : XmlCommonBase, IFlow
     {
+    public Li() : base() { }
+    public Li(string elementName) : base(elementName) { }
         // Child Elements
         protected XmlObjectCollection<Flow_Type> m_FlowData;
         protected string _validElement;
@@ -304,6 +308,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LIMIT", "", true, false, false)]
     public partial class LIMIT : XmlCommonBase
     {
+        public LIMIT() : base() { }
+        public LIMIT(string elementName) : base(elementName) { }
         // Attributes
         protected Nullable<Enumerations.INTERVAL_TYPE> m_INTERVAL_TYPE;
 

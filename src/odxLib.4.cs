@@ -1,3 +1,4 @@
+using LiquidTechnologies.Runtime;
 namespace odxLib {
 
 /// <summary>
@@ -5,6 +6,8 @@ namespace odxLib {
 /// </summary>
 [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSequence/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,"NOT-INHERITED-VARIABLES","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
 public partial class NOT_INHERITED_VARIABLES : XmlCommonBase {
+		public NOT_INHERITED_VARIABLES() : base() { }
+		public NOT_INHERITED_VARIABLES(string elementName) : base(elementName) { }
 /// <summary>
 /// Holds every NOT-INHERITED-VARIABLE child. Clone relies on each new instance already having this
 /// collection, because it adds to it without creating it.
@@ -99,6 +102,8 @@ return this;
 /// </summary>
 [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnorderedChoice/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,"ODX","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
 public partial class ODX : XmlCommonBase {
+		public ODX() : base() { }
+		public ODX(string elementName) : base(elementName) { }
 protected string m_MODEL_VERSION;
 protected DIAG_LAYER_CONTAINER m_DIAG_LAYER_CONTAINER;
 protected COMPARAM_SPEC m_COMPARAM_SPEC;

@@ -9,12 +9,14 @@ namespace odxLib
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SW-VARIABLES", "", true, false, false)]
 public partial class SW_VARIABLES : XmlCommonBase
 {
+    public SW_VARIABLES() : base() { }
+    public SW_VARIABLES(string elementName) : base(elementName) { }
     protected XmlObjectCollection< SW_VARIABLE > m_SW_VARIABLE;
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        odxLib201.Registration.RegistrationIndicator = 0;
-        m_SW_VARIABLE = new XmlObjectCollection< SW_VARIABLE >(odxLib201.PackageStrings.GetString(9262), "", 1, -1, false);
+        EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
+        m_SW_VARIABLE = new XmlObjectCollection< SW_VARIABLE >(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(9262), "", 1, -1, false);
     }
 
     /// <summary>
@@ -75,6 +77,8 @@ public partial class SW_VARIABLES : XmlCommonBase
 [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SYSTEM", "", false, true, false)]
 public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
 {
+		public SYSTEM() : base() { }
+		public SYSTEM(string elementName) : base(elementName) { }
     protected string m_OID;
     protected string m_SEMANTIC;
     protected string m_SHORT_NAME;
@@ -91,7 +95,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void Init()
     {
-        odxLib201.Registration.RegistrationIndicator = 0;
+        EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         m_OID = null;
         m_SEMANTIC = null;
         m_SHORT_NAME = "";
@@ -99,7 +103,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
         m_DESC = null;
         m_BYTE_POSITION = default(uint?);
         m_BIT_POSITION = default(uint?);
-        m_SYSTEMData = new SYSTEM_Type(odxLib201.PackageStrings.GetString(22016));
+        m_SYSTEMData = new SYSTEM_Type(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(22016));
     }
 
     /// <summary>
@@ -217,7 +221,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
             // This renames the passed object itself, so it serialises under this slot's element
             // name whatever it was called before. Assigning one object to two slots leaves it with
             // the last name set. Null clears the slot without renaming anything.
-            SetElementName(value, odxLib201.PackageStrings.GetString(16460));
+            SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
             m_LONG_NAME = value;
         }
     }
@@ -240,7 +244,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
             }
             // Same renaming rule as LONG_NAME: the object given is renamed to this slot's element
             // name.
-            SetElementName(value, odxLib201.PackageStrings.GetString(16290));
+            SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
             m_DESC = value;
         }
     }
@@ -304,7 +308,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
         {
             // SYSTEMData is mandatory, so null is passed to Throw_IfPropertyIsNull instead of
             // clearing the field the way the optional setters do.
-            Throw_IfPropertyIsNull(value, odxLib201.PackageStrings.GetString(22016));
+            Throw_IfPropertyIsNull(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(22016));
             m_SYSTEMData = value;
         }
     }

@@ -9,6 +9,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PIN", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase
 	{
+		public VEHICLE_CONNECTOR_PIN() : base() { }
+		public VEHICLE_CONNECTOR_PIN(string elementName) : base(elementName) { }
 		#region Class Members
 		
 		#region Member Variables
@@ -259,6 +261,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PIN-REFS", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PIN_REFS : XmlCommonBase
 	{
+	public VEHICLE_CONNECTOR_PIN_REFS() : base() { }
+	public VEHICLE_CONNECTOR_PIN_REFS(string elementName) : base(elementName) { }
 		#region Class Members
 		
 		#region Member Variables
@@ -353,6 +357,8 @@ namespace odxLib
 	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PINS", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PINS : XmlCommonBase
 	{
+	public VEHICLE_CONNECTOR_PINS() : base() { }
+	public VEHICLE_CONNECTOR_PINS(string elementName) : base(elementName) { }
 		#region Class Members
 		
 		#region Member Variables

@@ -4,6 +4,8 @@ namespace odxLib
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DATA-OBJECT-PROPS", "", true, false, false)]
   public partial class DATA_OBJECT_PROPS : LiquidTechnologies.Runtime.XmlCommonBase
   {
+    public DATA_OBJECT_PROPS() : base() { }
+    public DATA_OBJECT_PROPS(string elementName) : base(elementName) { }
     protected LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.DATA_OBJECT_PROP> m_DATA_OBJECT_PROP;
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -74,6 +76,8 @@ namespace odxLib
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DEFAULT-CASE", "", true, false, false)]
   public partial class DEFAULT_CASE : LiquidTechnologies.Runtime.XmlCommonBase
   {
+  public DEFAULT_CASE() : base() { }
+  public DEFAULT_CASE(string elementName) : base(elementName) { }
     protected string m_SHORT_NAME;
     protected odxLib.text_ m_LONG_NAME;
     protected odxLib.DESCRIPTION m_DESC;
@@ -256,6 +260,8 @@ namespace odxLib
   [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DESCRIPTION", "", true, false, false)]
   public partial class DESCRIPTION : LiquidTechnologies.Runtime.XmlCommonBase
   {
+  public DESCRIPTION() : base() { }
+  public DESCRIPTION(string elementName) : base(elementName) { }
     protected string m_TI;
     protected LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.P> m_P;
     

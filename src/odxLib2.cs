@@ -13,6 +13,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, (XmlObjectBase.XmlElementType)1, "COMPU-INTERNAL-TO-PHYS_Choice", "", false, false, false)]
 	public partial class COMPU_INTERNAL_TO_PHYS_Choice : XmlCommonBase
 	{
+		public COMPU_INTERNAL_TO_PHYS_Choice() : base() { }
+		public COMPU_INTERNAL_TO_PHYS_Choice(string elementName) : base(elementName) { }
 		/// <summary>
 		/// An argument that is not an XmlObjectBase throws InvalidCastException.
 		/// </summary>
@@ -178,6 +180,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-INVERSE-VALUE", "", true, false, false)]
 	public partial class COMPU_INVERSE_VALUE : XmlCommonBase
 	{
+	public COMPU_INVERSE_VALUE() : base() { }
+	public COMPU_INVERSE_VALUE(string elementName) : base(elementName) { }
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)] internal static object PreserveWhitespace(object o) { return WhitespaceUtils.Preserve((string) o); }
 
 	protected string m_V;
@@ -245,6 +249,8 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-METHOD", "", true, false, false)]
 	public partial class COMPU_METHOD : XmlCommonBase
 	{
+	public COMPU_METHOD() : base() { }
+	public COMPU_METHOD(string elementName) : base(elementName) { }
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)] internal static object CloneObject(object o) => ((XmlObjectBase)o).Clone();
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)] internal static void AssignElementName(object o, object s, object u) => ((XmlObjectBase)o).SetElementName((XmlObjectBase)s, (string)u);
 

@@ -1,8 +1,11 @@
+using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARAM-LENGTH-INFO-TYPE", "", true, true, false)]
 	public partial class PARAM_LENGTH_INFO_TYPE : XmlCommonBase, IDIAG_CODED_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable
 	{
+		public PARAM_LENGTH_INFO_TYPE() : base() { }
+		public PARAM_LENGTH_INFO_TYPE(string elementName) : base(elementName) { }
 		protected global::System.Nullable<Enumerations.ENCODING> m_BASE_TYPE_ENCODING;
 		protected Enumerations.DATA_TYPE m_BASE_DATA_TYPE;
 		protected global::System.Nullable<bool> m_IS_HIGHLOW_BYTE_ORDER;
@@ -136,6 +139,8 @@ namespace odxLib
 	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PARAMS", "", true, false, false)]
 	public partial class params_ : XmlCommonBase
 	{
+	public params_() : base() { }
+	public params_(string elementName) : base(elementName) { }
 		protected XmlAbstractObjectCollection<IPARAM> m_PARAM;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()

@@ -13,6 +13,8 @@ namespace odxLib {
     // /// 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "p", "", false, true, false)]
     public partial class P : XmlCommonBase, IFlow, XmlObjectInterface, System.ICloneable {
+        public P() : base() { }
+        public P(string elementName) : base(elementName) { }
         
         /// <summary>
         /// Holds the paragraph's flow content in document order; the collection is created in Init
@@ -80,7 +82,7 @@ namespace odxLib {
         /// Gets the collection 'FlowData' (p / FlowData), which is oF XSD type
         /// 'flow_type'.
         /// </summary>
-        [ElementInfoSeqClsColAttribute("FlowData", "", XmlObjectBase.XmlElementType.Type)]
+        [ElementInfoSeqClsColAttribute("FlowData", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<Flow_Type> FlowData {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -91,7 +93,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the class 'PData' (p / pData) which is of XSD type 'p_type'.
         /// </summary>
-        [ElementInfoSeqClsMndAttribute("pData", "", XmlObjectBase.XmlElementType.Type, typeof(P_Type), false)]
+        [ElementInfoSeqClsMndAttribute("pData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(P_Type), false)]
         public P_Type PData {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -162,8 +164,10 @@ namespace odxLib {
     // be used to describe elements. And this class describes an XSD complex type named
     // 'p_type'. XSD complex types describe a set of elements which are related in some
     // way to form a type. /// 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Type, "p_Type", "", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "p_Type", "", false, false, false)]
     public partial class P_Type : XmlCommonBase {
+    public P_Type() : base() { }
+    public P_Type(string elementName) : base(elementName) { }
         
         /// <summary>
         /// The field is nullable so the align attribute can be left unset; Init gives it Left.
@@ -285,6 +289,8 @@ namespace odxLib {
     // 'PARAM'. /// 
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "PARAM", "", true, true, false)]
     public partial class PARAM : XmlCommonBase, IPARAM, XmlObjectInterface, System.ICloneable {
+    public PARAM() : base() { }
+    public PARAM(string elementName) : base(elementName) { }
         
         protected string m_OID;
         

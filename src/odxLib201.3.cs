@@ -3,7 +3,7 @@ namespace odxLib
 	using System;
 	using LiquidTechnologies.Runtime;
 	using LiquidTechnologies.Runtime.QueryObjectModel;
-	using LiquidTechnologies.Runtime.Conversions;
+	using static LiquidTechnologies.Runtime.Conversions;
 	using LiquidTechnologies.Runtime.FileValidation;
 	
 
@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "SDG-CAPTION", @"", true, false, false)]
 	public class SDG_CAPTION : XmlCommonBase
 	{ 
+		public SDG_CAPTION() : base() { }
+		public SDG_CAPTION(string elementName) : base(elementName) { }
 		#region Class properties and locals
 
 		
@@ -35,7 +37,7 @@ namespace odxLib
 			m_DESC = null;
 			
 			
-			ValidationCounter = 0;
+			EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
 		}
 		
 		
@@ -237,6 +239,8 @@ namespace odxLib
 	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "SDGS", @"", true, false, false)]
 	public class SDGS : XmlCommonBase
 	{ 
+	public SDGS() : base() { }
+	public SDGS(string elementName) : base(elementName) { }
 		#region Class properties and locals
 
 		
@@ -248,7 +252,7 @@ namespace odxLib
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Init()
 		{
-			ValidationCounter = 0;
+			EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
 			// The collection requires at least one SDG and sets no upper limit (-1). An SDGS with
 			// an empty collection does not meet that minimum.
 			m_SDG = new XmlObjectCollection<SDG>(@"SDG",@"", 1, -1, false);

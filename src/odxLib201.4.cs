@@ -1,7 +1,7 @@
 using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Conversions;
+using static LiquidTechnologies.Runtime.Conversions;
 using System.Linq.Expressions;
 
 namespace odxLib
@@ -14,6 +14,8 @@ namespace odxLib
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "VALUE_Type_Seq_Choice", "", false, false, false)]
 	public partial class VALUE_Type_Seq_Choice : XmlCommonBase
 	{
+		public VALUE_Type_Seq_Choice() : base() { }
+		public VALUE_Type_Seq_Choice(string elementName) : base(elementName) { }
 		protected ODXLINK m_DOP_REF;
 		protected SNREF m_DOP_SNREF;
 		/// <summary>
@@ -163,6 +165,8 @@ namespace odxLib
 	[XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "VARIABLE-GROUP", "", true, false, false)]
 	public partial class VARIABLE_GROUP : XmlCommonBase
 	{
+	public VARIABLE_GROUP() : base() { }
+	public VARIABLE_GROUP(string elementName) : base(elementName) { }
 		protected string m_ID;
 		protected string m_OID;
 		protected string m_SHORT_NAME;

@@ -10,6 +10,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Flow", "", false, true, false)]
     public partial class Flow : XmlCommonBase, IFlow
     {
+        public Flow() : base() { }
+        public Flow(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<Flow_Type> m_FlowData;
         
@@ -20,7 +22,7 @@ namespace odxLib
         {
             // The collection starts empty and is created once here. FlowData returns this same
             // instance rather than a copy, so callers edit it in place.
-            this.m_FlowData = new XmlObjectCollection<Flow_Type>(((string)(myLocalizationClass.GetResString(19764))), @"", (System.Int32)(0), -1, true);
+            this.m_FlowData = new XmlObjectCollection<Flow_Type>(((string)(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(19764))), @"", (System.Int32)(0), -1, true);
             // Starts empty, not null, so a new or cloned object always has a text value.
             this._primitiveValue = @"";
         }
@@ -64,7 +66,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsCol("FlowData", "", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsCol("FlowData", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<Flow_Type> FlowData
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -109,9 +111,11 @@ namespace odxLib
         }
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "Flow_Type", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "Flow_Type", "", false, false, false)]
     public partial class Flow_Type : XmlCommonBase
     {
+    public Flow_Type() : base() { }
+    public Flow_Type(string elementName) : base(elementName) { }
         
         protected XmlObjectCollection<Flow_Type_Group> m_Flow_Type_Group;
         
@@ -122,7 +126,7 @@ namespace odxLib
         {
             // Created once and exposed directly through the Flow_Type_Group property, so changes
             // made through it change this object.
-            this.m_Flow_Type_Group = new XmlObjectCollection<Flow_Type_Group>(((string)(myLocalizationClass.GetResString(4298))), @"", (System.Int32)(0), -1, true);
+            this.m_Flow_Type_Group = new XmlObjectCollection<Flow_Type_Group>(((string)(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(4298))), @"", (System.Int32)(0), -1, true);
             this._primitiveValue = @"";
         }
         
@@ -160,7 +164,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsCol("Flow_Type_Group", "", XmlObjectBase.XmlElementType.Class)]
+        [ElementInfoSeqClsCol("Flow_Type_Group", "", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection<Flow_Type_Group> Flow_Type_Group
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -203,9 +207,11 @@ namespace odxLib
         }
     }
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Class, "Flow_Type_Group", "", false, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "Flow_Type_Group", "", false, false, false)]
     public partial class Flow_Type_Group : XmlCommonBase
     {
+    public Flow_Type_Group() : base() { }
+    public Flow_Type_Group(string elementName) : base(elementName) { }
         
         protected Flow_Type_Group_Choice m_Flow_Type_Group_Choice;
         
@@ -275,7 +281,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoChoiceClsOpt("Flow_Type_Group_Choice", "", XmlObjectBase.XmlElementType.Class, typeof(Flow_Type_Group_Choice))]
+        [ElementInfoChoiceClsOpt("Flow_Type_Group_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(Flow_Type_Group_Choice))]
         public Flow_Type_Group_Choice Flow_Type_Group_Choice
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -291,7 +297,7 @@ namespace odxLib
                 // value just assigned. Assigning null also drops the other alternative and leaves
                 // ChoiceSelectedElement empty.
                 this.ClearChoice(((value == null) 
-                                ? "" : myLocalizationClass.GetResString(4332)));
+                                ? "" : iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(4332)));
                 isNull = (value == null);
                 if (isNull)
                 {
@@ -304,7 +310,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoChoiceClsOpt("Flow_Type_Group_ChoiceA", "", XmlObjectBase.XmlElementType.Class, typeof(Flow_Type_Group_ChoiceA))]
+        [ElementInfoChoiceClsOpt("Flow_Type_Group_ChoiceA", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(Flow_Type_Group_ChoiceA))]
         public Flow_Type_Group_ChoiceA Flow_Type_Group_ChoiceA
         {
             [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -319,7 +325,7 @@ namespace odxLib
                 // Same order as the other setter. Storing an A value discards any
                 // Flow_Type_Group_Choice already held.
                 this.ClearChoice(((value == null) 
-                                ? "" : myLocalizationClass.GetResString(4442)));
+                                ? "" : iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(4442)));
                 isNull = (value == null);
                 if (isNull)
                 {

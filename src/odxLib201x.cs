@@ -3,13 +3,15 @@ using LiquidTechnologies.Runtime;
 namespace odxLib   {
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"PHYSICAL-VEHICLE-LINKS", @"", true, false, false)]
 public partial class PHYSICAL_VEHICLE_LINKS : LiquidTechnologies.Runtime.XmlCommonBase   {
+    public PHYSICAL_VEHICLE_LINKS() : base() { }
+    public PHYSICAL_VEHICLE_LINKS(string elementName) : base(elementName) { }
     protected XmlObjectCollection<odxLib.PHYSICAL_VEHICLE_LINK> m_PHYSICAL_VEHICLE_LINK;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void Init()   {
-        Registration.RegistrationIndicator = 0;
+        EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         // The 1 and -1 arguments bound how many entries the collection holds, with -1 leaving the
         // upper bound open.
-        m_PHYSICAL_VEHICLE_LINK = new XmlObjectCollection<odxLib.PHYSICAL_VEHICLE_LINK>(StringTable.Get(7548), @"", 1, -1, false);
+        m_PHYSICAL_VEHICLE_LINK = new XmlObjectCollection<odxLib.PHYSICAL_VEHICLE_LINK>(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(7548), @"", 1, -1, false);
         return;}
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public override object Clone()   {
@@ -62,6 +64,8 @@ public partial class PHYSICAL_VEHICLE_LINKS : LiquidTechnologies.Runtime.XmlComm
 namespace odxLib   {
 [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"PHYS-MEM", @"", true, false, false)]
 public partial class PHYS_MEM : LiquidTechnologies.Runtime.XmlCommonBase   {
+		public PHYS_MEM() : base() { }
+		public PHYS_MEM(string elementName) : base(elementName) { }
     protected string m_ID;
     protected string m_OID;
     protected string m_SHORT_NAME;
@@ -70,7 +74,7 @@ public partial class PHYS_MEM : LiquidTechnologies.Runtime.XmlCommonBase   {
     protected PHYS_SEGMENTS m_PHYS_SEGMENTS;
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     protected override void Init()   {
-        Registration.RegistrationIndicator = 0;
+        EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         // ID and SHORT_NAME start as empty strings, not null, while the optional OID, LONG-NAME
         // and DESC start null to mean absent.
         m_ID = @"";
@@ -80,7 +84,7 @@ public partial class PHYS_MEM : LiquidTechnologies.Runtime.XmlCommonBase   {
         m_DESC = null;
         // PHYS-SEGMENTS is a mandatory element, so an instance exists from the start rather than
         // null.
-        m_PHYS_SEGMENTS = new PHYS_SEGMENTS(StringTable.Get(7690));
+        m_PHYS_SEGMENTS = new PHYS_SEGMENTS(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(7690));
         return;}
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public override object Clone()   {
@@ -178,7 +182,7 @@ m_SHORT_NAME = value;
             // The assigned object is renamed to this property's element, so it serialises as
             // LONG-NAME whatever name it carried before. It is stored itself, not copied, so later
             // changes to it show here.
-            SetElementName(value, StringTable.Get(16460));
+            SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
             m_LONG_NAME = value;
         }
         return;}
@@ -197,7 +201,7 @@ m_SHORT_NAME = value;
         else{
             // The assigned object is renamed so it serialises as DESC. It is stored by reference,
             // as with LONG-NAME.
-            SetElementName(value, StringTable.Get(16290));
+            SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
             m_DESC = value;
         }
         return;}
@@ -210,10 +214,10 @@ m_SHORT_NAME = value;
          
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         set {
-        Throw_IfPropertyIsNull(value, StringTable.Get(21472));
+        Throw_IfPropertyIsNull(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(21472));
         // This guard keeps SetElementName from being called with null.
         if(value != null){
-            SetElementName(value, StringTable.Get(7690));
+            SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(7690));
             }
         m_PHYS_SEGMENTS = value;}
          }

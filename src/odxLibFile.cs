@@ -1,3 +1,4 @@
+using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     using System;
@@ -5,6 +6,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MUXS", "", true, false, false)]
     public partial class MUXS: XmlCommonBase
     {
+    public MUXS() : base() { }
+    public MUXS(string elementName) : base(elementName) { }
     
     
         /// <summary>
@@ -14,7 +17,7 @@ namespace odxLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
             // Items in this collection are read and written under the "MUX" tag.
             m_MUX = new XmlObjectCollection<MUX>("MUX", "", 1, -1, false);
         }
@@ -63,6 +66,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-OFFSET", "", true, true, false)]
     public partial class NEG_OFFSET: XmlCommonBase, ITARGET_ADDR_OFFSET, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable
     {
+    public NEG_OFFSET() : base() { }
+    public NEG_OFFSET(string elementName) : base(elementName) { }
     
     
         /// <summary>
@@ -72,7 +77,7 @@ namespace odxLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
             // Starts as BinaryData.Empty rather than null. The attribute declares a mandatory
             // base64Binary element with collapsed whitespace.
             m_NEGATIVE_OFFSET = global::LiquidTechnologies.Runtime.BinaryData.Empty;
@@ -117,6 +122,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-OUTPUT-PARAM", "", true, false, false)]
     public partial class NEG_OUTPUT_PARAM: XmlCommonBase
     {
+    public NEG_OUTPUT_PARAM() : base() { }
+    public NEG_OUTPUT_PARAM(string elementName) : base(elementName) { }
     
     
         /// <summary>
@@ -129,7 +136,7 @@ namespace odxLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
             // SHORT-NAME is mandatory, so it starts as an empty string rather than null.
             m_SHORT_NAME = "";
             m_LONG_NAME = null;
@@ -226,6 +233,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "NEG-OUTPUT-PARAMS", "", true, false, false)]
     public partial class NEG_OUTPUT_PARAMS: XmlCommonBase
     {
+    public NEG_OUTPUT_PARAMS() : base() { }
+    public NEG_OUTPUT_PARAMS(string elementName) : base(elementName) { }
     
     
         /// <summary>
@@ -235,7 +244,7 @@ namespace odxLib
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override void Init()
         {
-            Registration.RegistrationIndicator = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
             // Items in this collection are read and written under the "NEG-OUTPUT-PARAM" tag.
             m_NEG_OUTPUT_PARAM = new XmlObjectCollection<NEG_OUTPUT_PARAM>("NEG-OUTPUT-PARAM", "", 1, -1, false);
         }

@@ -12,6 +12,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXPECTED-IDENT", "", true, false, false)]
     public partial class EXPECTED_IDENT: XmlCommonBase
     {
+        public EXPECTED_IDENT() : base() { }
+        public EXPECTED_IDENT(string elementName) : base(elementName) { }
         protected string m_ID;
         
         protected string m_OID;
@@ -230,6 +232,8 @@ namespace odxLib
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXPECTED-IDENTS", "", true, false, false)]
     public partial class EXPECTED_IDENTS: XmlCommonBase
     {
+    public EXPECTED_IDENTS() : base() { }
+    public EXPECTED_IDENTS(string elementName) : base(elementName) { }
         protected XmlObjectCollection< EXPECTED_IDENT> m_EXPECTED_IDENT;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

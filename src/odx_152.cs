@@ -27,7 +27,7 @@ namespace odxLib
             m_COMPANY_DOC_INFOS = null;
             m_DOC_REVISIONS = null;
             // Each Init resets the ordering counter to zero.
-            OrderNbr = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         }
         public override Object Clone()
         {
@@ -174,7 +174,7 @@ namespace odxLib
         
         protected override void Init()
         {
-            OrderNbr = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         }
         public override Object Clone()
         {
@@ -230,7 +230,7 @@ namespace odxLib
             m_IS_SUPPLIER = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
             m_IS_AFTERMARKET = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
             m_IS_MANUFACTURING = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
-            OrderNbr = 0;
+            EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         }
         public override Object Clone()
         {

@@ -3,6 +3,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "i", "", false, true, false)]
     public partial class I : global::LiquidTechnologies.Runtime.XmlCommonBase, global::odxLib.IInline
     {
+        public I() : base() { }
+        public I(string elementName) : base(elementName) { }
         /// <summary>
         /// Holds the mixed inline content of an "i" element. Its text is in PrimitiveValue and its
         /// nested inline items are in InlineData, under choice tracking.
@@ -139,6 +141,8 @@ namespace odxLib
     [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "IDENT-DESC", "", true, false, false)]
     public partial class IDENT_DESC : global::LiquidTechnologies.Runtime.XmlCommonBase
     {
+    public IDENT_DESC() : base() { }
+    public IDENT_DESC(string elementName) : base(elementName) { }
         /// <summary>
         /// Identification description made of three short-name references. They are written in this
         /// order: DIAG-COMM-SNREF, IDENT-IF-SNREF, OUT-PARAM-IF-SNREF.

@@ -2,7 +2,7 @@ using System;
 using LiquidTechnologies.Runtime;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using StringTable = global::VPL;
+using StringTable = global::iUdxQNdqXPMplkLKnU;
 namespace odxLib
 {
 	/// <summary>
@@ -11,6 +11,8 @@ namespace odxLib
 	[XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)0, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)0, "SEGMENT", "", true, false, false)]
 	public partial class SEGMENT : XmlCommonBase
 	{
+		public SEGMENT() : base() { }
+		public SEGMENT(string elementName) : base(elementName) { }
 		/// <summary>
 		///ID - protected member for public property ID
 		/// </summary>
@@ -330,6 +332,8 @@ namespace odxLib
 	[XmlObjectInfo((LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)1, (LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)1, "SEGMENT_ChoiceA", "", false, false, false)]
 	public partial class SEGMENT_ChoiceA : XmlCommonBase
 	{
+	public SEGMENT_ChoiceA() : base() { }
+	public SEGMENT_ChoiceA(string elementName) : base(elementName) { }
 		/// <summary>
 		///UNCOMPRESSED-SIZE - protected member for public property UNCOMPRESSED_SIZE
 		/// </summary>

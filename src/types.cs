@@ -2,7 +2,7 @@ using System;
 using System.Security.Permissions; 
 using LiquidTechnologies.Runtime;
 using LiquidTechnologies.Runtime.Errors; 
-using LiquidTechnologies.Runtime.Conversions; 
+using static LiquidTechnologies.Runtime.Conversions; 
 using LiquidTechnologies.Runtime.SchemaInfo;
 using LiquidTechnologies.Runtime.XmlSchema; 
 
@@ -12,6 +12,8 @@ namespace odxLib
 
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.seq, XmlObjectBase.XmlElementType.defaultElement, "SWITCH-KEY", "", true, false, false)]
     public class SWITCH_KEY : XmlCommonBase {
+		public SWITCH_KEY() : base() { }
+		public SWITCH_KEY(string elementName) : base(elementName) { }
 
         //
         // Simple and complex field declarations
@@ -154,6 +156,8 @@ namespace odxLib
 
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.seq, XmlObjectBase.XmlElementType.defaultElement, "SW-VARIABLE", "", true, false, false)]
     public class SW_VARIABLE : XmlCommonBase {
+    public SW_VARIABLE() : base() { }
+    public SW_VARIABLE(string elementName) : base(elementName) { }
 
         //
         // Simple and complex field declarations

@@ -9,6 +9,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAM-REF", "", true, false, false)]
     public partial class COMPARAM_REF : XmlCommonBase
     {    
+    public COMPARAM_REF() : base() { }
+    public COMPARAM_REF(string elementName) : base(elementName) { }
     
         protected String m_ID_REF;
         protected String m_DOCREF;
@@ -184,6 +186,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAM-REFS", "", true, false, false)]
     public partial class COMPARAM_REFS : XmlCommonBase
     {    
+    public COMPARAM_REFS() : base() { }
+    public COMPARAM_REFS(string elementName) : base(elementName) { }
     
         protected XmlObjectCollection<odxLib.COMPARAM_REF> m_COMPARAM_REF;
 
@@ -239,6 +243,8 @@ namespace odxLib
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAMS", "", true, false, false)]
     public partial class COMPARAMS : XmlCommonBase
     {    
+    public COMPARAMS() : base() { }
+    public COMPARAMS(string elementName) : base(elementName) { }
     
         protected XmlObjectCollection<odxLib.COMPARAM> m_COMPARAM;
 

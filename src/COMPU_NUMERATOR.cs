@@ -1,0 +1,44 @@
+using System;
+using LiquidTechnologies.Runtime;
+
+namespace odxLib
+{
+    /// <summary>
+    /// COMPU-NUMERATOR of a COMPU-RATIONAL-COEFFS: the coefficients of the numerator
+    /// polynomial, one V each (at least one), lowest power first. V is kept as text, like the
+    /// V of COMPU-CONST.
+    /// </summary>
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPU-NUMERATOR", "", true, false, false)]
+    public partial class COMPU_NUMERATOR : XmlCommonBase
+    {
+        protected XmlSimpleTypeCollection<string> m_V;
+
+        public COMPU_NUMERATOR() : base() { }
+        public COMPU_NUMERATOR(string elementName) : base(elementName) { }
+
+        protected override void Init()
+        {
+            m_V = new XmlSimpleTypeCollection<string>("V", "", Conversions.ConversionType.String, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+        }
+
+        public override object Clone()
+        {
+            COMPU_NUMERATOR newObject = new COMPU_NUMERATOR(_elementName);
+            foreach (string v in m_V)
+                newObject.m_V.Add(v);
+            return newObject;
+        }
+
+        protected override string TargetNamespace { get { return ""; } }
+
+        [ElementInfoSeqPrimCol("V", "")]
+        public XmlSimpleTypeCollection<string> V
+        {
+            get { return m_V; }
+        }
+
+        public override string Namespace { get { return ""; } }
+
+        public override XmlObjectBase GetBase() { return this; }
+    }
+}
