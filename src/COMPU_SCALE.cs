@@ -10,6 +10,7 @@ namespace odxLib
 	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"COMPU-SCALE", @"", true, false, false)]
 	public class COMPU_SCALE : XmlCommonBase
 	{	
+		public COMPU_SCALE() : base() { }
 		protected text_ m_SHORT_LABEL;
 		protected DESCRIPTION m_DESC;
 		protected LIMIT m_LOWER_LIMIT;

@@ -220,7 +220,7 @@ namespace odxLib
 		/// Gets or sets the value of the PIN_NUMBER element
 		/// Number identifying the pin within its connectors.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("PIN_NUMBER", "", null, (Conversions.ConversionType)9, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
+		[ElementInfoSeqPrimMnd("PIN-NUMBER", "", null, (Conversions.ConversionType)9, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1,-1, null)]
 		public UInt32 PIN_NUMBER
 		{
 			// PIN_NUMBER is unsigned, so it holds 0 to 4294967295 and no negative pin number.

@@ -9,6 +9,7 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "ADMIN-DATA", "", true, false, false)]
     public partial class ADMIN_DATA : XmlCommonBase
     {
+        public ADMIN_DATA() : base() { }
         protected String m_LANGUAGE;
         protected COMPANY_DOC_INFOS m_COMPANY_DOC_INFOS;
         protected DOC_REVISIONS m_DOC_REVISIONS;
@@ -167,6 +168,7 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "ALL-VALUE", "", true, false, false)]
     public partial class ALL_VALUE : XmlCommonBase
     {
+    public ALL_VALUE() : base() { }
         internal ALL_VALUE(String name) : 
                 base(name)
         {
@@ -210,6 +212,7 @@ namespace odxLib
     [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "AUDIENCE", "", true, false, false)]
     public partial class AUDIENCE : XmlCommonBase
     {
+    public AUDIENCE() : base() { }
         protected Nullable<bool> m_IS_SUPPLIER;
         protected Nullable<bool> m_IS_DEVELOPMENT;
         protected Nullable<bool> m_IS_MANUFACTURING;
@@ -222,14 +225,14 @@ namespace odxLib
         
         protected override void Init()
         {
-            // Every flag starts as false, not null, so a fresh object holds an explicit value for
-            // all five. The string is parsed with the collapse rule, the same rule the attribute
-            // declares.
-            m_IS_AFTERSALES = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_DEVELOPMENT = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_SUPPLIER = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_AFTERMARKET = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_MANUFACTURING = new Nullable<bool>(((bool)(Conversions.booleanFromString("false", WhitespaceUtils.WhitespaceRule.collapse))));
+            // Every flag starts at the default its attribute declares (true), not null, so a fresh
+            // object holds an explicit value for all five. The string is parsed with the collapse
+            // rule, the same rule the attribute declares.
+            m_IS_AFTERSALES = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
+            m_IS_DEVELOPMENT = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
+            m_IS_SUPPLIER = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
+            m_IS_AFTERMARKET = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
+            m_IS_MANUFACTURING = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
             EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         }
         public override Object Clone()

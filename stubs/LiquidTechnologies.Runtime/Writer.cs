@@ -55,7 +55,7 @@ namespace LiquidTechnologies.Runtime
                         break;
                     case BindingKind.Cls:
                     case BindingKind.Abs:
-                        xsi |= WriteChild(((XmlObjectInterface)Base(value)).GetBase(), b, element);
+                        xsi |= WriteChild(Base(value), b, element);
                         break;
                     case BindingKind.ClsCol:
                     case BindingKind.AbsCol:
