@@ -74,7 +74,7 @@ namespace LiquidTechnologies.Runtime
             {
                 if (b.Kind == BindingKind.Attribute || b.Kind == BindingKind.Text) continue;
                 if (m_pos > start && (single || choice)) break;
-                ReadElement(target, b, single || mixed);
+                ReadElement(target, b, single || mixed, single);
             }
             if (m_pos > start)
             {
@@ -88,7 +88,7 @@ namespace LiquidTechnologies.Runtime
             return took;
         }
 
-        private void ReadElement(XmlObjectBase target, Binding b, bool single)
+        private void ReadElement(XmlObjectBase target, Binding b, bool single, bool one)
         {
             switch (b.Kind)
             {
@@ -164,7 +164,7 @@ namespace LiquidTechnologies.Runtime
                                 item.FromXmlElement(e, m_context);
                                 col.AddItem(item);
                             }
-                            if (single) break;
+                            if (one) break;
                         }
                         break;
                     }
