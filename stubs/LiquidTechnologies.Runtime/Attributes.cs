@@ -69,9 +69,6 @@ namespace LiquidTechnologies.Runtime
         public string PrimitiveGetMethodName { get; set; }
         public string PrimitiveSpecFacets { get; set; }
 
-        /// <summary>True for the ElementInfoChoice* forms: a member of a choice.</summary>
-        public virtual bool InChoice { get { return false; } }
-
         protected void Prim(string name, string ns, bool optional, ConversionType type, WhitespaceRule rule, object defaultValue)
         {
             ElementName = name; Namespace = ns; IsOptional = optional; Type = type; WhitespaceHandling = rule; DefaultValue = defaultValue;
@@ -156,7 +153,6 @@ namespace LiquidTechnologies.Runtime
     {
         public ElementInfoChoicePrimOptAttribute(string name, string ns, bool optional, object fixedValue, ConversionType type, object defaultValue, WhitespaceRule rule, string pattern, long length, long minLength, string minInclusive, string maxInclusive, string minExclusive, string maxExclusive, long totalDigits, long fractionDigits, long maxLength, object facets)
             : base(name, ns, optional, fixedValue, type, defaultValue, rule, pattern, length, minLength, minInclusive, maxInclusive, minExclusive, maxExclusive, totalDigits, fractionDigits, maxLength, facets) { }
-        public override bool InChoice { get { return true; } }
     }
 
     /// <summary>A child element holding an enum value.</summary>
@@ -198,7 +194,6 @@ namespace LiquidTechnologies.Runtime
         public ElementInfoChoiceClsOptAttribute(string name) : base(name) { }
         public ElementInfoChoiceClsOptAttribute(string name, string ns, XmlElementType elementType, Type declaredType)
             : base(name, ns, elementType, declaredType) { }
-        public override bool InChoice { get { return true; } }
     }
 
     /// <summary>A child object of an abstract type, created by the named factory method.</summary>
@@ -224,7 +219,6 @@ namespace LiquidTechnologies.Runtime
     public class ElementInfoChoiceClsColAttribute : ElementInfoSeqClsColAttribute
     {
         public ElementInfoChoiceClsColAttribute(string name, string ns, XmlElementType elementType) : base(name, ns, elementType) { }
-        public override bool InChoice { get { return true; } }
     }
 
     public class ElementInfoSeqAbsClsColAttribute : ElementInfoSeqClsColAttribute
@@ -237,14 +231,12 @@ namespace LiquidTechnologies.Runtime
     {
         public ElementInfoChoiceUntpdOptAttribute(string name, string ns, string namespaces, string processContents)
         { ElementName = name; Namespace = ns; IsOptional = true; }
-        public override bool InChoice { get { return true; } }
     }
 
     /// <summary>Untyped elements, kept as they are (ElementCol).</summary>
     public class ElementInfoChoiceUntpdColAttribute : ElementInfoAttribute
     {
         public ElementInfoChoiceUntpdColAttribute(string name, string ns) { ElementName = name; Namespace = ns; IsOptional = true; }
-        public override bool InChoice { get { return true; } }
     }
 
     // Named by the using aliases of FLASHDATA.cs; no property carries them.
@@ -265,7 +257,7 @@ namespace LiquidTechnologies.Runtime
     {
         public static class ElementChildInfo
         {
-            public enum ChildType { Element, Text }
+            public enum ChildType { }
         }
     }
 }

@@ -89,7 +89,7 @@ namespace LiquidTechnologies.Runtime
         public static readonly BinaryData Empty = new BinaryData(new byte[0]);
         private readonly byte[] m_data;
 
-        public BinaryData(byte[] data) { m_data = data; }
+        internal BinaryData(byte[] data) { m_data = data; }
 
         internal static BinaryData Parse(string text, Conversions.ConversionType conversion)
         {
@@ -138,11 +138,11 @@ namespace LiquidTechnologies.Runtime
     {
         private readonly XmlElement m_element;
 
-        public Element(XmlElement element) { m_element = element; }
+        internal Element(XmlElement element) { m_element = element; }
 
         public string Namespace { get { return m_element.NamespaceURI; } }
 
-        public XmlElement XmlElement { get { return m_element; } }
+        internal XmlElement XmlElement { get { return m_element; } }
 
         public Element Clone() { return new Element((XmlElement)m_element.CloneNode(true)); }
     }
