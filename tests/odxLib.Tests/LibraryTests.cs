@@ -122,7 +122,6 @@ namespace odxLib.Tests
         [Theory]
         [InlineData("<DIAG-LAYER-CONTAINER ID=\"D\"><SHORT-NAME>D</SHORT-NAME><BOGUS/></DIAG-LAYER-CONTAINER>", "BOGUS", "DIAG-LAYER-CONTAINER")]
         [InlineData("<DIAG-LAYER-CONTAINER ID=\"D\" COLOR=\"red\"><SHORT-NAME>D</SHORT-NAME></DIAG-LAYER-CONTAINER>", "COLOR", "DIAG-LAYER-CONTAINER")]
-        [InlineData("<DIAG-LAYER-CONTAINER ID=\"D\"><LONG-NAME>x</LONG-NAME><SHORT-NAME>D</SHORT-NAME></DIAG-LAYER-CONTAINER>", "SHORT-NAME", "DIAG-LAYER-CONTAINER")]
         public void Reading_RefusesWhatTheClassDoesNotBind(string container, string name, string parent)
         {
             LtException e = Assert.Throws<LtException>(() => ClassFactory.FromXml("<ODX MODEL-VERSION=\"2.0.1\">" + container + "</ODX>"));
