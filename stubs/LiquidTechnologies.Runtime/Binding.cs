@@ -21,10 +21,13 @@ namespace LiquidTechnologies.Runtime
         public string Name { get { return Info.ElementName; } }
 
         private static readonly ConcurrentDictionary<Type, Binding[]> s_cache = new ConcurrentDictionary<Type, Binding[]>();
+        private static readonly ConcurrentDictionary<Type, XmlObjectInfoAttribute> s_info = new ConcurrentDictionary<Type, XmlObjectInfoAttribute>();
+        private static readonly ConcurrentDictionary<(Type, string), Type> s_xsiTypes = new ConcurrentDictionary<(Type, string), Type>();
 
+        /// <summary>The class's XmlObjectInfo, read once per class: every constructor asks for it.</summary>
         public static XmlObjectInfoAttribute ClassInfo(Type type)
         {
-            return type.GetCustomAttribute<XmlObjectInfoAttribute>(false);
+            return s_info.GetOrAdd(type, t => t.GetCustomAttribute<XmlObjectInfoAttribute>(false));
         }
 
         public static bool IsChoice(Type type)
@@ -91,6 +94,12 @@ namespace LiquidTechnologies.Runtime
         public static Type ResolveType(Type itemType, string xsiType, Type defaultType)
         {
             if (string.IsNullOrEmpty(xsiType)) return defaultType;
+            return s_xsiTypes.GetOrAdd((itemType, xsiType), FindType);
+        }
+
+        private static Type FindType((Type, string) key)
+        {
+            (Type itemType, string xsiType) = key;
             foreach (Type t in itemType.Assembly.GetTypes())
             {
                 if (t.IsAbstract || !itemType.IsAssignableFrom(t)) continue;

@@ -24,7 +24,7 @@ namespace LiquidTechnologies.Runtime
             foreach (XmlNode n in element.ChildNodes)
                 if (n is XmlElement || n is XmlCharacterData && !(n is XmlComment)) m_nodes.Add(n);
             foreach (XmlAttribute a in element.Attributes)
-                if (a.Prefix != "xmlns" && a.Name != "xmlns" && a.NamespaceURI != XmlObjectBase.XsiNamespace) m_attributes.Add(a);
+                if (IsData(a)) m_attributes.Add(a);
         }
 
         public static void Read(XmlObjectBase target, XmlElement element, SerializationContext context)
@@ -192,11 +192,9 @@ namespace LiquidTechnologies.Runtime
 
         private bool ReadSimpleContent(XmlObjectBase target, Binding text)
         {
-            StringBuilder sb = new StringBuilder();
-            int start = m_pos;
-            while (m_pos < m_nodes.Count && m_nodes[m_pos] is XmlCharacterData cd) { sb.Append(cd.Value); m_pos++; }
-            if (m_pos == start) return false;
-            text.Set(target, Conversions.FromXmlText(sb.ToString(), text.Property.PropertyType, text.Info.Type, text.Info.WhitespaceHandling));
+            string s = TakeText();
+            if (s == null) return false;
+            text.Set(target, Conversions.FromXmlText(s, text.Property.PropertyType, text.Info.Type, text.Info.WhitespaceHandling));
             return true;
         }
 
@@ -230,11 +228,17 @@ namespace LiquidTechnologies.Runtime
             return null;
         }
 
+        /// <summary>xmlns declarations and xsi:* attributes are not data.</summary>
+        private static bool IsData(XmlAttribute a)
+        {
+            return a.Prefix != "xmlns" && a.Name != "xmlns" && a.NamespaceURI != XmlObjectBase.XsiNamespace;
+        }
+
         /// <summary>The text of an element that holds a primitive value: no attributes, no child elements.</summary>
         private static string ElementText(XmlElement e)
         {
             foreach (XmlAttribute a in e.Attributes)
-                if (a.Prefix != "xmlns" && a.Name != "xmlns" && a.NamespaceURI != XmlObjectBase.XsiNamespace)
+                if (IsData(a))
                     throw new LtException("The attribute '" + a.Name + "' is not expected in '" + e.LocalName + "'");
             foreach (XmlNode n in e.ChildNodes)
                 if (n is XmlElement)
