@@ -206,7 +206,7 @@ namespace odxLib
 		{
 			// The collection is created only here and the property has no setter, so callers add
 			// to this instance rather than replace it.
-			m_BASE_VARIANT = new XmlObjectCollection<BASE_VARIANT>("BASE_VARIANT",  "", 1, -1, false );
+			m_BASE_VARIANT = new XmlObjectCollection<BASE_VARIANT>("BASE-VARIANT",  "", 1, -1, false );
 
 		}
 
