@@ -189,7 +189,7 @@ namespace odxLib {
                     
                     // object data types
                     if (value != null) {
-                        SetElementName(value, "LONG_NAME");
+                        SetElementName(value, "LONG-NAME");
                     }
                     
                     m_LONG_NAME = value;
@@ -241,7 +241,7 @@ namespace odxLib {
                     
                     // object data types
                     if (value != null) {
-                        SetElementName(value, "ADMIN_DATA");
+                        SetElementName(value, "ADMIN-DATA");
                     }
                     
                     m_ADMIN_DATA = value;
