@@ -122,7 +122,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, "OID");
+                    SetElementName(value, "LONG-NAME");
                     m_LONG_NAME = value;
                 }
             }
@@ -142,7 +142,7 @@ namespace odxLib
                 }
                 else
                 {
-                    SetElementName(value, "OID");
+                    SetElementName(value, "DESC");
                     m_DESC = value;
                 }
             }
