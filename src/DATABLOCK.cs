@@ -300,7 +300,7 @@ namespace odxLib {
 					else
 					{
 						
-						SetElementName(value,"LONG_NAME");
+						SetElementName(value,"LONG-NAME");
 						
 					}
 					
@@ -520,7 +520,7 @@ namespace odxLib {
 					// The interface value is not itself the XML object, so the element name is set
 					// on the object that GetBase() returns. A null value has already returned
 					// above, so GetBase() is never called on null here.
-					SetElementName(value.GetBase(),"TARGET_ADDR_OFFSET");
+					SetElementName(value.GetBase(),"TARGET-ADDR-OFFSET");
 				
 			}
 		}
@@ -560,7 +560,7 @@ namespace odxLib {
 					else
 					{
 						
-						SetElementName(value,"OWN_IDENTS");
+						SetElementName(value,"OWN-IDENTS");
 						
 					}
 					
