@@ -174,7 +174,7 @@ namespace odxLib
                     m_ADMIN_DATA = null;
                     return;
                 }
-                SetElementName(value, "ADMIN_DATA");
+                SetElementName(value, "ADMIN-DATA");
                 m_ADMIN_DATA = value; 
             }
             
@@ -212,7 +212,7 @@ namespace odxLib
                 {
                     // The element name is set on the base object behind the interface, since the
                     // interface itself cannot carry it.
-                    SetElementName(value.GetBase(), "DIAG_CODED_TYPE");
+                    SetElementName(value.GetBase(), "DIAG-CODED-TYPE");
                 }
                 m_DIAG_CODED_TYPE = value; 
             }
@@ -244,7 +244,7 @@ namespace odxLib
                     m_INTERNAL_CONSTR = null;
                     return;
                 }
-                SetElementName(value, "INTERNAL_CONSTR");
+                SetElementName(value, "INTERNAL-CONSTR");
                 m_INTERNAL_CONSTR = value; 
             }
         }
@@ -261,7 +261,7 @@ namespace odxLib
                     m_UNIT_REF = null;
                     return;
                 }
-                SetElementName(value, "UNIT_REF");
+                SetElementName(value, "UNIT-REF");
                 m_UNIT_REF = value; 
             }
         }        
