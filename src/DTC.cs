@@ -93,8 +93,8 @@ using Runtime = LiquidTechnologies.Runtime;
 			m_DISPLAY_TROUBLE_CODE = null;
 
 			// TEXT is mandatory, so a default child exists from the start. It carries the element
-			// name "DTC-TEXT", the same name the text_ setter assigns.
-			m_TEXT = new text_("DTC-TEXT");
+			// name "TEXT", the same name the text_ setter assigns.
+			m_TEXT = new text_("TEXT");
 
 			m_LEVEL = null;
 
@@ -317,9 +317,9 @@ using Runtime = LiquidTechnologies.Runtime;
 			// Null is rejected because TEXT is a mandatory element.
 			this.Throw_IfPropertyIsNull((object)value, (string)"DTC-TEXT");
 			if(value != null) {
-				// The assigned object is renamed to "DTC-TEXT", so whatever name it was created
+				// The assigned object is renamed to "TEXT", so whatever name it was created
 				// with is replaced.
-				this.SetElementName((XmlObjectBase)value, (string)"DTC-TEXT");
+				this.SetElementName((XmlObjectBase)value, (string)"TEXT");
 				m_TEXT = value;
 			}
 			else {
