@@ -129,7 +129,7 @@ namespace odxLib {
 	    // A non-null child gets this member's element name before it is stored; null drops the
 	    // optional element.
 	    if (value != null) {
-	      SetElementName(value, "LONG_NAME");
+	      SetElementName(value, "LONG-NAME");
 	      m_LONG_NAME = value;
 
 	    } else {
