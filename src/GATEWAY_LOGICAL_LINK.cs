@@ -47,7 +47,7 @@ namespace odxLib
 			m_GATEWAY_LOGICAL_LINK_REFS = null;
 			// This is the only reference created up front because it is mandatory; the other
 			// references and groups stay null until set, meaning absent.
-			m_PHYSICAL_VEHICLE_LINK_REF = new ODXLINK("PHYSICAL-VEHICLE-LINK");
+			m_PHYSICAL_VEHICLE_LINK_REF = new ODXLINK("PHYSICAL-VEHICLE-LINK-REF");
 			m_PROTOCOL_REF = null;
 			m_FUNCTIONAL_GROUP_REF = null;
 			m_BASE_VARIANT_REF = null;
@@ -213,7 +213,7 @@ namespace odxLib
 				{
 					// Uses the same element name as Init, so a replacement value is written under
 					// the same tag as the default one.
-					SetElementName(value, "PHYSICAL-VEHICLE-LINK");
+					SetElementName(value, "PHYSICAL-VEHICLE-LINK-REF");
 				}
 				m_PHYSICAL_VEHICLE_LINK_REF = value;
 			}
