@@ -199,7 +199,7 @@ namespace odxLib
                 }
                 // Gives the assigned object this property's element name, so an object built for
                 // another element is written under this one.
-                this.SetElementName(value, "LONG_NAME");
+                this.SetElementName(value, "LONG-NAME");
                 this.m_LONG_NAME = value;
             }
         }
@@ -245,7 +245,7 @@ namespace odxLib
                     this.m_ADMIN_DATA = null;
                     return;
                 }
-                this.SetElementName(value, "ADMIN_DATA");
+                this.SetElementName(value, "ADMIN-DATA");
                 this.m_ADMIN_DATA = value;
             }
         }
