@@ -197,7 +197,7 @@ namespace odxLib {
         /// <remarks>
         /// BLOCK-SIZE
         /// </remarks>
-        [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.Int32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public uint? BLOCK_SIZE {
             get {
                 return this.m_BLOCK_SIZE;

@@ -58,7 +58,7 @@ namespace LiquidTechnologies.Runtime
             Byte = 8,
             UnsignedInt = 9, type_unsignedInt = 9, UInt32 = 9, UINT32 = 9, UInt = 9, POSITIVE_INTEGER = 9,
             ConvLong = 9, XmlUnsignedInt = 9, ConvertUnsignedInt = 9, NonNegativeInteger = 9, UINT = 9,
-            kUnsignedInt = 9, CtUInt32 = 9, Int32 = 9, nonNegativeInteger_ = 9,
+            kUnsignedInt = 9, CtUInt32 = 9, nonNegativeInteger_ = 9,
             String = 23, type_string = 23, XsString = 23, STRING = 23, XmlString = 23, StringType = 23,
             ConvertString = 23, SystemString = 23, CharData = 23, kString = 23, XmlNcnameType = 23,
             DataTypeString = 23, AttributeString = 23, ConvertToString = 23, CONVERT_STRING = 23,
