@@ -146,7 +146,7 @@ namespace odxLib
 					m_NOT_INHERITED_DIAG_COMMS = default(global::odxLib.NOT_INHERITED_DIAG_COMMS);
 					return;
 				}
-				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT_INHERITED_DIAG_COMMS"));
+				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT-INHERITED-DIAG-COMMS"));
 				m_NOT_INHERITED_DIAG_COMMS = value;
 			}
 		}
@@ -166,7 +166,7 @@ namespace odxLib
 					m_NOT_INHERITED_VARIABLES = default(global::odxLib.NOT_INHERITED_VARIABLES);
 					return;
 				}
-				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT_INHERITED_VARIABLES"));
+				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT-INHERITED-VARIABLES"));
 				m_NOT_INHERITED_VARIABLES = value;
 			}
 		}
