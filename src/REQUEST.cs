@@ -132,7 +132,7 @@ namespace odxLib
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get { return this.m_LONG_NAME;}
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			set { if (null == value){this.m_LONG_NAME=null;return;}SetElementName(value,"LONG_NAME");this.m_LONG_NAME = value;}
+			set { if (null == value){this.m_LONG_NAME=null;return;}SetElementName(value,"LONG-NAME");this.m_LONG_NAME = value;}
 		}
 
 		
@@ -152,7 +152,7 @@ namespace odxLib
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get { return this.m_ADMIN_DATA;}
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			set { if (null == value){this.m_ADMIN_DATA=null;return;}SetElementName(value,"ADMIN_DATA");this.m_ADMIN_DATA = value;}
+			set { if (null == value){this.m_ADMIN_DATA=null;return;}SetElementName(value,"ADMIN-DATA");this.m_ADMIN_DATA = value;}
 		}
 
 		
