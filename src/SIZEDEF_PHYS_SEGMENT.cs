@@ -182,7 +182,7 @@ namespace odxLib
         if (value is null) {
           m_LONG_NAME = null;
         } else {
-          SetElementName(value, "LONG");
+          SetElementName(value, "LONG-NAME");
           m_LONG_NAME = value;
         }
       }
