@@ -85,7 +85,7 @@ namespace odxLib
 		public string SHORT_NAME {
 			get { return m_SHORT_NAME; }
 			set {
-				value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				m_SHORT_NAME = value;
 			}
 		}
