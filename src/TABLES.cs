@@ -45,7 +45,7 @@ namespace odxLib
     {
       // The collection is created once here and is written as repeated TABLE elements with no
       // namespace.
-      m_TABLE = new XmlObjectCollection<TABLE>(@"TABLE", @"", 1, -1, false);
+      m_TABLE = new XmlObjectCollection<TABLE>(@"TABLE", @"", 0, -1, false);
     } // End method InitLists
     #endregion
 
