@@ -102,7 +102,7 @@ namespace odxLib
 				// The assigned text_ is given this property's element name before it is stored, so
 				// the caller's object is changed as well as referenced. Null clears the optional
 				// LONG-NAME and skips that step.
-				SetElementName(value, "LONG_NAME");
+				SetElementName(value, "LONG-NAME");
 				m_LONG_NAME = value;
 			}
 		}
