@@ -352,6 +352,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 // LENGTH-KEYData is mandatory, so null is refused here instead of producing a
                 // document that lacks the element.
                 Throw_IfPropertyIsNull(value, "LENGTH-KEYData");
+                SetElementName(value, "LENGTH-KEYData");
                 m_LENGTH_KEYData = value;
             }
         }
