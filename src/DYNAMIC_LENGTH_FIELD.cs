@@ -62,7 +62,7 @@ namespace odxLib
 			m_ADMIN_DATA = null;
 			m_FIELDData = new FIELD_Type("FIELDData");
 			m_OFFSET = 0;
-			m_DETERMINE_NUMBER_OF_ITEMS = new DETERMINE_NUMBER_OF_ITEMS("DETERMINE_NUMBER_OF_ITEMS");
+			m_DETERMINE_NUMBER_OF_ITEMS = new DETERMINE_NUMBER_OF_ITEMS("DETERMINE-NUMBER-OF-ITEMS");
 		}
 		
 		#pragma warning restore 1591
@@ -236,7 +236,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "LONG_NAME");
+					this.SetElementName((XmlObjectBase)value, "LONG-NAME");
 					m_LONG_NAME = value;
 				}
 			}
@@ -290,7 +290,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "ADMIN_DATA");
+					this.SetElementName((XmlObjectBase)value, "ADMIN-DATA");
 					m_ADMIN_DATA = value;
 				}
 			}
@@ -357,7 +357,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "DETERMINE_NUMBER_OF_ITEMS");
+					this.SetElementName((XmlObjectBase)value, "DETERMINE-NUMBER-OF-ITEMS");
 					m_DETERMINE_NUMBER_OF_ITEMS = value;
 				}
 			}

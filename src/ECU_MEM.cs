@@ -197,7 +197,7 @@ namespace odxLib
 				{
 					// Each child is tagged with its element name before it is stored. A child
 					// moved from another property is renamed to match this slot.
-					SetElementName(value, "LONG_NAME");
+					SetElementName(value, "LONG-NAME");
 					m_LONG_NAME = value; 
 				}
 			}
@@ -237,7 +237,7 @@ namespace odxLib
 				   m_ADMIN_DATA = null;
 				else
 				{
-					SetElementName(value, "ADMIN_DATA");
+					SetElementName(value, "ADMIN-DATA");
 					m_ADMIN_DATA = value; 
 				}
 			}
@@ -257,7 +257,7 @@ namespace odxLib
 				   m_PROJECT_INFOS = null;
 				else
 				{
-					SetElementName(value, "PROJECT_INFOS");
+					SetElementName(value, "PROJECT-INFOS");
 					m_PROJECT_INFOS = value; 
 				}
 			}
@@ -300,7 +300,7 @@ namespace odxLib
 				   m_PHYS_MEM = null;
 				else
 				{
-					SetElementName(value, "PHYS_MEM");
+					SetElementName(value, "PHYS-MEM");
 					m_PHYS_MEM = value; 
 				}
 			}

@@ -25,7 +25,7 @@ namespace odxLib
             m_BYTE_SIZE = null;
             // PARAMS is mandatory and its setter rejects null, so Init creates an empty list
             // rather than leaving it null.
-            m_PARAMS = new params_("params_");
+            m_PARAMS = new params_("PARAMS");
             m_ENV_DATA_Type_Choice = null;
         }
 
@@ -111,7 +111,7 @@ namespace odxLib
         public text_ LONG_NAME
         {
             get { return m_LONG_NAME; }
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_LONG_NAME = null; } else { SetElementName(value, "LONG_NAME"); m_LONG_NAME = value; } }
+            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_LONG_NAME = null; } else { SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }
         }
 
 
@@ -129,7 +129,7 @@ namespace odxLib
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_ADMIN_DATA = null; } else { SetElementName(value, "ADMIN_DATA"); m_ADMIN_DATA = value; } }
+            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_ADMIN_DATA = null; } else { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }
         }
 
 
@@ -149,7 +149,7 @@ namespace odxLib
             get { return m_PARAMS; }
             // Throw_IfPropertyIsNull runs before the assignment, so a null value never replaces
             // the current list.
-            set { Throw_IfPropertyIsNull(value, "params_"); bool internal_IsNull = value == null; if (!internal_IsNull) { SetElementName(value, "params_"); } m_PARAMS = value; }
+            set { Throw_IfPropertyIsNull(value, "params_"); bool internal_IsNull = value == null; if (!internal_IsNull) { SetElementName(value, "PARAMS"); } m_PARAMS = value; }
         }
 
         #endregion

@@ -55,7 +55,7 @@ namespace odxLib
                 ClearChoice(valueNull ? "" : "ALL_VALUE");
                 if (!valueNull)
                 {
-                    SetElementName(value, "ALL_VALUE");
+                    SetElementName(value, "ALL-VALUE");
                     m_ALL_VALUE = value;
                 }
                 else
@@ -74,7 +74,7 @@ namespace odxLib
                 ClearChoice(valueNull ? "" : "DTC_VALUES");
                 if (!valueNull)
                 {
-                    SetElementName(value, "DTC_VALUES");
+                    SetElementName(value, "DTC-VALUES");
                     m_DTC_VALUES = value;
                 }
                 else

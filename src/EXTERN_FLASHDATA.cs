@@ -80,7 +80,7 @@ namespace odxLib
                 }
                 // The child gets this slot's element name before it is stored, so the name it
                 // carries follows the property it was assigned to.
-                SetElementName(value, "LONG_NAME");
+                SetElementName(value, "LONG-NAME");
                 m_LONG_NAME = value; 
             } 
         }
@@ -126,7 +126,7 @@ namespace odxLib
                     m_ENCRYPT_COMPRESS_METHOD = null;
                     return;
                 }
-                SetElementName(value, "ENCRYPT_COMPRESS_METHOD");
+                SetElementName(value, "ENCRYPT-COMPRESS-METHOD");
                 m_ENCRYPT_COMPRESS_METHOD = value; 
             } 
         }

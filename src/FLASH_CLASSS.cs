@@ -19,7 +19,7 @@ namespace odxLib {
 
 
 
-	  m_FLASH_CLASS = new XmlObjectCollection<FLASH_CLASS>("FLASH_CLASS", "", 1, -1, false);
+	  m_FLASH_CLASS = new XmlObjectCollection<FLASH_CLASS>("FLASH-CLASS", "", 1, -1, false);
 
 	}
 

@@ -20,7 +20,7 @@ namespace odxLib {
 
 
 
-	  m_FLASH_CLASS_REF = new XmlObjectCollection<ODXLINK>("FLASH_CLASS_REF", "", 1, -1, false);
+	  m_FLASH_CLASS_REF = new XmlObjectCollection<ODXLINK>("FLASH-CLASS-REF", "", 1, -1, false);
 
 	}
 

@@ -156,7 +156,7 @@ namespace odxLib
 				}
 				// Renames the assigned object so it is written under this property's element
 				// rather than the name it had before.
-				SetElementName(value, "LONG_NAME");
+				SetElementName(value, "LONG-NAME");
 				m_LONG_NAME = value;
 			}
 		}
@@ -194,7 +194,7 @@ namespace odxLib
 					m_GATEWAY_LOGICAL_LINK_REFS = null;
 					return;
 				}
-				SetElementName(value, "GATEWAY_LOGICAL_LINK_REFS");
+				SetElementName(value, "GATEWAY-LOGICAL-LINK-REFS");
 				m_GATEWAY_LOGICAL_LINK_REFS = value;
 			}
 		}
@@ -233,7 +233,7 @@ namespace odxLib
 					m_PROTOCOL_REF = null;
 					return;
 				}
-				SetElementName(value, "PROTOCOL_REF");
+				SetElementName(value, "PROTOCOL-REF");
 				m_PROTOCOL_REF = value;
 			}
 		}
@@ -252,7 +252,7 @@ namespace odxLib
 					m_FUNCTIONAL_GROUP_REF = null;
 					return;
 				}
-				SetElementName(value, "FUNCTIONAL_GROUP_REF");
+				SetElementName(value, "FUNCTIONAL-GROUP-REF");
 				m_FUNCTIONAL_GROUP_REF = value;
 			}
 		}
@@ -271,7 +271,7 @@ namespace odxLib
 					m_BASE_VARIANT_REF = null;
 					return;
 				}
-				SetElementName(value, "BASE_VARIANT_REF");
+				SetElementName(value, "BASE-VARIANT-REF");
 				m_BASE_VARIANT_REF = value;
 			}
 		}
@@ -290,7 +290,7 @@ namespace odxLib
 					m_ECU_PROXY_REFS = null;
 					return;
 				}
-				SetElementName(value, "ECU_PROXY_REFS");
+				SetElementName(value, "ECU-PROXY-REFS");
 				m_ECU_PROXY_REFS = value;
 			}
 		}
@@ -309,7 +309,7 @@ namespace odxLib
 					m_LINK_COMPARAM_REFS = null;
 					return;
 				}
-				SetElementName(value, "LINK_COMPARAM_REFS");
+				SetElementName(value, "LINK-COMPARAM-REFS");
 				m_LINK_COMPARAM_REFS = value;
 			}
 		}

@@ -37,7 +37,7 @@ namespace odxLib {
             m_BYTE_POSITION = 0;
             // SWITCH-KEY is the one mandatory child object, so Init creates it rather than leaving
             // it null. A freshly built MUX therefore always has a switch key, and Clone copies it.
-            m_SWITCH_KEY = new SWITCH_KEY("SWITCH_KEY");
+            m_SWITCH_KEY = new SWITCH_KEY("SWITCH-KEY");
             m_DEFAULT_CASE = null;
             m_CASES = null;
             m_ID = "";
@@ -169,7 +169,7 @@ namespace odxLib {
                 if ((value != null)) {
                     // The assigned child is stamped with this element name before it is stored, so
                     // an object taken from elsewhere is written under this element's tag.
-                    SetElementName(value, "LONG_NAME");
+                    SetElementName(value, "LONG-NAME");
                     m_LONG_NAME = value;
                 }
                 else {
@@ -207,7 +207,7 @@ namespace odxLib {
             }
             set {
                 if ((value != null)) {
-                    SetElementName(value, "ADMIN_DATA");
+                    SetElementName(value, "ADMIN-DATA");
                     m_ADMIN_DATA = value;
                 }
                 else {
@@ -265,7 +265,7 @@ namespace odxLib {
                 // element.
                 Throw_IfPropertyIsNull(value, "SWITCH_KEY");
                 if ((value != null)) {
-                    SetElementName(value, "SWITCH_KEY");
+                    SetElementName(value, "SWITCH-KEY");
                 }
                 m_SWITCH_KEY = value;
             }
@@ -281,7 +281,7 @@ namespace odxLib {
             }
             set {
                 if ((value != null)) {
-                    SetElementName(value, "DEFAULT_CASE");
+                    SetElementName(value, "DEFAULT-CASE");
                     m_DEFAULT_CASE = value;
                 }
                 else {

@@ -268,9 +268,9 @@ IPARAM
 						return;
 					}
 					// Before storing the child, SetElementName is called on this object with the
-					// child and "Sequence_Element". A null value skips that call and only clears
+					// child and "LONG-NAME". A null value skips that call and only clears
 					// the optional element.
-					AssignElementName(this, (XmlObjectBase)value, "Sequence_Element");
+					AssignElementName(this, (XmlObjectBase)value, "LONG-NAME");
 					m_LONG_NAME = value;
 					return;
 				}
@@ -298,7 +298,7 @@ IPARAM
 						m_DESC = null;
 						return;
 					}
-					AssignElementName(this, (XmlObjectBase)value, "Sequence_Element");
+					AssignElementName(this, (XmlObjectBase)value, "DESC");
 					m_DESC = value;
 					return;
 				}

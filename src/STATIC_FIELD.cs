@@ -164,7 +164,7 @@ namespace odxLib
             }
             else
             {
-               SetElementName(value, "LONG_NAME") ;
+               SetElementName(value, "LONG-NAME") ;
                m_LONG_NAME = value ;
             }
          }
@@ -216,7 +216,7 @@ namespace odxLib
             }
             else
             {
-               SetElementName(value, "ADMIN_DATA") ;
+               SetElementName(value, "ADMIN-DATA") ;
                m_ADMIN_DATA = value ;
             }
          }

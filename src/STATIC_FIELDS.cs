@@ -16,7 +16,7 @@ namespace odxLib
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       protected override void Init()
       {
-         m_STATIC_FIELD = new XmlObjectCollection<odxLib.STATIC_FIELD>("STATIC_FIELD", "", 1, -1, false) ;
+         m_STATIC_FIELD = new XmlObjectCollection<odxLib.STATIC_FIELD>("STATIC-FIELD", "", 1, -1, false) ;
       }
 
       /// <summary>

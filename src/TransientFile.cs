@@ -257,7 +257,7 @@ public partial class FILTER : XmlCommonBase, IFILTER
 		protected override void Init()
 		{
 
-			m_FILTER = new XmlAbstractObjectCollection<IFILTER> ( "odxLib.FILTER", "", 1, -1, typeof(odxLib.FILTER), "FILTER");
+			m_FILTER = new XmlAbstractObjectCollection<IFILTER> ( "FILTER", "", 1, -1, typeof(odxLib.FILTER), "FILTER");
 
 		}
 

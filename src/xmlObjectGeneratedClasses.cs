@@ -200,7 +200,7 @@ namespace odxLib
         {
             // The collection is created here, so the COMPARAM_REF getter never returns null and
             // callers add items to it rather than replacing it.
-            m_COMPARAM_REF = new XmlObjectCollection<odxLib.COMPARAM_REF>("odxLib.COMPARAM_REF", "", 1, -1, false);
+            m_COMPARAM_REF = new XmlObjectCollection<odxLib.COMPARAM_REF>("COMPARAM-REF", "", 1, -1, false);
             return;
         }
         public override object Clone()
@@ -256,7 +256,7 @@ namespace odxLib
         protected override void Init()
         {
             // The collection is created here, so the COMPARAM getter never returns null.
-            m_COMPARAM = new XmlObjectCollection<odxLib.COMPARAM>("odxLib.COMPARAM", "", 1, -1, false);
+            m_COMPARAM = new XmlObjectCollection<odxLib.COMPARAM>("COMPARAM", "", 1, -1, false);
             return;
         }
         public override object Clone()
