@@ -13,7 +13,7 @@ namespace odxLib
 
 		protected override void Init()
 		{
-			m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL>("", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL>("PROTOCOL", "", (long)(1), (long)(-1), (bool)(false));
 		}
 		/// <summary>
 		/// Each PROTOCOL is cloned in order, so the copy holds separate items in the same sequence.

@@ -13,7 +13,7 @@ namespace odxLib
 
 		protected override void Init()
 		{
-			m_PROTOCOL_SNREF = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF>("", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL_SNREF = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF>("PROTOCOL-SNREF", "", (long)(1), (long)(-1), (bool)(false));
 		}
 		/// <summary>
 		/// Each SNREF is cloned in order, so the copy holds separate items in the same sequence. An

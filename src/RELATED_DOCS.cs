@@ -25,7 +25,7 @@ namespace odxLib
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected override void  Init()
 		{			
-			 m_RELATED_DOC = new global::LiquidTechnologies.Runtime.XmlObjectCollection<RELATED_DOC>("", "", 1, -1, false);
+			 m_RELATED_DOC = new global::LiquidTechnologies.Runtime.XmlObjectCollection<RELATED_DOC>("RELATED-DOC", "", 1, -1, false);
 
 		}
 

@@ -15,7 +15,7 @@ namespace odxLib
         
         protected override void Init()
         {
-            m_REQUEST = new XmlObjectCollection<REQUEST> ("", "", 1, -1, false);
+            m_REQUEST = new XmlObjectCollection<REQUEST> ("REQUEST", "", 1, -1, false);
         }
 
         // Clone Function
