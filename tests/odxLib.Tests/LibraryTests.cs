@@ -69,6 +69,11 @@ namespace odxLib.Tests
             odx.COMPARAM_SPEC = new COMPARAM_SPEC();
             Assert.Null(odx.DIAG_LAYER_CONTAINER);
             Assert.Throws<LtInvalidValueException>(() => new DATA_OBJECT_PROP().COMPU_METHOD = null);
+
+            CODED_CONST constant = new CODED_CONST();
+            constant.LONG_NAME = new text_();
+            Assert.StartsWith("<LONG-NAME", Xml.Canonical(constant.LONG_NAME.ToXml()));
+            Assert.StartsWith("<PHYSICAL-VEHICLE-LINK-REF", Xml.Canonical(new GATEWAY_LOGICAL_LINK().PHYSICAL_VEHICLE_LINK_REF.ToXml()));
         }
 
         [Fact]
