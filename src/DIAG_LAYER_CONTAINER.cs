@@ -10,9 +10,7 @@ using System.Xml.Schema;
 
 using LiquidTechnologies.Runtime;
 using static LiquidTechnologies.Runtime.Conversions;
-using LiquidTechnologies.Runtime.ErrorHandling;
 
-using XmlCommonBase = LiquidTechnologies.Runtime.XmlCommonBase;
 
 #endregion
 

@@ -1,6 +1,5 @@
     using System;
     using static LiquidTechnologies.Runtime.Conversions;
-    using convNs = LiquidTechnologies.Runtime.Conversions;
     using LiquidTechnologies.Runtime;
 
     namespace odxLib

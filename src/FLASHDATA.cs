@@ -4,42 +4,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using LiquidTechnologies.Runtime;
-using LElement = LiquidTechnologies.Runtime.ElementInfoAttribute;
-using LAttribute = LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute;
-using LSeqPrShort = LiquidTechnologies.Runtime.ElementInfoSeqPrimShortAttribute;
-using LSeqPrMand = LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute;
-using LSeqPrClsMand = LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute;
-using LSeqPrColClsMand = LiquidTechnologies.Runtime.ElementInfoSeqPrimColClsMndAttribute;
-using LSeqPrColClsOpt = LiquidTechnologies.Runtime.ElementInfoSeqPrimColClsOptAttribute;
-using LSeqPrColSimpMand = LiquidTechnologies.Runtime.ElementInfoSeqPrimColSimpMndAttribute;
-using LSeqPrColSimpOpt = LiquidTechnologies.Runtime.ElementInfoSeqPrimColSimpOptAttribute;
-using LSeqSimpClsMand = LiquidTechnologies.Runtime.ElementInfoSeqSimpClsMndAttribute;
-using LSeqPrOpt = LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute;
-using LSeqPrOptCom = LiquidTechnologies.Runtime.ElementInfoSeqPrimOptLenComAttribute;
-using LSeqPrClsCol = LiquidTechnologies.Runtime.ElementInfoSeqPrimClsColAttribute;
-using LSeqAbsClsCol = LiquidTechnologies.Runtime.ElementInfoSeqAbsClsColAttribute;
-using LSeqPrClsOpt = LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute;
-using LSeqPrClsColComXml = LiquidTechnologies.Runtime.ElementInfoSeqPrimClsColComXmlAttribute;
-using LSeqPrColComXml = LiquidTechnologies.Runtime.ElementInfoSeqPrimColComXmlAttribute;
-using LSeqPrAnySimpColSemiDec = LiquidTechnologies.Runtime.ElementInfoSeqPrimAnyTypeColSemiDecAttribute;
-using LSeqPrAnySimpSemiDec = LiquidTechnologies.Runtime.ElementInfoSeqPrimAnyTypeSemiDecAttribute;
-using LSeqAbsColComXml = LiquidTechnologies.Runtime.ElementInfoSeqAbsColComXmlAttribute;
-using LChoice = LiquidTechnologies.Runtime.ChoiceInfoAttribute;
-using LXmlInfo = LiquidTechnologies.Runtime.XmlObjectInfoAttribute;
-using LXmlCommon = LiquidTechnologies.Runtime.XmlCommonBase;
-using LWsRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
-using LConv = LiquidTechnologies.Runtime.Conversions.ConversionType;
-using LSeq = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType;
-using LEmtType = LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType;
-using LElmChildType = LiquidTechnologies.Runtime.ElementInfoSeqPrimClsColComXmlAttribute.ElementChildInfo.ChildType;
-using LWspcRule = LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule;
-using LLTTest = LiquidTechnologies.Runtime.Test;
 
 namespace odxLib
 {
     /// <summary><p>This specifies the flash data file. In case multiple files need to be referenced, several flash data elements are included in the flash data list.</p></summary>
-    [LXmlInfo(LSeq.Sequence, LEmtType.Class, "FLASHDATA", "", true, true, false)]
-	public partial class FLASHDATA: LXmlCommon, IFLASHDATA, System.ICloneable
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "FLASHDATA", "", true, true, false)]
+	public partial class FLASHDATA: LiquidTechnologies.Runtime.XmlCommonBase, IFLASHDATA, System.ICloneable
 	{
 		public FLASHDATA() : base() { }
 		public FLASHDATA(string elementName) : base(elementName) { }
@@ -98,7 +68,7 @@ namespace odxLib
 
 		protected override string TargetNamespace { get { return ""; }}
 		/// <summary><p>This is the identifier for documentation purpose and not for data exchange with embedded systems. Within the standard it can be used to relate the value to a definition in the standard. Within the company the ID can be used to relate the value to the company definitions. The naming convention may be defined within the company.</p></summary>
-		[LAttribute("ID", "", LConv.String, null, LWsRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String ID	
 		{
 			get { return m_ID; } 
@@ -113,7 +83,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>This is the administration identifier and shall be unique within one ODX file. It is not evaluated with the diagnostic application.</p></summary>
-		[LAttribute("OID", "", true, LConv.String, null, LWsRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String OID	
 		{
 			get { return m_OID; } 
@@ -133,7 +103,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>The <var class="element">SHORT-NAME</var> is a human readable name.</p></summary>
-		[LSeqPrMand("SHORT-NAME", "", null, LConv.String, null, LWsRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.String SHORT_NAME	
 		{
 			get { return m_SHORT_NAME; } 
@@ -146,7 +116,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>The long-name is a longer human readable name. It can be used instead of the short name or in addition.</p></summary>
-		[LSeqPrClsOpt("LONG-NAME", "", LEmtType.Class, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(text_))]
 		public text_ LONG_NAME	
 		{
 			get { return m_LONG_NAME; } 
@@ -167,7 +137,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>A general remark. It shall not be used for severe functional information. Implementations commonly represents this content as "tool tip".</p></summary>
-		[LSeqPrClsOpt("DESC", "", LEmtType.Class, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC	
 		{
 			get { return m_DESC; } 
@@ -185,7 +155,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>The DATAFORMAT is a structured data block containing information for the measured and calculated value.</p></summary>
-		[LSeqPrClsMand("DATAFORMAT", "", LEmtType.Class, typeof(DATAFORMAT), false)]
+		[ElementInfoSeqClsMnd("DATAFORMAT", "", XmlObjectBase.XmlElementType.Class, typeof(DATAFORMAT), false)]
 		public DATAFORMAT DATAFORMAT	
 		{
 			get { return m_DATAFORMAT; } 
@@ -202,7 +172,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>If a file is compressed and/or encrypted it shall hold the specified compression and/or encryption method. If no compression or encryption method is specified the file may have been encrypted or compressed with any third part tool without any specific method definition within the ODX file.</p></summary>
-		[LSeqPrClsOpt("ENCRYPT-COMPRESS-METHOD", "", LEmtType.Class, typeof(ENCRYPT_COMPRESS_METHOD))]
+		[ElementInfoSeqClsOpt("ENCRYPT-COMPRESS-METHOD", "", XmlObjectBase.XmlElementType.Class, typeof(ENCRYPT_COMPRESS_METHOD))]
 		public ENCRYPT_COMPRESS_METHOD ENCRYPT_COMPRESS_METHOD	
 		{
 			get 
@@ -227,8 +197,8 @@ namespace odxLib
 	}
 
 	/// <summary><p>The FLASHDATAS is a list of references to flash data files.</p></summary>
-	[LXmlInfo(LSeq.Sequence, LEmtType.Class, "FLASHDATAS", "", true, false, false)]
-	public partial class FLASHDATAS: LXmlCommon
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "FLASHDATAS", "", true, false, false)]
+	public partial class FLASHDATAS: LiquidTechnologies.Runtime.XmlCommonBase
 	{
 	public FLASHDATAS() : base() { }
 	public FLASHDATAS(string elementName) : base(elementName) { }
@@ -261,7 +231,7 @@ namespace odxLib
 
 		protected override string TargetNamespace { get { return ""; }}
 		/// <summary><p>Single file information with references.</p></summary>
-		[LSeqAbsClsCol("FLASHDATA", "", LEmtType.Class)]
+		[ElementInfoSeqAbsClsCol("FLASHDATA", "", XmlObjectBase.XmlElementType.Class)]
 		public XmlAbstractObjectCollection<IFLASHDATA> FLASHDATA	
 		{
 			// The collection has no setter: callers change its contents in place, and the instance

@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.XPath;
 using System.Xml.XPath;
 using System.Xml.Schema;
 

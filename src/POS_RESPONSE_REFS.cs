@@ -1,7 +1,6 @@
 namespace odxLib
 {
   using LiquidTechnologies.Runtime;
-  using LiquidTechnologies.Runtime.XPath;
   using System.Runtime.CompilerServices;
   using System.Xml.Schema;
 

@@ -1,7 +1,6 @@
 // RESPONSE Class
 using System;
 
-using LiquidTechnologies.Runtime.Attributes;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib

@@ -1,6 +1,5 @@
 // ROLES Class
 
-using LiquidTechnologies.Runtime.Attributes;
 using LiquidTechnologies.Runtime;
 
 namespace odxLib

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Schema;
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Diagnostics;
-using LiquidTechnologies.Runtime.XPath;
 
 namespace odxLib
 {

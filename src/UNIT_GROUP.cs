@@ -1,5 +1,4 @@
 using LiquidTechnologies.Runtime;
-using system = LiquidTechnologies.Runtime;
 using odxLib;
 
 

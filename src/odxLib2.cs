@@ -2,8 +2,6 @@ namespace odxLib
 {
 	using LiquidTechnologies.Runtime;
 	using Conversions = LiquidTechnologies.Runtime.Conversions;
-	using IO = LiquidTechnologies.Runtime.IO;
-	using Validation = LiquidTechnologies.Runtime.Validation;
 	using System.Runtime.CompilerServices;
 
 	

@@ -2,9 +2,7 @@ namespace odxLib
 {
 	using System;
 	using LiquidTechnologies.Runtime;
-	using LiquidTechnologies.Runtime.QueryObjectModel;
 	using static LiquidTechnologies.Runtime.Conversions;
-	using LiquidTechnologies.Runtime.FileValidation;
 	
 
 

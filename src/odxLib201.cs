@@ -4,7 +4,6 @@ namespace odxLib
     using System.Runtime.CompilerServices;
     using System.Collections.Generic;
     using LiquidTechnologies.Runtime;
-    using LiquidTechnologies.Runtime.Serialization;
     
     
     [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "Flow", "", false, true, false)]

@@ -5,8 +5,6 @@ namespace odxLib
     using System.Collections;
     using System.Collections.Generic;
 
-                using EXPECTED_IDENT_Type = EXPECTED_IDENT;
-                using EXPECTED_IDENTS_Type = EXPECTED_IDENTS;
 
 
     [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "EXPECTED-IDENT", "", true, false, false)]

@@ -1,10 +1,7 @@
 using System;
 using System.Security.Permissions; 
 using LiquidTechnologies.Runtime;
-using LiquidTechnologies.Runtime.Errors; 
 using static LiquidTechnologies.Runtime.Conversions; 
-using LiquidTechnologies.Runtime.SchemaInfo;
-using LiquidTechnologies.Runtime.XmlSchema; 
 
 namespace odxLib
 {

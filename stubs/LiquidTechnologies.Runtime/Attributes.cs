@@ -238,26 +238,4 @@ namespace LiquidTechnologies.Runtime
     {
         public ElementInfoChoiceUntpdColAttribute(string name, string ns) { ElementName = name; Namespace = ns; IsOptional = true; }
     }
-
-    // Named by the using aliases of FLASHDATA.cs; no property carries them.
-    public class ElementInfoSeqPrimShortAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimColClsMndAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimColClsOptAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimColSimpMndAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimColSimpOptAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqSimpClsMndAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimOptLenComAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimClsColAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimColComXmlAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimAnyTypeColSemiDecAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqPrimAnyTypeSemiDecAttribute : ElementInfoAttribute { }
-    public class ElementInfoSeqAbsColComXmlAttribute : ElementInfoAttribute { }
-    public class ChoiceInfoAttribute : Attribute { }
-    public class ElementInfoSeqPrimClsColComXmlAttribute : ElementInfoAttribute
-    {
-        public static class ElementChildInfo
-        {
-            public enum ChildType { }
-        }
-    }
 }
