@@ -126,7 +126,7 @@ namespace odxLib
         /// <summary>The value of the security level in hexadecimal format. The length is 
         ///                given as in xml-datatype double (max. length is 8 byte).
         ///            </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("VALUE","", null,ConversionType.UInt32,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("VALUE","", null,ConversionType.UnsignedInt,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1,-1, "", "", "", "", -1, -1,-1, null)]
         public uint VALUE
         {
             get { return m_VALUE;}
@@ -161,7 +161,7 @@ namespace odxLib
 
         /// <summary>The security levels are structured hierarchically, e.g. a suppliers access is only allowed,
          /// if an OEM had accessd with the same or a higher security level.  </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("ACCESS-LEVEL_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementRef, typeof(ACCESS_LEVEL_Choice), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("ACCESS-LEVEL_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(ACCESS_LEVEL_Choice), false)]
         public ACCESS_LEVEL_Choice ACCESS_LEVEL_Choice
         {
             get

@@ -42,7 +42,7 @@ namespace odxLib
         /// <summary>
         /// Whitespace in the element text is collapsed before the binary conversion.
         /// </summary>
-        [ElementInfoSeqPrimMnd("FILTER-START", "", null, Conversions.ConversionType.Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("FILTER-START", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public LiquidTechnologies.Runtime.BinaryData FILTER_START
         {
             get
@@ -57,7 +57,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqPrimMnd("FILTER-END", "", null, Conversions.ConversionType.Binary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("FILTER-END", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public LiquidTechnologies.Runtime.BinaryData FILTER_END
         {
             get

@@ -175,7 +175,7 @@ namespace odxLib
 		/// The value is written as a non-negative integer but stored as UInt32, so it ranges from 0
 		/// to 4294967295. Null leaves the element out.
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BLOCK-SIZE", "", true, null, Conversions.ConversionType.NonNegativeInteger, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BLOCK-SIZE", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.Nullable<System.UInt32> BLOCK_SIZE
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -74,7 +74,7 @@ using LiquidTechnologies.Runtime;
         #region Properties
         protected override string TargetNamespace { get { return ""; } }
 
-		[ElementInfoChoiceClsCol("InlineData", "", XmlObjectBase.XmlElementType.Group)]
+		[ElementInfoChoiceClsCol("InlineData", "", XmlObjectBase.XmlElementType.PseudoElement)]
 		public XmlObjectCollection<Inline_Type>  InlineData { get { return m_InlineData; } }
 
         private void m_InlineData_OnCollectionChange(object sender, EventArgs e)

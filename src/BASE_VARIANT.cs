@@ -4,7 +4,7 @@ namespace odxLib
   using LiquidTechnologies.Runtime;
   using static LiquidTechnologies.Runtime.Conversions;
 
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "BASE-VARIANT", "", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANT", "", true, true, false)]
   public partial class BASE_VARIANT : XmlCommonBase, IHIERARCHY_ELEMENT, IDIAG_LAYER
   {
     public BASE_VARIANT() : base() { }
@@ -128,43 +128,43 @@ namespace odxLib
     /// SetElementName call when adding a section, so a value built elsewhere is renamed for its
     /// place here.
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.None, typeof(text_))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(text_))]
     public text_ LONG_NAME { get { return m_LONG_NAME; } set { if (value != null) { SetElementName(value, ""); m_LONG_NAME = value; return; } m_LONG_NAME = null; } }
-    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.None, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC { get { return m_DESC; } set { if (value != null) { SetElementName(value, ""); m_DESC = value; return; } m_DESC = null; } }
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.None, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA { get { return m_ADMIN_DATA; } set { if (value != null) { SetElementName(value, ""); m_ADMIN_DATA = value; return; } m_ADMIN_DATA = null; } }
-    [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.None, typeof(COMPANY_DATAS))]
+    [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.Element, typeof(COMPANY_DATAS))]
     public COMPANY_DATAS COMPANY_DATAS { get { return m_COMPANY_DATAS; } set { if (value != null) { SetElementName(value, ""); m_COMPANY_DATAS = value; return; } m_COMPANY_DATAS = null; } }
-    [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlElementType.None, typeof(FUNCT_CLASSS))]
+    [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlElementType.Element, typeof(FUNCT_CLASSS))]
     public FUNCT_CLASSS FUNCT_CLASSS { get { return m_FUNCT_CLASSS; } set { if (value != null) { SetElementName(value, ""); m_FUNCT_CLASSS = value; return; } m_FUNCT_CLASSS = null; } }
-    [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlElementType.None, typeof(DIAG_DATA_DICTIONARY_SPEC))]
+    [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlElementType.Element, typeof(DIAG_DATA_DICTIONARY_SPEC))]
     public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC { get { return m_DIAG_DATA_DICTIONARY_SPEC; } set { if (value != null) { SetElementName(value, ""); m_DIAG_DATA_DICTIONARY_SPEC = value; return; } m_DIAG_DATA_DICTIONARY_SPEC = null; } }
-    [ElementInfoSeqClsOpt("DIAG-COMMS", "", XmlElementType.None, typeof(DIAG_COMMS))]
+    [ElementInfoSeqClsOpt("DIAG-COMMS", "", XmlElementType.Element, typeof(DIAG_COMMS))]
     public DIAG_COMMS DIAG_COMMS { get { return m_DIAG_COMMS; } set { if (value != null) { SetElementName(value, ""); m_DIAG_COMMS = value; return; } m_DIAG_COMMS = null; } }
-    [ElementInfoSeqClsOpt("REQUESTS", "", XmlElementType.None, typeof(REQUESTS))]
+    [ElementInfoSeqClsOpt("REQUESTS", "", XmlElementType.Element, typeof(REQUESTS))]
     public REQUESTS REQUESTS { get { return m_REQUESTS; } set { if (value != null) { SetElementName(value, ""); m_REQUESTS = value; return; } m_REQUESTS = null; } }
-    [ElementInfoSeqClsOpt("POS-RESPONSES", "", XmlElementType.None, typeof(POS_RESPONSES))]
+    [ElementInfoSeqClsOpt("POS-RESPONSES", "", XmlElementType.Element, typeof(POS_RESPONSES))]
     public POS_RESPONSES POS_RESPONSES { get { return m_POS_RESPONSES; } set { if (value != null) { SetElementName(value, ""); m_POS_RESPONSES = value; return; } m_POS_RESPONSES = null; } }
-    [ElementInfoSeqClsOpt("NEG-RESPONSES", "", XmlElementType.None, typeof(NEG_RESPONSES))]
+    [ElementInfoSeqClsOpt("NEG-RESPONSES", "", XmlElementType.Element, typeof(NEG_RESPONSES))]
     public NEG_RESPONSES NEG_RESPONSES { get { return m_NEG_RESPONSES; } set { if (value != null) { SetElementName(value, ""); m_NEG_RESPONSES = value; return; } m_NEG_RESPONSES = null; } }
-    [ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", XmlElementType.None, typeof(GLOBAL_NEG_RESPONSES))]
+    [ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", XmlElementType.Element, typeof(GLOBAL_NEG_RESPONSES))]
     public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES { get { return m_GLOBAL_NEG_RESPONSES; } set { if (value != null) { SetElementName(value, ""); m_GLOBAL_NEG_RESPONSES = value; return; } m_GLOBAL_NEG_RESPONSES = null; } }
-    [ElementInfoSeqClsOpt("COMPARAM-REFS", "", XmlElementType.None, typeof(COMPARAM_REFS))]
+    [ElementInfoSeqClsOpt("COMPARAM-REFS", "", XmlElementType.Element, typeof(COMPARAM_REFS))]
     public COMPARAM_REFS COMPARAM_REFS { get { return m_COMPARAM_REFS; } set { if (value != null) { SetElementName(value, ""); m_COMPARAM_REFS = value; return; } m_COMPARAM_REFS = null; } }
-    [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlElementType.None, typeof(IMPORT_REFS))]
+    [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlElementType.Element, typeof(IMPORT_REFS))]
     public IMPORT_REFS IMPORT_REFS { get { return m_IMPORT_REFS; } set { if (value != null) { SetElementName(value, ""); m_IMPORT_REFS = value; return; } m_IMPORT_REFS = null; } }
-    [ElementInfoSeqClsOpt("DIAG-VARIABLES", "", XmlElementType.None, typeof(DIAG_VARIABLES))]
+    [ElementInfoSeqClsOpt("DIAG-VARIABLES", "", XmlElementType.Element, typeof(DIAG_VARIABLES))]
     public DIAG_VARIABLES DIAG_VARIABLES { get { return m_DIAG_VARIABLES; } set { if (value != null) { SetElementName(value, ""); m_DIAG_VARIABLES = value; return; } m_DIAG_VARIABLES = null; } }
-    [ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", XmlElementType.None, typeof(VARIABLE_GROUPS))]
+    [ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", XmlElementType.Element, typeof(VARIABLE_GROUPS))]
     public VARIABLE_GROUPS VARIABLE_GROUPS { get { return m_VARIABLE_GROUPS; } set { if (value != null) { SetElementName(value, ""); m_VARIABLE_GROUPS = value; return; } m_VARIABLE_GROUPS = null; } }
-    [ElementInfoSeqClsOpt("AUT-METHODS", "", XmlElementType.None, typeof(AUT_METHODS))]
+    [ElementInfoSeqClsOpt("AUT-METHODS", "", XmlElementType.Element, typeof(AUT_METHODS))]
     public AUT_METHODS AUT_METHODS { get { return m_AUT_METHODS; } set { if (value != null) { SetElementName(value, ""); m_AUT_METHODS = value; return; } m_AUT_METHODS = null; } }
-    [ElementInfoSeqClsOpt("DYN-DEFINED-SPEC", "", XmlElementType.None, typeof(DYN_DEFINED_SPEC))]
+    [ElementInfoSeqClsOpt("DYN-DEFINED-SPEC", "", XmlElementType.Element, typeof(DYN_DEFINED_SPEC))]
     public DYN_DEFINED_SPEC DYN_DEFINED_SPEC { get { return m_DYN_DEFINED_SPEC; } set { if (value != null) { SetElementName(value, ""); m_DYN_DEFINED_SPEC = value; return; } m_DYN_DEFINED_SPEC = null; } }
-    [ElementInfoSeqClsOpt("ACCESS-LEVELS", "", XmlElementType.None, typeof(ACCESS_LEVELS))]
+    [ElementInfoSeqClsOpt("ACCESS-LEVELS", "", XmlElementType.Element, typeof(ACCESS_LEVELS))]
     public ACCESS_LEVELS ACCESS_LEVELS { get { return m_ACCESS_LEVELS; } set { if (value != null) { SetElementName(value, ""); m_ACCESS_LEVELS = value; return; } m_ACCESS_LEVELS = null; } }
-    [ElementInfoSeqClsOpt("PARENT-REFS", "", XmlElementType.None, typeof(PARENT_REFS))]
+    [ElementInfoSeqClsOpt("PARENT-REFS", "", XmlElementType.Element, typeof(PARENT_REFS))]
     public PARENT_REFS PARENT_REFS { get { return m_PARENT_REFS; } set { if (value != null) { SetElementName(value, ""); m_PARENT_REFS = value; return; } m_PARENT_REFS = null; } }
     public override string Namespace { get { return ""; } }
     /// <summary>

@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequenced, XmlObjectBase.XmlElementType.ComplexType, "BASE-VARIANT-REF", "", true, true, false )]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANT-REF", "", true, true, false )]
 	public partial class BASE_VARIANT_REF : XmlCommonBase , IPARENT_REF, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		public BASE_VARIANT_REF() : base() { }
@@ -72,7 +72,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
 		public string ID_REF
 		{
 			get
@@ -87,7 +87,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
 		public string DOCREF
 		{
 			get
@@ -120,7 +120,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "",  "", "",-1,-1,-1 , null)]
 		public string REVISION
 		{
 			get
@@ -138,7 +138,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "", XmlElementType.ComplexType, typeof( NOT_INHERITED_DIAG_COMMS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "", XmlElementType.Element, typeof( NOT_INHERITED_DIAG_COMMS))]
 		public NOT_INHERITED_DIAG_COMMS NOT_INHERITED_DIAG_COMMS
 		{
 			get
@@ -163,7 +163,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "", XmlElementType.ComplexType, typeof( NOT_INHERITED_VARIABLES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "", XmlElementType.Element, typeof( NOT_INHERITED_VARIABLES))]
 		public NOT_INHERITED_VARIABLES NOT_INHERITED_VARIABLES
 		{
 			get
@@ -195,7 +195,7 @@ namespace odxLib
 
 		public override XmlObjectBase GetBase() { return this; } 
 	}
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequenced, XmlObjectBase.XmlElementType.ComplexType, "BASE-VARIANTS", "", true, false, false )]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASE-VARIANTS", "", true, false, false )]
 	public partial class BASE_VARIANTS : XmlCommonBase
 	{
 	public BASE_VARIANTS() : base() { }
@@ -235,7 +235,7 @@ namespace odxLib
 		}
 
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BASE-VARIANT", "", XmlElementType.ComplexType)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("BASE-VARIANT", "", XmlElementType.Element)]
 		public XmlObjectCollection<BASE_VARIANT> BASE_VARIANT
 		{
 			get

@@ -18,7 +18,7 @@ namespace odxLib {
     // Element info: (Element: True, Type: PrimitiveSeqOrChoice (BYTE-SIZE), Name: BYTE-SIZE, Form:, Has minOccurs/MaxOccurs Info: True, Use Line Info: True, Collapse??: False, Is Derived: False)
     
     // Element info: (Element: True, Type: ClassExplicitSeq (PARAMS), Name: PARAMS, Form:, Has minOccurs/MaxOccurs Info: False, Use Line Info: True, Collapse??: False, Is Derived: False)
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElementSequence, XmlObjectBase.XmlElementType.XmlElementGlobal, "BASIC-STRUCTURE", "", true, true, false)] // This class represents the XML element "BASIC-STRUCTURE"
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "BASIC-STRUCTURE", "", true, true, false)] // This class represents the XML element "BASIC-STRUCTURE"
     public partial class BASIC_STRUCTURE : XmlCommonBase, IBASIC_STRUCTURE, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable, ICOMPLEX_DOP, IDOP_BASE {
         public BASIC_STRUCTURE() : base() { }
         public BASIC_STRUCTURE(string elementName) : base(elementName) { }
@@ -174,7 +174,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.XmlElementGlobal, typeof(text_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Nfs.Rule.Design.ValidateArgumentsOfPublicMethods", Justification="This is generated code")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="This is generated code")]
@@ -200,7 +200,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.XmlElementGlobal, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Nfs.Rule.Design.ValidateArgumentsOfPublicMethods", Justification="This is generated code")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="This is generated code")]
@@ -226,7 +226,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlObjectBase.XmlElementType.XmlElementGlobal, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Nfs.Rule.Design.ValidateArgumentsOfPublicMethods", Justification="This is generated code")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="This is generated code")]
@@ -252,7 +252,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UInt32, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-SIZE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), null)]
         public System.Nullable<uint> BYTE_SIZE {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Nfs.Rule.Design.ValidateArgumentsOfPublicMethods", Justification="This is generated code")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="This is generated code")]
@@ -275,7 +275,7 @@ namespace odxLib {
         /// PARAMS is the only child object that cannot be cleared. Assigning null throws instead of
         /// removing the element.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PARAMS", "", XmlObjectBase.XmlElementType.XmlElementGlobal, typeof(params_), true)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(params_), true)]
         public params_ params_ {
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Nfs.Rule.Design.ValidateArgumentsOfPublicMethods", Justification="This is generated code")]
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate", Justification="This is generated code")]

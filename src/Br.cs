@@ -8,7 +8,7 @@ namespace odxLib
 	/// <summary>
 	/// This class was generated from a schema.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GroupChoice, XmlObjectBase.XmlElementType.ElementNamespaceQualified, "br", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Element, "br", "", true, false, false)]
 	public partial class Br : XmlCommonBase
 	{
 		public Br() : base() { }

@@ -105,7 +105,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	///  property for attribute "ID" (ID); whitespace is collapsed.
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null,
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public string ID {
@@ -122,7 +122,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for optional attribute "OID" (OID).
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true /* optional */, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true /* optional */, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public string OID {
@@ -142,7 +142,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "SHORT-NAME" (SHORT_NAME) with minOccurs=1, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public string SHORT_NAME {
@@ -193,7 +193,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "FILLBYTE" (FILLBYTE) with minOccurs=0, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("FILLBYTE", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.HEXBINARY , null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("FILLBYTE", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.HexBinary , null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public LiquidTechnologies.Runtime.BinaryData FILLBYTE {
@@ -211,7 +211,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "SOURCE-START-ADDRESS" (SOURCE_START_ADDRESS) with minOccurs=1, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SOURCE-START-ADDRESS", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.HEXBINARY , null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SOURCE-START-ADDRESS", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.HexBinary , null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public LiquidTechnologies.Runtime.BinaryData SOURCE_START_ADDRESS {
@@ -225,7 +225,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "COMPRESSED-SIZE" (COMPRESSED_SIZE) with minOccurs=0, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("COMPRESSED-SIZE", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UINT , null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("COMPRESSED-SIZE", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt , null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public uint? COMPRESSED_SIZE {
@@ -244,7 +244,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "CHECKSUM-ALG" (CHECKSUM_ALG) with minOccurs=0, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("CHECKSUM-ALG", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.STRING, null /* Enum No Restric */,
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("CHECKSUM-ALG", "", true /* optional */, null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null /* Enum No Restric */,
 		LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve /* Data Type */,
 		/* Facets */ "", -1, -1, "", "", "", "", -1, -1, -1, /* End of Facets */ null)]
 	public string CHECKSUM_ALG {
@@ -263,7 +263,7 @@ public partial class CHECKSUM:
 	/// <summary>
 	/// property for member "CHECKSUM_ChoiceA" (CHECKSUM_ChoiceA) with minOccurs=1, maxOccurs=1.
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("CHECKSUM_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Choice, typeof(CHECKSUM_ChoiceA), /* minLength Minus1=False */ false)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("CHECKSUM_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(CHECKSUM_ChoiceA), /* minLength Minus1=False */ false)]
 	public CHECKSUM_ChoiceA CHECKSUM_ChoiceA {
 		[MethodImpl(NoInlining)]
 		get { return m_CHECKSUM_ChoiceA; }

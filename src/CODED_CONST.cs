@@ -55,7 +55,7 @@ namespace odxLib
         {
             get { return @""; }
         }
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get
@@ -75,7 +75,7 @@ namespace odxLib
                 m_OID = value;
             }
         }
-        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SEMANTIC
         {
             get
@@ -93,7 +93,7 @@ namespace odxLib
                 m_SEMANTIC = value;
             }
         }
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get
@@ -151,7 +151,7 @@ namespace odxLib
         /// Collapse whitespace lets a position written with surrounding spaces still read as an
         /// unsigned integer. Null means no byte position is given.
         /// </summary>
-        [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint? BYTE_POSITION
         {
             get
@@ -173,7 +173,7 @@ namespace odxLib
         /// <summary>
         /// Null means no bit position is given.
         /// </summary>
-        [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint? BIT_POSITION
         {
             get
@@ -192,7 +192,7 @@ namespace odxLib
                 }
             }
         }
-        [ElementInfoSeqPrimMnd("CODED-VALUE", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("CODED-VALUE", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string CODED_VALUE
         {
             get

@@ -9,7 +9,7 @@ namespace odxLib
 	/// <summary>
 	/// Class representing a COMPANY-DOC-INFO
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.NoElementGroup, XmlElementType.None, "COMPANY-DOC-INFO", "", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPANY-DOC-INFO", "", true, false, false)]
 	public class COMPANY_DOC_INFO :
 		 XmlCommonBase
 	{
@@ -118,7 +118,7 @@ namespace odxLib
 		/// <remarks>
 		/// Represents the XML mandatory element, with name COMPANY-DATA-REF and type ODXLINK.
 		/// </remarks>
-		[ElementInfoSeqClsMnd("COMPANY-DATA-REF", "", XmlElementType.None, typeof(ODXLINK), false)]
+		[ElementInfoSeqClsMnd("COMPANY-DATA-REF", "", XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK COMPANY_DATA_REF
 		{
 			get
@@ -146,7 +146,7 @@ namespace odxLib
 		/// <remarks>
 		/// Represents the XML optional element, with name TEAM-MEMBER-REF and type ODXLINK.
 		/// </remarks>
-		[ElementInfoSeqClsOpt("TEAM-MEMBER-REF", "", XmlElementType.None, typeof(ODXLINK))]
+		[ElementInfoSeqClsOpt("TEAM-MEMBER-REF", "", XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK TEAM_MEMBER_REF
 		{
 			get
@@ -200,7 +200,7 @@ namespace odxLib
 		/// <remarks>
 		/// Represents the XML optional element, with name SDGS and type SDGS.
 		/// </remarks>
-		[ElementInfoSeqClsOpt("SDGS", "", XmlElementType.None, typeof(SDGS))]
+		[ElementInfoSeqClsOpt("SDGS", "", XmlElementType.Element, typeof(SDGS))]
 		public SDGS SDGS
 		{
 			get

@@ -8,7 +8,7 @@ namespace odxLib
 	/// <summary>
 	/// Class representing a COMPANY-DOC-INFOS
 	/// </summary>
-	[XmlObjectInfo(XmlElementGroupType.NoElementGroup, XmlElementType.None, "COMPANY-DOC-INFOS", "", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "COMPANY-DOC-INFOS", "", true, false, false)]
 	public class COMPANY_DOC_INFOS :
 		 XmlCommonBase
 	{
@@ -88,7 +88,7 @@ namespace odxLib
 		/// <remarks>
 		/// Represents the collection of XML elements with name COMPANY-DOC-INFO and element type COMPANY_DOC_INFO
 		/// </remarks>
-		[ElementInfoSeqClsCol("COMPANY-DOC-INFO", "", XmlElementType.None)]
+		[ElementInfoSeqClsCol("COMPANY-DOC-INFO", "", XmlElementType.Element)]
 		public XmlObjectCollection<COMPANY_DOC_INFO> COMPANY_DOC_INFO
 		{
 			get

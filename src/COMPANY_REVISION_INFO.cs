@@ -73,7 +73,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[ElementInfoSeqPrimOpt("REVISION-LABEL", "", true, null, Conversions.ConversionType.type_string, 
+		[ElementInfoSeqPrimOpt("REVISION-LABEL", "", true, null, Conversions.ConversionType.String, 
 		null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,
 		"", "", "", "", -1, -1, -1, null)]
 		public string REVISION_LABEL
@@ -100,7 +100,7 @@ namespace odxLib
 				}
 			}
 		}
-		[ElementInfoSeqPrimOpt("STATE", "", true, null, Conversions.ConversionType.type_string, 
+		[ElementInfoSeqPrimOpt("STATE", "", true, null, Conversions.ConversionType.String, 
 		null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1,
 		"", "", "", "", -1, -1, -1, null)]
 		public string STATE

@@ -7,7 +7,7 @@ namespace odxLib
 	/// Binds the COMPARAM element. The fields are kept in schema order, and Init gives every field
 	/// its starting value, including a non-null DATA-OBJECT-PROP-REF.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.ElementSequence, XmlObjectBase.XmlElementType.ClassType, "COMPARAM", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM", "", true, false, false)]
 	public class COMPARAM : XmlCommonBase
 	{
 		public COMPARAM() : base() { }
@@ -150,7 +150,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("DISPLAY-LEVEL", "", Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("DISPLAY-LEVEL", "", Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint DISPLAY_LEVEL
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -165,7 +165,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("PDU-API-INDEX", "", true, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("PDU-API-INDEX", "", true, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint? PDU_API_INDEX
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -203,7 +203,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.ClassType, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -229,7 +229,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.ClassType, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -269,7 +269,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.ClassType, typeof(ODXLINK), false)]
+		[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK DATA_OBJECT_PROP_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

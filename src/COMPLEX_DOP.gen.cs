@@ -4,7 +4,7 @@ using System;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPLEX-DOP", "", true, true, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPLEX-DOP", "", true, true, false)]
 	public partial class COMPLEX_DOP : XmlCommonBase, ICOMPLEX_DOP, global::LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDOP_BASE
 	{
 		public COMPLEX_DOP() : base() { }
@@ -70,7 +70,7 @@ namespace odxLib
 				return @"";
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.CharData, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
 		public System.String ID
 		{
 			get
@@ -85,7 +85,7 @@ namespace odxLib
 				this.m_ID = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CharData, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
 		public System.String OID
 		{
 			get
@@ -105,7 +105,7 @@ namespace odxLib
 				this.m_OID = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CharData, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
 		public System.String SHORT_NAME
 		{
 			get
@@ -118,7 +118,7 @@ namespace odxLib
 				this.m_SHORT_NAME = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(text_))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get
@@ -141,7 +141,7 @@ namespace odxLib
 					}
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(DESCRIPTION))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get
@@ -162,7 +162,7 @@ namespace odxLib
 					}
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get

@@ -4,7 +4,7 @@ using System;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, "COMPU-CONST", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "COMPU-CONST", "", true, false, false)]
 	public partial class COMPU_CONST : XmlCommonBase
 	{
 		public COMPU_CONST() : base() { }
@@ -55,7 +55,7 @@ namespace odxLib
 				return @"";
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("V", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CharData, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
+		[global::LiquidTechnologies.Runtime.ElementInfoChoicePrimOptAttribute("V", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (System.String)null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)-1, (long)-1, "", "", "", "", (long)-1, (long)-1, (long)-1, (System.String)null)]
 		public System.String V
 		{
 			get
@@ -76,7 +76,7 @@ namespace odxLib
 				this.m_V = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("VT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(VT))]
+		[global::LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("VT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VT))]
 		public VT VT
 		{
 			get

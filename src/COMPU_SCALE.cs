@@ -208,7 +208,7 @@ namespace odxLib
 		}
 
 		///<summary>Allows C# programmers to get and set this XML element</summary>
-		[ElementInfoSeqClsMndAttribute("COMPU-SCALE_Choice", @"", XmlObjectBase.XmlElementType.Pseudo, typeof(COMPU_SCALE_Choice), false)]
+		[ElementInfoSeqClsMndAttribute("COMPU-SCALE_Choice", @"", XmlObjectBase.XmlElementType.PseudoElement, typeof(COMPU_SCALE_Choice), false)]
 		public COMPU_SCALE_Choice COMPU_SCALE_Choice
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -135,7 +135,7 @@ namespace odxLib {
 		// Container: XmlElementInfo, Class: Data, Member: m_ID
 		//
 
-		[AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 			public string ID
 		{
@@ -166,7 +166,7 @@ namespace odxLib {
 		// Container: XmlElementInfo, Class: Data, Member: m_OID
 		//
 
-		[AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 			public string OID
 		{
@@ -213,7 +213,7 @@ namespace odxLib {
 		// Container: XmlElementInfo, Class: Data, Member: m_TYPE
 		//
 
-		[AttributeInfoPrimitiveAttribute("TYPE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("TYPE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 			public string TYPE
 		{
@@ -241,7 +241,7 @@ namespace odxLib {
 		// Container: XmlElementInfo, Class: Data, Member: m_SHORT_NAME
 		//
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		
 			public string SHORT_NAME
 		{

@@ -4,7 +4,7 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
 
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.MinOne, XmlObjectBase.XmlElementType.Begin, "DATA-OBJECT-PROP", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DATA-OBJECT-PROP", "", true, true, false)]
     public partial class DATA_OBJECT_PROP : XmlCommonBase, IDOP_BASE
     {
         public DATA_OBJECT_PROP() : base() { }
@@ -128,7 +128,7 @@ namespace odxLib
             set { this.m_SHORT_NAME = (string)WhitespaceUtils.Preserve(value); }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Begin, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             get { return this.m_LONG_NAME; }
@@ -147,7 +147,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Begin, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get { return this.m_DESC; }
@@ -163,7 +163,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Begin, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return this.m_ADMIN_DATA; }
@@ -180,7 +180,7 @@ namespace odxLib
             
         }
         
-        [ElementInfoSeqClsMnd("COMPU-METHOD", "", XmlObjectBase.XmlElementType.Begin, typeof(COMPU_METHOD), true)]
+        [ElementInfoSeqClsMnd("COMPU-METHOD", "", XmlObjectBase.XmlElementType.Element, typeof(COMPU_METHOD), true)]
         public COMPU_METHOD COMPU_METHOD
         {
             get { return this.m_COMPU_METHOD; }
@@ -199,7 +199,7 @@ namespace odxLib
         /// The concrete class is chosen when reading by the named ClassFactory method, because the
         /// property type is only an interface.
         /// </summary>
-        [ElementInfoSeqAbsClsMnd("DIAG-CODED-TYPE", "", XmlObjectBase.XmlElementType.Begin, typeof(ClassFactory), "IDIAG_CODED_TYPECreateObject")]
+        [ElementInfoSeqAbsClsMnd("DIAG-CODED-TYPE", "", XmlObjectBase.XmlElementType.Element, typeof(ClassFactory), "IDIAG_CODED_TYPECreateObject")]
         public IDIAG_CODED_TYPE DIAG_CODED_TYPE
         {
             get { return this.m_DIAG_CODED_TYPE; } 
@@ -218,7 +218,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsMnd("PHYSICAL-TYPE", "", XmlObjectBase.XmlElementType.Begin, typeof(PHYSICAL_TYPE), false)]
+        [ElementInfoSeqClsMnd("PHYSICAL-TYPE", "", XmlObjectBase.XmlElementType.Element, typeof(PHYSICAL_TYPE), false)]
         public PHYSICAL_TYPE PHYSICAL_TYPE
         {
             get { return this.m_PHYSICAL_TYPE; } 
@@ -233,7 +233,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("INTERNAL-CONSTR", "", XmlObjectBase.XmlElementType.Begin, typeof(INTERNAL_CONSTR))]
+        [ElementInfoSeqClsOpt("INTERNAL-CONSTR", "", XmlObjectBase.XmlElementType.Element, typeof(INTERNAL_CONSTR))]
         public INTERNAL_CONSTR INTERNAL_CONSTR
         {
             get { return this.m_INTERNAL_CONSTR; }
@@ -250,7 +250,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqClsOpt("UNIT-REF", "", XmlObjectBase.XmlElementType.Begin, typeof(ODXLINK))]
+        [ElementInfoSeqClsOpt("UNIT-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
         public ODXLINK UNIT_REF
         {
             get { return this.m_UNIT_REF; }

@@ -7,7 +7,7 @@ using System.Xml;
 namespace odxLib
 {
 	//Complex type: DESCRIPTION
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.NORMAL, "DESC", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DESC", "", true, true, false)]
 	public partial class DESCRIPTION : XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		/// <summary>

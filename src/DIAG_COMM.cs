@@ -128,7 +128,7 @@ namespace odxLib
 		/// <summary>
 		/// ID is declared without the optional flag, unlike OID and the rest.
 		/// </summary>
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string ID
 		{
 			get { return m_ID; }
@@ -141,7 +141,7 @@ namespace odxLib
 			}
 		}
 	    
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string OID
 		{
 			get { return m_OID; }
@@ -164,7 +164,7 @@ namespace odxLib
 			}
 		}
 	    
-		[AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public string SEMANTIC
 		{
 			get { return m_SEMANTIC; }
@@ -199,7 +199,7 @@ namespace odxLib
 		/// This is an unsigned int, so only levels from 0 to 4294967295 can be held. Null leaves
 		/// the attribute out.
 		/// </summary>
-		[AttributeInfoPrimitive("SECURITY-ACCESS-LEVEL", "", true, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
+		[AttributeInfoPrimitive("SECURITY-ACCESS-LEVEL", "", true, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null )]
 		public uint? SECURITY_ACCESS_LEVEL
 		{
 			get { return m_SECURITY_ACCESS_LEVEL; }
@@ -216,7 +216,7 @@ namespace odxLib
 			}
 		}
 	    
-		[AttributeInfoPrimitive("IS-MANDATORY", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false" )]
+		[AttributeInfoPrimitive("IS-MANDATORY", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false" )]
 		public bool? IS_MANDATORY
 		{
 			get { return m_IS_MANDATORY; }
@@ -233,7 +233,7 @@ namespace odxLib
 			}
 		}
 	    
-		[AttributeInfoPrimitive("IS-EXECUTABLE", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true" )]
+		[AttributeInfoPrimitive("IS-EXECUTABLE", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true" )]
 		public bool? IS_EXECUTABLE
 		{
 			get { return m_IS_EXECUTABLE; }
@@ -250,7 +250,7 @@ namespace odxLib
 			}
 		}
 	    
-		[AttributeInfoPrimitive("IS-FINAL", "", true, Conversions.ConversionType.type_boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false" )]
+		[AttributeInfoPrimitive("IS-FINAL", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false" )]
 		public bool? IS_FINAL
 		{
 			get { return m_IS_FINAL; }
@@ -270,7 +270,7 @@ namespace odxLib
 		/// <summary>
 		/// SHORT-NAME keeps its whitespace exactly, unlike ID, which collapses it.
 		/// </summary>
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }

@@ -10,7 +10,7 @@ namespace odxLib {
 	/// <summary>
 	/// 	<para>Represents the XML Schema type '<see langword="DIAG-DATA-DICTIONARY-SPEC" />'.</para>
 	/// </summary>
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotAGroup,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType,  "DIAG-DATA-DICTIONARY-SPEC", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,  LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,  "DIAG-DATA-DICTIONARY-SPEC", "", true, false, false)]
 	public partial class DIAG_DATA_DICTIONARY_SPEC : XmlCommonBase {
 		public DIAG_DATA_DICTIONARY_SPEC() : base() { }
 		public DIAG_DATA_DICTIONARY_SPEC(string elementName) : base(elementName) { }
@@ -26,7 +26,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA {
 			get {
 				return this.m_ADMIN_DATA;
@@ -57,7 +57,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DTC-DOPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(DTC_DOPS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DTC-DOPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DTC_DOPS))]
 		public DTC_DOPS DTC_DOPS {
 			get {
 				return this.m_DTC_DOPS;
@@ -85,7 +85,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ENV-DATA-DESCS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(ENV_DATA_DESCS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ENV-DATA-DESCS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ENV_DATA_DESCS))]
 		public ENV_DATA_DESCS ENV_DATA_DESCS {
 			get {
 				return this.m_ENV_DATA_DESCS;
@@ -109,7 +109,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-OBJECT-PROPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(DATA_OBJECT_PROPS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DATA-OBJECT-PROPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DATA_OBJECT_PROPS))]
 		public DATA_OBJECT_PROPS DATA_OBJECT_PROPS {
 			get {
 				return this.m_DATA_OBJECT_PROPS;
@@ -133,7 +133,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STRUCTURES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(STRUCTURES))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STRUCTURES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(STRUCTURES))]
 		public STRUCTURES STRUCTURES {
 			get {
 				return this.m_STRUCTURES;
@@ -157,7 +157,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATIC-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(STATIC_FIELDS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("STATIC-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(STATIC_FIELDS))]
 		public STATIC_FIELDS STATIC_FIELDS {
 			get {
 				return this.m_STATIC_FIELDS;
@@ -181,7 +181,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DYNAMIC-LENGTH-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(DYNAMIC_LENGTH_FIELDS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DYNAMIC-LENGTH-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_LENGTH_FIELDS))]
 		public DYNAMIC_LENGTH_FIELDS DYNAMIC_LENGTH_FIELDS {
 			get {
 				return this.m_DYNAMIC_LENGTH_FIELDS;
@@ -205,7 +205,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DYNAMIC-ENDMARKER-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(DYNAMIC_ENDMARKER_FIELDS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DYNAMIC-ENDMARKER-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DYNAMIC_ENDMARKER_FIELDS))]
 		public DYNAMIC_ENDMARKER_FIELDS DYNAMIC_ENDMARKER_FIELDS {
 			get {
 				return this.m_DYNAMIC_ENDMARKER_FIELDS;
@@ -229,7 +229,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("END-OF-PDU-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(END_OF_PDU_FIELDS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("END-OF-PDU-FIELDS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(END_OF_PDU_FIELDS))]
 		public END_OF_PDU_FIELDS END_OF_PDU_FIELDS {
 			get {
 				return this.m_END_OF_PDU_FIELDS;
@@ -253,7 +253,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MUXS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(MUXS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MUXS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(MUXS))]
 		public MUXS MUXS {
 			get {
 				return this.m_MUXS;
@@ -277,7 +277,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ENV-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(ENV_DATAS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ENV-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ENV_DATAS))]
 		public ENV_DATAS ENV_DATAS {
 			get {
 				return this.m_ENV_DATAS;
@@ -301,7 +301,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(UNIT_SPEC))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("UNIT-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(UNIT_SPEC))]
 		public UNIT_SPEC UNIT_SPEC {
 			get {
 				return this.m_UNIT_SPEC;
@@ -325,7 +325,7 @@ namespace odxLib {
 		/// <summary>
 		/// 	<para>Gets or sets the underlying CLR field for the element or attribute.</para>
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(TABLES))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("TABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(TABLES))]
 		public TABLES TABLES {
 			get {
 				return this.m_TABLES;

@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.eClassElement,XmlObjectBase.XmlElementType.eSEQUENCE,"DIAG-LAYER","",true,true,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DIAG-LAYER","",true,true,false)]
 
 public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
 		public DIAG_LAYER() : base() { }
@@ -77,7 +77,7 @@ public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
        }
 
 	///<summary>Gets or sets the value of the ID attribute</summary>
-[AttributeInfoPrimitive("ID","",Conversions.ConversionType.AttributeString,null,WhitespaceUtils.WhitespaceRule.wrCollapse,"",-1,-1,"","","","",-1,-1,-1,null)]
+[AttributeInfoPrimitive("ID","",Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Collapse,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string ID {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ID;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -87,7 +87,7 @@ public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
  m_ID = value;} }
 	
 	///<summary>Gets or sets the value of the OID attribute</summary>
-[AttributeInfoPrimitive("OID","",true,Conversions.ConversionType.AttributeString,null,WhitespaceUtils.WhitespaceRule.wrPreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+[AttributeInfoPrimitive("OID","",true,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string OID {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_OID;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -103,7 +103,7 @@ else
 m_OID = value;}}}
 	
 	///<summary>Gets or sets the value of the SHORT-NAME element</summary>
-	[ElementInfoSeqPrimMnd("SHORT-NAME","",null,Conversions.ConversionType.AttributeString,null,WhitespaceUtils.WhitespaceRule.wrPreserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+	[ElementInfoSeqPrimMnd("SHORT-NAME","",null,Conversions.ConversionType.String,null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
 	public string SHORT_NAME {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_SHORT_NAME;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -111,7 +111,7 @@ m_OID = value;}}}
  m_SHORT_NAME = value;} }
 	
 	///<summary>Gets or sets the value of the LONG-NAME element</summary>
-	[ElementInfoSeqClsOpt("LONG-NAME","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(text_))]
+	[ElementInfoSeqClsOpt("LONG-NAME","",XmlObjectBase.XmlElementType.Element,typeof(text_))]
 	public text_ LONG_NAME {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_LONG_NAME;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -131,7 +131,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the DESC element</summary>
-	[ElementInfoSeqClsOpt("DESC","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(DESCRIPTION))]
+	[ElementInfoSeqClsOpt("DESC","",XmlObjectBase.XmlElementType.Element,typeof(DESCRIPTION))]
 	public DESCRIPTION DESC {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DESC;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -149,7 +149,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the ADMIN-DATA element</summary>
-	[ElementInfoSeqClsOpt("ADMIN-DATA","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(ADMIN_DATA))]
+	[ElementInfoSeqClsOpt("ADMIN-DATA","",XmlObjectBase.XmlElementType.Element,typeof(ADMIN_DATA))]
 	public ADMIN_DATA ADMIN_DATA {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_ADMIN_DATA;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -165,7 +165,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the COMPANY-DATAS element</summary>
-	[ElementInfoSeqClsOpt("COMPANY-DATAS","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(COMPANY_DATAS))]
+	[ElementInfoSeqClsOpt("COMPANY-DATAS","",XmlObjectBase.XmlElementType.Element,typeof(COMPANY_DATAS))]
 	public COMPANY_DATAS COMPANY_DATAS {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_COMPANY_DATAS;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -181,7 +181,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the FUNCT-CLASSS element</summary>
-	[ElementInfoSeqClsOpt("FUNCT-CLASSS","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(FUNCT_CLASSS))]
+	[ElementInfoSeqClsOpt("FUNCT-CLASSS","",XmlObjectBase.XmlElementType.Element,typeof(FUNCT_CLASSS))]
 	public FUNCT_CLASSS FUNCT_CLASSS {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_FUNCT_CLASSS;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -197,7 +197,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the DIAG-DATA-DICTIONARY-SPEC element</summary>
-	[ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(DIAG_DATA_DICTIONARY_SPEC))]
+	[ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC","",XmlObjectBase.XmlElementType.Element,typeof(DIAG_DATA_DICTIONARY_SPEC))]
 	public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DIAG_DATA_DICTIONARY_SPEC;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -215,7 +215,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the DIAG-COMMS element</summary>
-	[ElementInfoSeqClsOpt("DIAG-COMMS","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(DIAG_COMMS))]
+	[ElementInfoSeqClsOpt("DIAG-COMMS","",XmlObjectBase.XmlElementType.Element,typeof(DIAG_COMMS))]
 	public DIAG_COMMS DIAG_COMMS {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_DIAG_COMMS;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -231,7 +231,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the REQUESTS element</summary>
-	[ElementInfoSeqClsOpt("REQUESTS","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(REQUESTS))]
+	[ElementInfoSeqClsOpt("REQUESTS","",XmlObjectBase.XmlElementType.Element,typeof(REQUESTS))]
 	public REQUESTS REQUESTS {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_REQUESTS;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -247,7 +247,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the POS-RESPONSES element</summary>
-	[ElementInfoSeqClsOpt("POS-RESPONSES","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(POS_RESPONSES))]
+	[ElementInfoSeqClsOpt("POS-RESPONSES","",XmlObjectBase.XmlElementType.Element,typeof(POS_RESPONSES))]
 	public POS_RESPONSES POS_RESPONSES {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_POS_RESPONSES;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -263,7 +263,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the NEG-RESPONSES element</summary>
-	[ElementInfoSeqClsOpt("NEG-RESPONSES","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(NEG_RESPONSES))]
+	[ElementInfoSeqClsOpt("NEG-RESPONSES","",XmlObjectBase.XmlElementType.Element,typeof(NEG_RESPONSES))]
 	public NEG_RESPONSES NEG_RESPONSES {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_NEG_RESPONSES;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
@@ -278,7 +278,7 @@ m_OID = value;}}}
 		}
 	
 	///<summary>Gets or sets the value of the GLOBAL-NEG-RESPONSES element</summary>
-	[ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES","",XmlObjectBase.XmlElementType.eSEQUENCE,typeof(GLOBAL_NEG_RESPONSES))]
+	[ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES","",XmlObjectBase.XmlElementType.Element,typeof(GLOBAL_NEG_RESPONSES))]
 	public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_GLOBAL_NEG_RESPONSES;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 

@@ -16,7 +16,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
-    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, "DIAG-LAYER-CONTAINER", "", true, true, false)]
+    [XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-LAYER-CONTAINER", "", true, true, false)]
     public partial class DIAG_LAYER_CONTAINER : XmlCommonBase, IODX_CATEGORY,  System.ICloneable, XmlObjectInterface
     {
         public DIAG_LAYER_CONTAINER() : base() { }
@@ -182,7 +182,7 @@ namespace odxLib
 
         protected text_ m_LONG_NAME;
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.text_ ))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_ ))]
         public text_ LONG_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,7 +209,7 @@ namespace odxLib
 
         protected DESCRIPTION m_DESC;
 
-        [ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.DESCRIPTION ))]
+        [ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION ))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -232,7 +232,7 @@ namespace odxLib
 
         protected ADMIN_DATA m_ADMIN_DATA;
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.ADMIN_DATA ))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ADMIN_DATA ))]
         public ADMIN_DATA ADMIN_DATA
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -255,7 +255,7 @@ namespace odxLib
 
         protected COMPANY_DATAS m_COMPANY_DATAS;
 
-        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.COMPANY_DATAS ))]
+        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.COMPANY_DATAS ))]
         public COMPANY_DATAS COMPANY_DATAS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -278,7 +278,7 @@ namespace odxLib
 
         protected PROTOCOLS m_PROTOCOLS;
 
-        [ElementInfoSeqClsOpt("PROTOCOLS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.PROTOCOLS ))]
+        [ElementInfoSeqClsOpt("PROTOCOLS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.PROTOCOLS ))]
         public PROTOCOLS PROTOCOLS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -301,7 +301,7 @@ namespace odxLib
 
         protected FUNCTIONAL_GROUPS m_FUNCTIONAL_GROUPS;
 
-        [ElementInfoSeqClsOpt("FUNCTIONAL-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.FUNCTIONAL_GROUPS ))]
+        [ElementInfoSeqClsOpt("FUNCTIONAL-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.FUNCTIONAL_GROUPS ))]
         public FUNCTIONAL_GROUPS FUNCTIONAL_GROUPS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -324,7 +324,7 @@ namespace odxLib
 
         protected ECU_SHARED_DATAS m_ECU_SHARED_DATAS;
 
-        [ElementInfoSeqClsOpt("ECU-SHARED-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.ECU_SHARED_DATAS ))]
+        [ElementInfoSeqClsOpt("ECU-SHARED-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ECU_SHARED_DATAS ))]
         public ECU_SHARED_DATAS ECU_SHARED_DATAS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -347,7 +347,7 @@ namespace odxLib
 
         protected BASE_VARIANTS m_BASE_VARIANTS;
 
-        [ElementInfoSeqClsOpt("BASE-VARIANTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.BASE_VARIANTS ))]
+        [ElementInfoSeqClsOpt("BASE-VARIANTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.BASE_VARIANTS ))]
         public BASE_VARIANTS BASE_VARIANTS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -370,7 +370,7 @@ namespace odxLib
 
         protected ECU_VARIANTS m_ECU_VARIANTS;
 
-        [ElementInfoSeqClsOpt("ECU-VARIANTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Class, typeof(odxLib.ECU_VARIANTS ))]
+        [ElementInfoSeqClsOpt("ECU-VARIANTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ECU_VARIANTS ))]
         public ECU_VARIANTS ECU_VARIANTS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ namespace odxLib {
 #pragma warning disable 162 //Unreachable code
 
 
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.kNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, "DIAG-SERVICE", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-SERVICE", "", true, true, false)]
 
     public partial class DIAG_SERVICE: XmlCommonBase, IDIAG_COMM {
         public DIAG_SERVICE() : base() { }
@@ -42,11 +42,11 @@ namespace odxLib {
             // The default is parsed from the same literal text the IS-MANDATORY attribute
             // declares, so both read "false". With kCollapse, surrounding whitespace in the
             // literal would not change the result.
-            this.m_IS_MANDATORY = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse));
+            this.m_IS_MANDATORY = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
             // IS-EXECUTABLE is the only flag whose default is true. A new object therefore reports
             // an executable service unless this is set to false.
-            this.m_IS_EXECUTABLE = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("true", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse));
-            this.m_IS_FINAL = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse));
+            this.m_IS_EXECUTABLE = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("true", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
+            this.m_IS_FINAL = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
             this.m_SHORT_NAME = "";
             this.m_LONG_NAME = null;
             this.m_DESC = null;
@@ -59,8 +59,8 @@ namespace odxLib {
             this.m_AUDIENCE = new AUDIENCE("AUDIENCE");
             this.m_PROTOCOL_SNREFS = null;
             this.m_RELATED_DIAG_COMM_REFS = null;
-            this.m_IS_CYCLIC = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse));
-            this.m_IS_MULTIPLE = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse));
+            this.m_IS_CYCLIC = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
+            this.m_IS_MULTIPLE = new global::System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
             // This must match the "PHYSICAL" default in the ADDRESSING attribute metadata.
             this.m_ADDRESSING = new global::System.Nullable<Enumerations.ADDRESSING>(Enumerations.ADDRESSING.PHYSICAL);
             this.m_REQUEST_REF = null;
@@ -191,7 +191,7 @@ namespace odxLib {
         /// ID is declared without the extra boolean flag that the other attributes pass. Init gives
         /// it "" instead of null.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string ID {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -210,7 +210,7 @@ namespace odxLib {
         }
 
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string OID {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -234,7 +234,7 @@ namespace odxLib {
         }
 
 
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string SEMANTIC {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -281,7 +281,7 @@ namespace odxLib {
         /// The value is converted as an unsigned int, so only 0 to 4294967295 can be held. Null
         /// leaves the attribute out.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SECURITY-ACCESS-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kUnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SECURITY-ACCESS-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public global::System.Nullable<uint> SECURITY_ACCESS_LEVEL {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -307,7 +307,7 @@ namespace odxLib {
         /// The "false" default here is mirrored in Init. Null clears the flag rather than restoring
         /// false.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
         public global::System.Nullable<bool> IS_MANDATORY {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -331,7 +331,7 @@ namespace odxLib {
         /// The "true" default here is mirrored in Init. Setting null does not bring it back to
         /// true.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "true")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "true")]
         public global::System.Nullable<bool> IS_EXECUTABLE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -354,7 +354,7 @@ namespace odxLib {
         /// <summary>
         /// The "false" default here is mirrored in Init. Null clears the value.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
         public global::System.Nullable<bool> IS_FINAL {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -374,7 +374,7 @@ namespace odxLib {
         }
 
         protected string m_SHORT_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.kString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kPreserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string SHORT_NAME {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -391,7 +391,7 @@ namespace odxLib {
         }
 
         protected text_ m_LONG_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (text_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (text_))]
         public text_ LONG_NAME {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -416,7 +416,7 @@ namespace odxLib {
         }
 
         protected DESCRIPTION m_DESC;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (DESCRIPTION))]
         public DESCRIPTION DESC {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -440,7 +440,7 @@ namespace odxLib {
         }
 
         protected ADMIN_DATA m_ADMIN_DATA;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -463,7 +463,7 @@ namespace odxLib {
         }
 
         protected SDGS m_SDGS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (SDGS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SDGS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (SDGS))]
         public SDGS SDGS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -486,7 +486,7 @@ namespace odxLib {
         }
 
         protected COMPARAM_REFS m_COMPARAM_REFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPARAM-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (COMPARAM_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPARAM-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (COMPARAM_REFS))]
         public COMPARAM_REFS COMPARAM_REFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -509,7 +509,7 @@ namespace odxLib {
         }
 
         protected FUNCT_CLASS_REFS m_FUNCT_CLASS_REFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FUNCT-CLASS-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (FUNCT_CLASS_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FUNCT-CLASS-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (FUNCT_CLASS_REFS))]
         public FUNCT_CLASS_REFS FUNCT_CLASS_REFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -537,7 +537,7 @@ namespace odxLib {
         /// the value to Throw_IfPropertyIsNull before storing it. Init supplies an instance so a
         /// new object already satisfies the requirement.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (AUDIENCE), false)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("AUDIENCE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (AUDIENCE), false)]
         public AUDIENCE AUDIENCE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -557,7 +557,7 @@ namespace odxLib {
         }
 
         protected PROTOCOL_SNREFS m_PROTOCOL_SNREFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PROTOCOL-SNREFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (PROTOCOL_SNREFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("PROTOCOL-SNREFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (PROTOCOL_SNREFS))]
         public PROTOCOL_SNREFS PROTOCOL_SNREFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -580,7 +580,7 @@ namespace odxLib {
         }
 
         protected RELATED_DIAG_COMM_REFS m_RELATED_DIAG_COMM_REFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RELATED-DIAG-COMM-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (RELATED_DIAG_COMM_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("RELATED-DIAG-COMM-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (RELATED_DIAG_COMM_REFS))]
         public RELATED_DIAG_COMM_REFS RELATED_DIAG_COMM_REFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -606,7 +606,7 @@ namespace odxLib {
         /// <summary>
         /// IS-CYCLIC defaults to "false", both here and in Init.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-CYCLIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-CYCLIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
         public global::System.Nullable<bool> IS_CYCLIC {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -629,7 +629,7 @@ namespace odxLib {
         /// <summary>
         /// IS-MULTIPLE defaults to "false", both here and in Init.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-MULTIPLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.kBool, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.kCollapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-MULTIPLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, "false")]
         public global::System.Nullable<bool> IS_MULTIPLE {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -668,7 +668,7 @@ namespace odxLib {
         }
 
         protected ODXLINK m_REQUEST_REF;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("REQUEST-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (ODXLINK))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("REQUEST-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (ODXLINK))]
         public ODXLINK REQUEST_REF {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -691,7 +691,7 @@ namespace odxLib {
         }
 
         protected POS_RESPONSE_REFS m_POS_RESPONSE_REFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("POS-RESPONSE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (POS_RESPONSE_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("POS-RESPONSE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (POS_RESPONSE_REFS))]
         public POS_RESPONSE_REFS POS_RESPONSE_REFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -714,7 +714,7 @@ namespace odxLib {
         }
 
         protected NEG_RESPONSE_REFS m_NEG_RESPONSE_REFS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NEG-RESPONSE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.kLocalSpaceQualified, typeof (NEG_RESPONSE_REFS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NEG-RESPONSE-REFS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof (NEG_RESPONSE_REFS))]
         public NEG_RESPONSE_REFS NEG_RESPONSE_REFS {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

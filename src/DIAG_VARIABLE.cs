@@ -8,7 +8,7 @@ namespace odxLib
 	/// <summary>
 	/// Maps this class to the DIAG-VARIABLE element, whose children follow a fixed sequence.
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XsdSequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, @"DIAG-VARIABLE", @"", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"DIAG-VARIABLE", @"", true, false, false)]
 	public class DIAG_VARIABLE : XmlCommonBase
 	{
 		public DIAG_VARIABLE() : base() { }
@@ -128,7 +128,7 @@ namespace odxLib
 		/// Empty namespace: this element and its children are written unqualified.
 		/// </summary>
 		protected override string TargetNamespace { get { return  @""; } }
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"ID", @"", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string ID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -145,7 +145,7 @@ namespace odxLib
 				m_ID = value;
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string OID
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ namespace odxLib
 				m_OID = (string)value;
 			}
 		}
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"IS-READ-BEFORE-WRITE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertToBoolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, "false")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"IS-READ-BEFORE-WRITE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, "false")]
 		public Nullable<bool> IS_READ_BEFORE_WRITE
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -190,7 +190,7 @@ namespace odxLib
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertToString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace odxLib
 				m_SHORT_NAME = (string)value;
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(text_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -232,7 +232,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -254,7 +254,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ADMIN-DATA", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIABLE-GROUP-REF", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(ODXLINK))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VARIABLE-GROUP-REF", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK VARIABLE_GROUP_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,7 +298,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SW-VARIABLES", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(SW_VARIABLES))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"SW-VARIABLES", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SW_VARIABLES))]
 		public SW_VARIABLES SW_VARIABLES
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -320,7 +320,7 @@ namespace odxLib
 				}
 			}
 		}
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"COMM-RELATIONS", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlReferenceElement, typeof(COMM_RELATIONS))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"COMM-RELATIONS", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMM_RELATIONS))]
 		public COMM_RELATIONS COMM_RELATIONS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

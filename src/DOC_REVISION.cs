@@ -7,7 +7,7 @@ namespace odxLib
 	/// <summary>
 	/// A complex type representing 'DOC-REVISION'.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DOC-REVISION", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOC-REVISION", "", true, false, false)]
 	public partial class DOC_REVISION : XmlCommonBase
 	{  
 		public DOC_REVISION() : base() { }
@@ -122,7 +122,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'TEAM-MEMBER-REF' element
 		/// </summary>
-		[ElementInfoSeqClsOpt("TEAM-MEMBER-REF", "", XmlObjectBase.XmlElementType.None, typeof(ODXLINK))]
+		[ElementInfoSeqClsOpt("TEAM-MEMBER-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK TEAM_MEMBER_REF
 		{
 			get
@@ -150,7 +150,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'REVISION-LABEL' element
 		/// </summary>
-		[ElementInfoSeqPrimOpt("REVISION-LABEL", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("REVISION-LABEL", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string REVISION_LABEL
 		{
 			get
@@ -176,7 +176,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'STATE' element
 		/// </summary>
-		[ElementInfoSeqPrimOpt("STATE", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("STATE", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string STATE
 		{
 			get
@@ -218,7 +218,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'TOOL' element
 		/// </summary>
-		[ElementInfoSeqPrimOpt("TOOL", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("TOOL", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string TOOL
 		{
 			get
@@ -242,7 +242,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'COMPANY-REVISION-INFOS' element
 		/// </summary>
-		[ElementInfoSeqClsOpt("COMPANY-REVISION-INFOS", "", XmlObjectBase.XmlElementType.None, typeof(COMPANY_REVISION_INFOS))]
+		[ElementInfoSeqClsOpt("COMPANY-REVISION-INFOS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_REVISION_INFOS))]
 		public COMPANY_REVISION_INFOS COMPANY_REVISION_INFOS
 		{
 			get
@@ -268,7 +268,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'MODIFICATIONS' element
 		/// </summary>
-		[ElementInfoSeqClsOpt("MODIFICATIONS", "", XmlObjectBase.XmlElementType.None, typeof(MODIFICATIONS))]
+		[ElementInfoSeqClsOpt("MODIFICATIONS", "", XmlObjectBase.XmlElementType.Element, typeof(MODIFICATIONS))]
 		public MODIFICATIONS MODIFICATIONS
 		{
 			get

@@ -6,7 +6,7 @@ namespace odxLib
 	/// <summary>
 	/// A complex type representing 'DOC-REVISIONS'.
 	/// </summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.None, "DOC-REVISIONS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DOC-REVISIONS", "", true, false, false)]
 	public partial class DOC_REVISIONS : XmlCommonBase
 	{  
 		public DOC_REVISIONS() : base() { }
@@ -58,7 +58,7 @@ namespace odxLib
 		/// <summary>
 		/// Access the the 'DOC-REVISION' element
 		/// </summary>
-		[ElementInfoSeqClsCol("DOC-REVISION", "", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("DOC-REVISION", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<DOC_REVISION> DOC_REVISION
 		{
 			// No setter: the collection is created once in Init and is changed only through its

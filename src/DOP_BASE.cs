@@ -77,7 +77,7 @@ namespace odxLib
 /// Attribute ID
 /// </summary>
 
-		[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.CONVERT_STRING, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1,-1, "", "", "","", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1,-1, "", "", "","", -1, -1, -1, null)]
 		public string ID
             { [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_ID; }
@@ -91,7 +91,7 @@ namespace odxLib
 /// Attribute OID
 /// </summary>
 
-		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.CONVERT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1,-1, "", "", "","", -1, -1, -1, null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1,-1, "", "", "","", -1, -1, -1, null)]
 		public string OID
             { [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_OID; }
@@ -106,7 +106,7 @@ namespace odxLib
 /// A short name allows to name unambiguously a data object property.
 /// </summary>
 
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "",null, Conversions.ConversionType.CONVERT_STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "",	"", -1, -1, 	-1, null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "",null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "",	"", -1, -1, 	-1, null)]
 		public string SHORT_NAME
             { [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_SHORT_NAME; }

@@ -13,7 +13,7 @@ using Runtime = LiquidTechnologies.Runtime;
 
 
 	[Runtime.XmlObjectInfoAttribute( 
-		XmlElementGroupType = Runtime.XmlObjectBase.XmlElementGroupType.SingleElement
+		XmlElementGroupType = Runtime.XmlObjectBase.XmlElementGroupType.Sequence
 		,
 		XmlElementType = Runtime.XmlObjectBase.XmlElementType.Element
 		,

@@ -7,7 +7,7 @@ namespace odxLib
   /// <summary>
   /// Element definition for DYNAMIC-ENDMARKER-FIELD
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DYNAMIC-ENDMARKER-FIELD", "", false, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-ENDMARKER-FIELD", "", false, true, false)]
   public class DYNAMIC_ENDMARKER_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP
   {
     public DYNAMIC_ENDMARKER_FIELD() : base() { }
@@ -117,7 +117,7 @@ namespace odxLib
     /// <summary>
     /// Attribute ID
     /// </summary>
-    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
       get
@@ -136,7 +136,7 @@ namespace odxLib
     /// <summary>
     /// Attribute OID
     /// </summary>
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       get
@@ -161,7 +161,7 @@ namespace odxLib
     /// <summary>
     /// Child Element SHORT-NAME
     /// </summary>
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       get
@@ -178,7 +178,7 @@ namespace odxLib
     /// <summary>
     /// Child Element LONG-NAME
     /// </summary>
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Complex, typeof(text_))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
     public text_ LONG_NAME
     {
       get
@@ -205,7 +205,7 @@ namespace odxLib
     /// <summary>
     /// Child Element DESC
     /// </summary>
-    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Complex, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
       get
@@ -229,7 +229,7 @@ namespace odxLib
     /// <summary>
     /// Child Element ADMIN-DATA
     /// </summary>
-    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+    [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA
     {
       get
@@ -253,7 +253,7 @@ namespace odxLib
     /// <summary>
     /// Child Element FIELDData
     /// </summary>
-    [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Group, typeof(FIELD_Type), false)]
+    [ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(FIELD_Type), false)]
     public FIELD_Type FIELDData
     {
       get
@@ -272,7 +272,7 @@ namespace odxLib
     /// <summary>
     /// Child Element DATA-OBJECT-PROP-REF
     /// </summary>
-    [ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Complex, typeof(DYN_END_DOP_REF), true)]
+    [ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(DYN_END_DOP_REF), true)]
     public DYN_END_DOP_REF DATA_OBJECT_PROP_REF
     {
       get

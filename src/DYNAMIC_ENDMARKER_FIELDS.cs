@@ -6,7 +6,7 @@ namespace odxLib
   /// <summary>
   /// Element definition for DYNAMIC-ENDMARKER-FIELDS
   /// </summary>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "DYNAMIC-ENDMARKER-FIELDS", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-ENDMARKER-FIELDS", "", true, false, false)]
   public class DYNAMIC_ENDMARKER_FIELDS : XmlCommonBase
   {
     public DYNAMIC_ENDMARKER_FIELDS() : base() { }
@@ -65,7 +65,7 @@ namespace odxLib
     /// <summary>
     /// Child Element DYNAMIC_ENDMARKER_FIELD
     /// </summary>
-    [ElementInfoSeqClsCol("DYNAMIC-ENDMARKER-FIELD", "", XmlObjectBase.XmlElementType.Complex)]
+    [ElementInfoSeqClsCol("DYNAMIC-ENDMARKER-FIELD", "", XmlObjectBase.XmlElementType.Element)]
     public XmlObjectCollection<DYNAMIC_ENDMARKER_FIELD> DYNAMIC_ENDMARKER_FIELD
     {
       get

@@ -9,7 +9,7 @@ namespace odxLib
 	
 	
 	/// <remarks/>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.UnBound, "DYNAMIC-LENGTH-FIELD", "", false, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-LENGTH-FIELD", "", false, true, false)]
 	public partial class DYNAMIC_LENGTH_FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP, IDOP_BASE
 	{
 		public DYNAMIC_LENGTH_FIELD() : base() { }
@@ -216,7 +216,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.UnBound, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif
@@ -243,7 +243,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.UnBound, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif
@@ -270,7 +270,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.UnBound, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif
@@ -297,7 +297,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.Directed, typeof(FIELD_Type), false)]
+		[ElementInfoSeqClsMnd("FIELDData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(FIELD_Type), false)]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif
@@ -317,7 +317,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqPrimMnd("OFFSET", "", null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("OFFSET", "", null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif
@@ -336,7 +336,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsMnd("DETERMINE-NUMBER-OF-ITEMS", "", XmlObjectBase.XmlElementType.UnBound, typeof(DETERMINE_NUMBER_OF_ITEMS), true)]
+		[ElementInfoSeqClsMnd("DETERMINE-NUMBER-OF-ITEMS", "", XmlObjectBase.XmlElementType.Element, typeof(DETERMINE_NUMBER_OF_ITEMS), true)]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif

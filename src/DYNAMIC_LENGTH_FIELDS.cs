@@ -8,7 +8,7 @@ namespace odxLib
 	
 	
 	/// <remarks/>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.UnBound, "DYNAMIC-LENGTH-FIELDS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "DYNAMIC-LENGTH-FIELDS", "", true, false, false)]
 	public partial class DYNAMIC_LENGTH_FIELDS : XmlCommonBase
 	{
 		public DYNAMIC_LENGTH_FIELDS() : base() { }
@@ -62,7 +62,7 @@ namespace odxLib
 		}
 		
 		/// <exclude/>
-		[ElementInfoSeqClsCol("DYNAMIC-LENGTH-FIELD", "", XmlObjectBase.XmlElementType.UnBound)]
+		[ElementInfoSeqClsCol("DYNAMIC-LENGTH-FIELD", "", XmlObjectBase.XmlElementType.Element)]
 		#if !LTR_SUPRESS_FRAMEWORK_DEBUG
 		[DebuggerNonUserCode()]
 		#endif

@@ -63,7 +63,7 @@ namespace odxLib
 		/// Attribute description: the identifier of the referenced DOP
 		/// Attribute access path: ./@ID-REF
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String ID_REF
 		{
 			get
@@ -84,7 +84,7 @@ namespace odxLib
 		/// Attribute description: BC-1103: neu ab ODX 2.0.0: ID/Referenz auf Dokumenten - Kennzeichnung via DOCREF; Attribut muss gesetzt sein, sobald Attribut DOCTYPE gesetzt ist
 		/// Attribute access path: ./@DOCREF
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String DOCREF
 		{
 			get
@@ -132,7 +132,7 @@ namespace odxLib
 		/// Attribute description: BC-1113: neu ab ODX 2.0.0: Version bei der Referenzierung von Dokumenten
 		/// Attribute access path: ./@REVISION
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String REVISION
 		{
 			get
@@ -158,7 +158,7 @@ namespace odxLib
 		/// Element description: the length key for the picked subfield
 		/// Element access path: ./TERMINATION-VALUE
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("TERMINATION-VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("TERMINATION-VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public System.String TERMINATION_VALUE
 		{
 			get

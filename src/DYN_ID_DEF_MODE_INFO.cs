@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
 	// Type: DYN-ID-DEF-MODE-INFO
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.Both,"DYN-ID-DEF-MODE-INFO","",true,false,false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"DYN-ID-DEF-MODE-INFO","",true,false,false)]
 	public partial class DYN_ID_DEF_MODE_INFO : XmlCommonBase
 	{
 		public DYN_ID_DEF_MODE_INFO() : base() { }
@@ -167,7 +167,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("SUPPORTED-DYN-IDS","",XmlObjectBase.XmlElementType.Both,typeof(SUPPORTED_DYN_IDS))]
+		[ElementInfoSeqClsOptAttribute("SUPPORTED-DYN-IDS","",XmlObjectBase.XmlElementType.Element,typeof(SUPPORTED_DYN_IDS))]
 		public SUPPORTED_DYN_IDS SUPPORTED_DYN_IDS
 		{
 			
@@ -194,7 +194,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqClsOptAttribute("SELECTION-TABLE-REFS","",XmlObjectBase.XmlElementType.Both,typeof(SELECTION_TABLE_REFS))]
+		[ElementInfoSeqClsOptAttribute("SELECTION-TABLE-REFS","",XmlObjectBase.XmlElementType.Element,typeof(SELECTION_TABLE_REFS))]
 		public SELECTION_TABLE_REFS SELECTION_TABLE_REFS
 		{
 			

@@ -86,7 +86,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoChoiceClsOptAttribute("CLEAR-DYN-DEF-MESSAGE-REF","",XmlObjectBase.XmlElementType.Both,typeof(ODXLINK))]
+		[ElementInfoChoiceClsOptAttribute("CLEAR-DYN-DEF-MESSAGE-REF","",XmlObjectBase.XmlElementType.Element,typeof(ODXLINK))]
 		public ODXLINK CLEAR_DYN_DEF_MESSAGE_REF
 		{
 			
@@ -113,7 +113,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoChoiceClsOptAttribute("CLEAR-DYN-DEF-MESSAGE-SNREF","",XmlObjectBase.XmlElementType.Both,typeof(SNREF))]
+		[ElementInfoChoiceClsOptAttribute("CLEAR-DYN-DEF-MESSAGE-SNREF","",XmlObjectBase.XmlElementType.Element,typeof(SNREF))]
 		public SNREF CLEAR_DYN_DEF_MESSAGE_SNREF
 		{
 			

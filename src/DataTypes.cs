@@ -5,7 +5,7 @@ namespace odxLib {
   /// ODX-CATEGORY element: ID and OID attributes, a mandatory SHORT-NAME, then optional LONG-NAME,
   /// DESC, ADMIN-DATA and COMPANY-DATAS children, in that order.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, "ODX-CATEGORY", "" , true, true, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ODX-CATEGORY", "" , true, true, false)]
   public class ODX_CATEGORY : XmlCommonBase, IODX_CATEGORY, LiquidTechnologies.Runtime.XmlObjectInterface, ICloneable {
 
  	#region Constructors 
@@ -65,7 +65,7 @@ namespace odxLib {
       get { return ""; } 
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_ID; }
@@ -73,7 +73,7 @@ namespace odxLib {
       set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value); m_ID = value; }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_OID; }
@@ -89,7 +89,7 @@ namespace odxLib {
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_SHORT_NAME; }
@@ -97,7 +97,7 @@ namespace odxLib {
       set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_SHORT_NAME = value; }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, typeof(text_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
     public text_ LONG_NAME {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_LONG_NAME; }
@@ -114,7 +114,7 @@ namespace odxLib {
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, typeof(DESCRIPTION))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_DESC; }
@@ -129,7 +129,7 @@ namespace odxLib {
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, typeof(ADMIN_DATA))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
     public ADMIN_DATA ADMIN_DATA {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_ADMIN_DATA; }
@@ -144,7 +144,7 @@ namespace odxLib {
       }
     }
 
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, typeof(COMPANY_DATAS))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
     public COMPANY_DATAS COMPANY_DATAS {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_COMPANY_DATAS; }
@@ -197,7 +197,7 @@ namespace odxLib {
   /// ODXLINK element: attributes only. ID-REF is always present, while DOCREF, DOCTYPE and REVISION
   /// may be null.
   /// </summary>
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotInAGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementOnlyContent, "ODXLINK", "", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ODXLINK", "", true, false, false)]
   public class ODXLINK : XmlCommonBase {
 
  	#region Constructors 
@@ -247,7 +247,7 @@ namespace odxLib {
       get { return ""; } 
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID_REF {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_ID_REF; }
@@ -255,7 +255,7 @@ namespace odxLib {
       set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_ID_REF = value; }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string DOCREF {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_DOCREF; }
@@ -283,7 +283,7 @@ namespace odxLib {
       set { m_DOCTYPE = value; }
     }
 
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitive("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string REVISION {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get { return m_REVISION; }

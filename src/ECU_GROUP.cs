@@ -107,7 +107,7 @@ public override object Clone()
 		/// Property info...
 		/// <br/> Type : <see cref="string">string</see>
 		/// </remarks>
-		[AttributeInfoPrimitive("OID","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+		[AttributeInfoPrimitive("OID","",true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null
 )]
 		public string OID { 
@@ -139,7 +139,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		/// <br/> Type : <see cref="string">string</see>
 		/// </remarks>
 		[ElementInfoSeqPrimMnd("SHORT-NAME","", null, 
-global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, 
+global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, 
 LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME { 
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ namespace odxLib
     /// The definition of the .NET class which models the &lt;ECU-MEM&gt; element. 
     /// </summary>
 	
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.ClassMandatory, "ECU-MEM", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM", "", true, false, false)]
     public partial class ECU_MEM : XmlCommonBase
     {
 		public ECU_MEM() : base() { }
@@ -183,7 +183,7 @@ namespace odxLib
 
         /// <summary>The "LONG-NAME" element</summary>
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.ClassMandatory, typeof(odxLib.text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(odxLib.text_))]
         public odxLib.text_ LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -205,7 +205,7 @@ namespace odxLib
 
         /// <summary>The "DESC" element</summary>
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.ClassMandatory, typeof(odxLib.DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
         public odxLib.DESCRIPTION DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -225,7 +225,7 @@ namespace odxLib
 
         /// <summary>The "ADMIN-DATA" element</summary>
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.ClassMandatory, typeof(odxLib.ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Element, typeof(odxLib.ADMIN_DATA))]
         public odxLib.ADMIN_DATA ADMIN_DATA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -245,7 +245,7 @@ namespace odxLib
 
         /// <summary>The "PROJECT-INFOS" element</summary>
 
-        [ElementInfoSeqClsOpt("PROJECT-INFOS", "", XmlElementType.ClassMandatory, typeof(odxLib.PROJECT_INFOS))]
+        [ElementInfoSeqClsOpt("PROJECT-INFOS", "", XmlElementType.Element, typeof(odxLib.PROJECT_INFOS))]
         public odxLib.PROJECT_INFOS PROJECT_INFOS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -265,7 +265,7 @@ namespace odxLib
 
         /// <summary>The "MEM" element</summary>
 
-        [ElementInfoSeqClsMnd("MEM", "", XmlElementType.ClassMandatory, typeof(odxLib.MEM), true)]
+        [ElementInfoSeqClsMnd("MEM", "", XmlElementType.Element, typeof(odxLib.MEM), true)]
         public odxLib.MEM MEM
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -288,7 +288,7 @@ namespace odxLib
 
         /// <summary>The "PHYS-MEM" element</summary>
 
-        [ElementInfoSeqClsOpt("PHYS-MEM", "", XmlElementType.ClassMandatory, typeof(odxLib.PHYS_MEM))]
+        [ElementInfoSeqClsOpt("PHYS-MEM", "", XmlElementType.Element, typeof(odxLib.PHYS_MEM))]
         public odxLib.PHYS_MEM PHYS_MEM
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ namespace odxLib {
 	/// <remarks>
 	/// <para>The ECU-MEM-CONNECTOR stores the information about the ECUs memory.It might be done that differentECU-MEM-CONNECTORs belong to different FLASH-CLASSS, like RAM (RAM-CLASS),EEPROM (EEPROM-CLASS), Flash (Flash-CLASS) or something like this.</para><para>The hierarchy structure gives the possibility to describe the ECU memory withdifferent levels of accuracy.</para>
 	/// </remarks>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTOR", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-MEM-CONNECTOR", "", true, false, false)]
 	public partial class ECU_MEM_CONNECTOR : XmlCommonBase {
 		public ECU_MEM_CONNECTOR() : base() { }
 		public ECU_MEM_CONNECTOR(string elementName) : base(elementName) { }

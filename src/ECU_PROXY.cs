@@ -59,7 +59,7 @@ namespace odxLib
     // attribute "ID" accessor functions
     // Type info: Primitive type 'String'
     
-    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string,
+    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String,
      null, WhitespaceUtils.WhitespaceRule.Collapse,
      "", -1, -1, "", "", "", "",-1, -1, -1, null)]
     public string ID
@@ -79,7 +79,7 @@ namespace odxLib
         // attribute "OID" accessor functions
     // Type info: Primitive type 'String'
     
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string,
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String,
      null, WhitespaceUtils.WhitespaceRule.Preserve,
      "", -1, -1, "", "", "", "",-1, -1, -1, null)]
     public string OID
@@ -103,7 +103,7 @@ namespace odxLib
     // Element "SHORT-NAME" accessor functions
     // Cardinality 1
 
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null,Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve,
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null,Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve,
     "", -1, -1, "", "", "", "",-1, -1, -1, null)]
     public string SHORT_NAME
     {

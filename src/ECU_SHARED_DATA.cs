@@ -8,7 +8,7 @@ namespace odxLib
     using System.Runtime.CompilerServices;
     using LiquidTechnologies.Runtime;
 
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NotSpecified, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, "ECU-SHARED-DATA", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ECU-SHARED-DATA", "", true, true, false)]
     public partial class ECU_SHARED_DATA : XmlCommonBase, IDIAG_LAYER
     {
         public ECU_SHARED_DATA() : base() { }
@@ -107,7 +107,7 @@ namespace odxLib
         }
     
         protected text_ m_LONG_NAME;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(text_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -135,7 +135,7 @@ namespace odxLib
         }
     
         protected DESCRIPTION m_DESC;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -158,7 +158,7 @@ namespace odxLib
         }
     
         protected ADMIN_DATA m_ADMIN_DATA;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -181,7 +181,7 @@ namespace odxLib
         }
     
         protected COMPANY_DATAS m_COMPANY_DATAS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(COMPANY_DATAS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
         public COMPANY_DATAS COMPANY_DATAS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -204,7 +204,7 @@ namespace odxLib
         }
     
         protected FUNCT_CLASSS m_FUNCT_CLASSS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FUNCT-CLASSS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(FUNCT_CLASSS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("FUNCT-CLASSS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(FUNCT_CLASSS))]
         public FUNCT_CLASSS FUNCT_CLASSS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -227,7 +227,7 @@ namespace odxLib
         }
     
         protected DIAG_DATA_DICTIONARY_SPEC m_DIAG_DATA_DICTIONARY_SPEC;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(DIAG_DATA_DICTIONARY_SPEC))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_DATA_DICTIONARY_SPEC))]
         public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -250,7 +250,7 @@ namespace odxLib
         }
     
         protected DIAG_COMMS m_DIAG_COMMS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-COMMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(DIAG_COMMS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-COMMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_COMMS))]
         public DIAG_COMMS DIAG_COMMS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -273,7 +273,7 @@ namespace odxLib
         }
     
         protected REQUESTS m_REQUESTS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("REQUESTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(REQUESTS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("REQUESTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(REQUESTS))]
         public REQUESTS REQUESTS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -296,7 +296,7 @@ namespace odxLib
         }
     
         protected POS_RESPONSES m_POS_RESPONSES;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("POS-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(POS_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("POS-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(POS_RESPONSES))]
         public POS_RESPONSES POS_RESPONSES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -319,7 +319,7 @@ namespace odxLib
         }
     
         protected NEG_RESPONSES m_NEG_RESPONSES;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(NEG_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(NEG_RESPONSES))]
         public NEG_RESPONSES NEG_RESPONSES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace odxLib
         }
     
         protected GLOBAL_NEG_RESPONSES m_GLOBAL_NEG_RESPONSES;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(GLOBAL_NEG_RESPONSES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_NEG_RESPONSES))]
         public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -365,7 +365,7 @@ namespace odxLib
         }
     
         protected DIAG_VARIABLES m_DIAG_VARIABLES;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-VARIABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(DIAG_VARIABLES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DIAG-VARIABLES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DIAG_VARIABLES))]
         public DIAG_VARIABLES DIAG_VARIABLES
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -388,7 +388,7 @@ namespace odxLib
         }
     
         protected VARIABLE_GROUPS m_VARIABLE_GROUPS;
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.NonNullable, typeof(VARIABLE_GROUPS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_GROUPS))]
         public VARIABLE_GROUPS VARIABLE_GROUPS
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

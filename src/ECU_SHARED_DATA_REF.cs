@@ -58,7 +58,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("ID-REF", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID_REF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,7 +76,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("DOCREF", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string DOCREF
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("REVISION", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string REVISION
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -5,7 +5,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 namespace odxLib
 {
-[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlElement, "ECU-VARIANT", "", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ECU-VARIANT", "", true, true, false)]
 public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDIAG_LAYER
 {
   public ECU_VARIANT() : base() { }
@@ -117,7 +117,7 @@ public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechn
     }
   }
 
-  [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string ID
   {
     get {  return m_ID; }
@@ -127,7 +127,7 @@ public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechn
     set { value = WhitespaceUtils.Collapse( value );m_ID = value; }
   }
 
-  [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string OID
   {
     get {  return m_OID; }
@@ -136,7 +136,7 @@ public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechn
     set {if ( value == null ) m_OID = null;else{ value = WhitespaceUtils.Preserve( value );m_OID = value;}}
   }
 
-  [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string SHORT_NAME
   {
     get {  return m_SHORT_NAME; }
@@ -144,7 +144,7 @@ public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechn
     set { value = WhitespaceUtils.Preserve( value );m_SHORT_NAME = value; }
   }
 
-  [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.XmlElement, typeof(text_))]
+  [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
   public text_ LONG_NAME
   {
     get {  return m_LONG_NAME; }
@@ -156,133 +156,133 @@ public partial class ECU_VARIANT: XmlCommonBase, IHIERARCHY_ELEMENT, LiquidTechn
     set {if ( value == null ) m_LONG_NAME = null;else{ SetElementName(value, "LONG-NAME");m_LONG_NAME = value;}}
   }
 
-  [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.XmlElement, typeof(DESCRIPTION))]
+  [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
   public DESCRIPTION DESC
   {
     get {  return m_DESC; }
     set {if ( value == null ) m_DESC = null;else{ SetElementName(value, "DESC");m_DESC = value;}}
   }
 
-  [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.XmlElement, typeof(ADMIN_DATA))]
+  [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
   public ADMIN_DATA ADMIN_DATA
   {
     get {  return m_ADMIN_DATA; }
     set {if ( value == null ) m_ADMIN_DATA = null;else{ SetElementName(value, "ADMIN-DATA");m_ADMIN_DATA = value;}}
   }
 
-  [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(COMPANY_DATAS))]
+  [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
   public COMPANY_DATAS COMPANY_DATAS
   {
     get {  return m_COMPANY_DATAS; }
     set {if ( value == null ) m_COMPANY_DATAS = null;else{ SetElementName(value, "COMPANY-DATAS");m_COMPANY_DATAS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(FUNCT_CLASSS))]
+  [ElementInfoSeqClsOpt("FUNCT-CLASSS", "", XmlObjectBase.XmlElementType.Element, typeof(FUNCT_CLASSS))]
   public FUNCT_CLASSS FUNCT_CLASSS
   {
     get {  return m_FUNCT_CLASSS; }
     set {if ( value == null ) m_FUNCT_CLASSS = null;else{ SetElementName(value, "FUNCT-CLASSS");m_FUNCT_CLASSS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlObjectBase.XmlElementType.XmlElement, typeof(DIAG_DATA_DICTIONARY_SPEC))]
+  [ElementInfoSeqClsOpt("DIAG-DATA-DICTIONARY-SPEC", "", XmlObjectBase.XmlElementType.Element, typeof(DIAG_DATA_DICTIONARY_SPEC))]
   public DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
   {
     get {  return m_DIAG_DATA_DICTIONARY_SPEC; }
     set {if ( value == null ) m_DIAG_DATA_DICTIONARY_SPEC = null;else{ SetElementName(value, "DIAG-DATA-DICTIONARY-SPEC");m_DIAG_DATA_DICTIONARY_SPEC = value;}}
   }
 
-  [ElementInfoSeqClsOpt("DIAG-COMMS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(DIAG_COMMS))]
+  [ElementInfoSeqClsOpt("DIAG-COMMS", "", XmlObjectBase.XmlElementType.Element, typeof(DIAG_COMMS))]
   public DIAG_COMMS DIAG_COMMS
   {
     get {  return m_DIAG_COMMS; }
     set {if ( value == null ) m_DIAG_COMMS = null;else{ SetElementName(value, "DIAG-COMMS");m_DIAG_COMMS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("REQUESTS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(REQUESTS))]
+  [ElementInfoSeqClsOpt("REQUESTS", "", XmlObjectBase.XmlElementType.Element, typeof(REQUESTS))]
   public REQUESTS REQUESTS
   {
     get {  return m_REQUESTS; }
     set {if ( value == null ) m_REQUESTS = null;else{ SetElementName(value, "REQUESTS");m_REQUESTS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("POS-RESPONSES", "", XmlObjectBase.XmlElementType.XmlElement, typeof(POS_RESPONSES))]
+  [ElementInfoSeqClsOpt("POS-RESPONSES", "", XmlObjectBase.XmlElementType.Element, typeof(POS_RESPONSES))]
   public POS_RESPONSES POS_RESPONSES
   {
     get {  return m_POS_RESPONSES; }
     set {if ( value == null ) m_POS_RESPONSES = null;else{ SetElementName(value, "POS-RESPONSES");m_POS_RESPONSES = value;}}
   }
 
-  [ElementInfoSeqClsOpt("NEG-RESPONSES", "", XmlObjectBase.XmlElementType.XmlElement, typeof(NEG_RESPONSES))]
+  [ElementInfoSeqClsOpt("NEG-RESPONSES", "", XmlObjectBase.XmlElementType.Element, typeof(NEG_RESPONSES))]
   public NEG_RESPONSES NEG_RESPONSES
   {
     get {  return m_NEG_RESPONSES; }
     set {if ( value == null ) m_NEG_RESPONSES = null;else{ SetElementName(value, "NEG-RESPONSES");m_NEG_RESPONSES = value;}}
   }
 
-  [ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", XmlObjectBase.XmlElementType.XmlElement, typeof(GLOBAL_NEG_RESPONSES))]
+  [ElementInfoSeqClsOpt("GLOBAL-NEG-RESPONSES", "", XmlObjectBase.XmlElementType.Element, typeof(GLOBAL_NEG_RESPONSES))]
   public GLOBAL_NEG_RESPONSES GLOBAL_NEG_RESPONSES
   {
     get {  return m_GLOBAL_NEG_RESPONSES; }
     set {if ( value == null ) m_GLOBAL_NEG_RESPONSES = null;else{ SetElementName(value, "GLOBAL-NEG-RESPONSES");m_GLOBAL_NEG_RESPONSES = value;}}
   }
 
-  [ElementInfoSeqClsOpt("COMPARAM-REFS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(COMPARAM_REFS))]
+  [ElementInfoSeqClsOpt("COMPARAM-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPARAM_REFS))]
   public COMPARAM_REFS COMPARAM_REFS
   {
     get {  return m_COMPARAM_REFS; }
     set {if ( value == null ) m_COMPARAM_REFS = null;else{ SetElementName(value, "COMPARAM-REFS");m_COMPARAM_REFS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(IMPORT_REFS))]
+  [ElementInfoSeqClsOpt("IMPORT-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(IMPORT_REFS))]
   public IMPORT_REFS IMPORT_REFS
   {
     get {  return m_IMPORT_REFS; }
     set {if ( value == null ) m_IMPORT_REFS = null;else{ SetElementName(value, "IMPORT-REFS");m_IMPORT_REFS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("DIAG-VARIABLES", "", XmlObjectBase.XmlElementType.XmlElement, typeof(DIAG_VARIABLES))]
+  [ElementInfoSeqClsOpt("DIAG-VARIABLES", "", XmlObjectBase.XmlElementType.Element, typeof(DIAG_VARIABLES))]
   public DIAG_VARIABLES DIAG_VARIABLES
   {
     get {  return m_DIAG_VARIABLES; }
     set {if ( value == null ) m_DIAG_VARIABLES = null;else{ SetElementName(value, "DIAG-VARIABLES");m_DIAG_VARIABLES = value;}}
   }
 
-  [ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(VARIABLE_GROUPS))]
+  [ElementInfoSeqClsOpt("VARIABLE-GROUPS", "", XmlObjectBase.XmlElementType.Element, typeof(VARIABLE_GROUPS))]
   public VARIABLE_GROUPS VARIABLE_GROUPS
   {
     get {  return m_VARIABLE_GROUPS; }
     set {if ( value == null ) m_VARIABLE_GROUPS = null;else{ SetElementName(value, "VARIABLE-GROUPS");m_VARIABLE_GROUPS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("ECU-VARIANT-PATTERNS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(ECU_VARIANT_PATTERNS))]
+  [ElementInfoSeqClsOpt("ECU-VARIANT-PATTERNS", "", XmlObjectBase.XmlElementType.Element, typeof(ECU_VARIANT_PATTERNS))]
   public ECU_VARIANT_PATTERNS ECU_VARIANT_PATTERNS
   {
     get {  return m_ECU_VARIANT_PATTERNS; }
     set {if ( value == null ) m_ECU_VARIANT_PATTERNS = null;else{ SetElementName(value, "ECU-VARIANT-PATTERNS");m_ECU_VARIANT_PATTERNS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("AUT-METHODS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(AUT_METHODS))]
+  [ElementInfoSeqClsOpt("AUT-METHODS", "", XmlObjectBase.XmlElementType.Element, typeof(AUT_METHODS))]
   public AUT_METHODS AUT_METHODS
   {
     get {  return m_AUT_METHODS; }
     set {if ( value == null ) m_AUT_METHODS = null;else{ SetElementName(value, "AUT-METHODS");m_AUT_METHODS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("DYN-DEFINED-SPEC", "", XmlObjectBase.XmlElementType.XmlElement, typeof(DYN_DEFINED_SPEC))]
+  [ElementInfoSeqClsOpt("DYN-DEFINED-SPEC", "", XmlObjectBase.XmlElementType.Element, typeof(DYN_DEFINED_SPEC))]
   public DYN_DEFINED_SPEC DYN_DEFINED_SPEC
   {
     get {  return m_DYN_DEFINED_SPEC; }
     set {if ( value == null ) m_DYN_DEFINED_SPEC = null;else{ SetElementName(value, "DYN-DEFINED-SPEC");m_DYN_DEFINED_SPEC = value;}}
   }
 
-  [ElementInfoSeqClsOpt("ACCESS-LEVELS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(ACCESS_LEVELS))]
+  [ElementInfoSeqClsOpt("ACCESS-LEVELS", "", XmlObjectBase.XmlElementType.Element, typeof(ACCESS_LEVELS))]
   public ACCESS_LEVELS ACCESS_LEVELS
   {
     get {  return m_ACCESS_LEVELS; }
     set {if ( value == null ) m_ACCESS_LEVELS = null;else{ SetElementName(value, "ACCESS-LEVELS");m_ACCESS_LEVELS = value;}}
   }
 
-  [ElementInfoSeqClsOpt("PARENT-REFS", "", XmlObjectBase.XmlElementType.XmlElement, typeof(PARENT_REFS))]
+  [ElementInfoSeqClsOpt("PARENT-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(PARENT_REFS))]
   public PARENT_REFS PARENT_REFS
   {
     get {  return m_PARENT_REFS; }

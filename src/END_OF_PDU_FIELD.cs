@@ -28,7 +28,7 @@
         
         protected System.Nullable<uint> m_MIN_NUMBER_OF_ITEMS;
         
-                [AttributeInfoPrimitiveAttribute("ID", "", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitiveAttribute("ID", "", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
      public String ID {
       get {
        
@@ -45,7 +45,7 @@ set
                     
                 }
             }
-                [AttributeInfoPrimitiveAttribute("OID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [AttributeInfoPrimitiveAttribute("OID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
      public String OID {
       get {
        
@@ -72,7 +72,7 @@ set
                     }
                 }
             }
-                [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
      public String SHORT_NAME {
       get {
        
@@ -169,7 +169,7 @@ set
                     
                 }
             }
-                [ElementInfoSeqPrimOptAttribute("MAX-NUMBER-OF-ITEMS", "", true, null, ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [ElementInfoSeqPrimOptAttribute("MAX-NUMBER-OF-ITEMS", "", true, null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.Nullable<uint> MAX_NUMBER_OF_ITEMS {
       get {
        
@@ -185,7 +185,7 @@ set
                     m_MAX_NUMBER_OF_ITEMS = value;
                 }
             }
-                [ElementInfoSeqPrimOptAttribute("MIN-NUMBER-OF-ITEMS", "", true, null, ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [ElementInfoSeqPrimOptAttribute("MIN-NUMBER-OF-ITEMS", "", true, null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.Nullable<uint> MIN_NUMBER_OF_ITEMS {
       get {
        

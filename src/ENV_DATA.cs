@@ -3,7 +3,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.XmlObject, "ENV-DATA", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENV-DATA", "", true, true, false)]
 
     public partial class ENV_DATA : XmlCommonBase, IBASIC_STRUCTURE, XmlObjectInterface, System.ICloneable, ICOMPLEX_DOP, IDOP_BASE
     {
@@ -60,7 +60,7 @@ namespace odxLib
 
 
         protected string m_ID;
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             get { return m_ID; }
@@ -70,7 +70,7 @@ namespace odxLib
 
 
         protected string m_OID;
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get { return m_OID; }
@@ -86,7 +86,7 @@ namespace odxLib
 
 
         protected string m_SHORT_NAME;
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -107,7 +107,7 @@ namespace odxLib
 
 
         protected text_ m_LONG_NAME;
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.XmlObject, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             get { return m_LONG_NAME; }
@@ -116,7 +116,7 @@ namespace odxLib
 
 
         protected DESCRIPTION m_DESC;
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.XmlObject, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get { return m_DESC; }
@@ -125,7 +125,7 @@ namespace odxLib
 
 
         protected ADMIN_DATA m_ADMIN_DATA;
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.XmlObject, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
@@ -134,7 +134,7 @@ namespace odxLib
 
 
         protected uint? m_BYTE_SIZE;
-        [ElementInfoSeqPrimOpt("BYTE-SIZE", "", true, null, Conversions.ConversionType.UInt, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BYTE-SIZE", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint? BYTE_SIZE
         {
             get { return m_BYTE_SIZE; }
@@ -143,7 +143,7 @@ namespace odxLib
 
 
         protected params_ m_PARAMS;
-        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.XmlObject, typeof(params_), true)]
+        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(params_), true)]
         public params_ params_
         {
             get { return m_PARAMS; }
@@ -158,7 +158,7 @@ namespace odxLib
 
 
         protected ENV_DATA_Type_Choice m_ENV_DATA_Type_Choice;
-        [ElementInfoSeqClsOpt("ENV-DATA_Type_Choice", "", XmlObjectBase.XmlElementType.Choice, typeof(ENV_DATA_Type_Choice))]
+        [ElementInfoSeqClsOpt("ENV-DATA_Type_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(ENV_DATA_Type_Choice))]
         public ENV_DATA_Type_Choice ENV_DATA_Type_Choice
         {
             get { return m_ENV_DATA_Type_Choice; }

@@ -15,7 +15,7 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "ENV-DATA-DESC", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENV-DATA-DESC", "", true, true, false)]
     public partial class ENV_DATA_DESC : XmlCommonBase, ICOMPLEX_DOP
     {
         public ENV_DATA_DESC() : base() { }
@@ -141,7 +141,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Complex, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             get
@@ -163,7 +163,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Complex, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get
@@ -185,7 +185,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Complex, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -207,7 +207,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsMnd("PARAM-SNREF", "", XmlObjectBase.XmlElementType.Complex, typeof(SNREF), false)]
+        [ElementInfoSeqClsMnd("PARAM-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(SNREF), false)]
         public SNREF PARAM_SNREF
         {
             get
@@ -226,7 +226,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsMnd("ENV-DATAS", "", XmlObjectBase.XmlElementType.Complex, typeof(ENV_DATAS), true)]
+        [ElementInfoSeqClsMnd("ENV-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(ENV_DATAS), true)]
         public ENV_DATAS ENV_DATAS
         {
             get

@@ -14,7 +14,7 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Complex, "ENV-DATA-DESCS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ENV-DATA-DESCS", "", true, false, false)]
     public partial class ENV_DATA_DESCS : XmlCommonBase
     {
         public ENV_DATA_DESCS() : base() { }
@@ -45,7 +45,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsCol("ENV-DATA-DESC", "", XmlObjectBase.XmlElementType.Complex)]
+        [ElementInfoSeqClsCol("ENV-DATA-DESC", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<ENV_DATA_DESC> ENV_DATA_DESC
         {
             get

@@ -5,7 +5,7 @@ namespace odxLib
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "EXTERN-FLASHDATA", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "EXTERN-FLASHDATA", "", true, true, false)]
     public partial class EXTERN_FLASHDATA : XmlCommonBase, IFLASHDATA, XmlObjectInterface, ICloneable
     {
         public EXTERN_FLASHDATA() : base() { }

@@ -7,7 +7,7 @@ namespace odxLib
 {
 	#region The FIELD Class
 	/// <summary>This class binds to the following XML Schema element: FIELD</summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.NONE, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REGULAR, "FIELD", "", false, true, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "FIELD", "", false, true, false)]
 	public partial class FIELD : XmlCommonBase, IFIELD, ICOMPLEX_DOP
 	{
 		public FIELD() : base() { }
@@ -92,7 +92,7 @@ namespace odxLib
 		/// <para>XML Documentation: </para>
 		/// </summary>
 		/// <remarks>Conversion Type: String</remarks>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.SmartString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID
 		{
 			get { return m_ID; }
@@ -113,7 +113,7 @@ namespace odxLib
 		/// <para>XML Documentation: </para>
 		/// </summary>
 		/// <remarks>Conversion Type: String</remarks>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SmartString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string OID
 		{
 			get { return m_OID; }
@@ -139,7 +139,7 @@ namespace odxLib
 		/// <para>XML Documentation: </para>
 		/// </summary>
 		/// <remarks>Conversion Type: String</remarks>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.SmartString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -158,7 +158,7 @@ namespace odxLib
 		/// LONG_NAME
 		/// <para>XML Documentation: </para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REGULAR, typeof(text_))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -183,7 +183,7 @@ namespace odxLib
 		/// DESC
 		/// <para>XML Documentation: </para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REGULAR, typeof(DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get { return m_DESC; }
@@ -207,7 +207,7 @@ namespace odxLib
 		/// ADMIN_DATA
 		/// <para>XML Documentation: </para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.REGULAR, typeof(ADMIN_DATA))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get { return m_ADMIN_DATA; }
@@ -231,7 +231,7 @@ namespace odxLib
 		/// FIELDData
 		/// <para>XML Documentation: </para>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("FIELDData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ANON_CLASS, typeof(FIELD_Type), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("FIELDData", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(FIELD_Type), false)]
 		public FIELD_Type FIELDData
 		{
 			get { return m_FIELDData; }

@@ -8,7 +8,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
     /// <summary><p>This specifies the flash data file. In case multiple files need to be referenced, several flash data elements are included in the flash data list.</p></summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "FLASHDATA", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASHDATA", "", true, true, false)]
 	public partial class FLASHDATA: LiquidTechnologies.Runtime.XmlCommonBase, IFLASHDATA, System.ICloneable
 	{
 		public FLASHDATA() : base() { }
@@ -116,7 +116,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>The long-name is a longer human readable name. It can be used instead of the short name or in addition.</p></summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME	
 		{
 			get { return m_LONG_NAME; } 
@@ -137,7 +137,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>A general remark. It shall not be used for severe functional information. Implementations commonly represents this content as "tool tip".</p></summary>
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC	
 		{
 			get { return m_DESC; } 
@@ -155,7 +155,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>The DATAFORMAT is a structured data block containing information for the measured and calculated value.</p></summary>
-		[ElementInfoSeqClsMnd("DATAFORMAT", "", XmlObjectBase.XmlElementType.Class, typeof(DATAFORMAT), false)]
+		[ElementInfoSeqClsMnd("DATAFORMAT", "", XmlObjectBase.XmlElementType.Element, typeof(DATAFORMAT), false)]
 		public DATAFORMAT DATAFORMAT	
 		{
 			get { return m_DATAFORMAT; } 
@@ -172,7 +172,7 @@ namespace odxLib
 			}
 		}
 		/// <summary><p>If a file is compressed and/or encrypted it shall hold the specified compression and/or encryption method. If no compression or encryption method is specified the file may have been encrypted or compressed with any third part tool without any specific method definition within the ODX file.</p></summary>
-		[ElementInfoSeqClsOpt("ENCRYPT-COMPRESS-METHOD", "", XmlObjectBase.XmlElementType.Class, typeof(ENCRYPT_COMPRESS_METHOD))]
+		[ElementInfoSeqClsOpt("ENCRYPT-COMPRESS-METHOD", "", XmlObjectBase.XmlElementType.Element, typeof(ENCRYPT_COMPRESS_METHOD))]
 		public ENCRYPT_COMPRESS_METHOD ENCRYPT_COMPRESS_METHOD	
 		{
 			get 
@@ -197,7 +197,7 @@ namespace odxLib
 	}
 
 	/// <summary><p>The FLASHDATAS is a list of references to flash data files.</p></summary>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "FLASHDATAS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASHDATAS", "", true, false, false)]
 	public partial class FLASHDATAS: LiquidTechnologies.Runtime.XmlCommonBase
 	{
 	public FLASHDATAS() : base() { }
@@ -231,7 +231,7 @@ namespace odxLib
 
 		protected override string TargetNamespace { get { return ""; }}
 		/// <summary><p>Single file information with references.</p></summary>
-		[ElementInfoSeqAbsClsCol("FLASHDATA", "", XmlObjectBase.XmlElementType.Class)]
+		[ElementInfoSeqAbsClsCol("FLASHDATA", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlAbstractObjectCollection<IFLASHDATA> FLASHDATA	
 		{
 			// The collection has no setter: callers change its contents in place, and the instance

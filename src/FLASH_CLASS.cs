@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace odxLib {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS", "", true, false, false)]
     public partial class FLASH_CLASS : XmlCommonBase {
 	public FLASH_CLASS() : base() { }
 	public FLASH_CLASS(string elementName) : base(elementName) { }
@@ -73,7 +73,7 @@ namespace odxLib {
 
 	#region Public Instance Properties
 	// ID
-	[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.ConvString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string ID {
 	  get {
 	    return m_ID;
@@ -88,7 +88,7 @@ namespace odxLib {
 	}
 
 	// OID
-	[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.ConvString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string OID {
 	  get {
 	    return m_OID;
@@ -107,7 +107,7 @@ namespace odxLib {
 	}
 
 	// SHORT_NAME
-	[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.ConvString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+	[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string SHORT_NAME {
 	  get {
 	    return m_SHORT_NAME;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace odxLib {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASSS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASH-CLASSS", "", true, false, false)]
     public partial class FLASH_CLASSS : XmlCommonBase {
 	public FLASH_CLASSS() : base() { }
 	public FLASH_CLASSS(string elementName) : base(elementName) { }

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace odxLib {
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS-REFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASH-CLASS-REFS", "", true, false, false)]
     public partial class FLASH_CLASS_REFS : XmlCommonBase {
 	public FLASH_CLASS_REFS() : base() { }
 	public FLASH_CLASS_REFS(string elementName) : base(elementName) { }

@@ -13,7 +13,7 @@ namespace odxLib
 	/// (Parser1.exe).
 	/// </para>
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FUNCTIONAL-GROUPS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUPS", "", true, false, false)]
 	public partial class FUNCTIONAL_GROUPS : XmlCommonBase
 	{
 		public FUNCTIONAL_GROUPS() : base() { }
@@ -66,7 +66,7 @@ namespace odxLib
 		/// <remarks>
 		/// XSD content: Collection implementation for Min 1 Max Unbounded XSD element type FUNCTIONAL_GROUP
 		/// </remarks>
-		[ElementInfoSeqClsColAttribute("FUNCTIONAL-GROUP", "", XmlObjectBase.XmlElementType.SimpleOrComplex)]
+		[ElementInfoSeqClsColAttribute("FUNCTIONAL-GROUP", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<FUNCTIONAL_GROUP> FUNCTIONAL_GROUP
 		{
 			// This has no setter, so callers change the contents and never swap the collection.

@@ -14,7 +14,7 @@ namespace odxLib
 	/// (Parser1.exe).
 	/// </para>
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FUNCTIONAL-GROUP-REF", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FUNCTIONAL-GROUP-REF", "", true, true, false)]
 	public partial class FUNCTIONAL_GROUP_REF : XmlCommonBase, IPARENT_REF
 	{
 		public FUNCTIONAL_GROUP_REF() : base() { }
@@ -96,7 +96,7 @@ namespace odxLib
 		///  XSD Type: string (PRESERVE Whitespace) [no default value]
 		/// </remarks>
 		[AttributeInfoPrimitiveAttribute("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String,
-			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string ID_REF
 		{
 			get
@@ -119,7 +119,7 @@ namespace odxLib
 		///  Use Optional Specified Property
 		/// </remarks>
 		[AttributeInfoPrimitiveAttribute("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,
-			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string DOCREF
 		{
 			get
@@ -175,7 +175,7 @@ namespace odxLib
 		///  Use Optional Specified Property
 		/// </remarks>
 		[AttributeInfoPrimitiveAttribute("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String,
-			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string REVISION
 		{
 			get
@@ -203,7 +203,7 @@ namespace odxLib
 		/// XSD content: Class implementation for optional XSD element type NOT_INHERITED_DIAG_COMMS
 		/// </remarks>
 		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "",
-			XmlObjectBase.XmlElementType.SimpleOrComplex, typeof(NOT_INHERITED_DIAG_COMMS))]
+			XmlObjectBase.XmlElementType.Element, typeof(NOT_INHERITED_DIAG_COMMS))]
 		public NOT_INHERITED_DIAG_COMMS NOT_INHERITED_DIAG_COMMS
 		{
 			get
@@ -234,7 +234,7 @@ namespace odxLib
 		/// XSD content: Class implementation for optional XSD element type NOT_INHERITED_VARIABLES
 		/// </remarks>
 		[ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "",
-			XmlObjectBase.XmlElementType.SimpleOrComplex, typeof(NOT_INHERITED_VARIABLES))]
+			XmlObjectBase.XmlElementType.Element, typeof(NOT_INHERITED_VARIABLES))]
 		public NOT_INHERITED_VARIABLES NOT_INHERITED_VARIABLES
 		{
 			get

@@ -14,7 +14,7 @@ namespace odxLib
 	/// (Parser1.exe).
 	/// </para>
 	/// </remarks>
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Normal, XmlObjectBase.XmlElementType.SimpleOrComplex, "FW-CHECKSUM", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FW-CHECKSUM", "", true, false, false)]
 	public partial class FW_CHECKSUM : XmlCommonBase
 	{
 		public FW_CHECKSUM() : base() { }
@@ -85,7 +85,7 @@ namespace odxLib
 		///  XSD Type: string (PRESERVE Whitespace) [no default value]
 		/// </remarks>
 		[PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String,
-			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "")]
+			null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "")]
 		public string PrimitiveValue
 		{
 			get

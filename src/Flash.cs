@@ -3,7 +3,7 @@ namespace odxLib
     using System.Xml.Schema;
     using LiquidTechnologies.Runtime;
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.IsSequence, XmlObjectBase.XmlElementType.AsClassType, "FLASH", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FLASH", "", true, true, false)]
     public partial class FLASH : XmlCommonBase, IODX_CATEGORY
     {
         public FLASH() : base() { }
@@ -94,7 +94,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.IsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             get
@@ -111,7 +111,7 @@ namespace odxLib
             }
         }
 
-        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.IsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             get
@@ -135,7 +135,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.IsString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get
@@ -151,7 +151,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.AsClassType, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             get
@@ -176,7 +176,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.AsClassType, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get
@@ -196,7 +196,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.AsClassType, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             get
@@ -216,7 +216,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.AsClassType, typeof(COMPANY_DATAS))]
+        [ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlElementType.Element, typeof(COMPANY_DATAS))]
         public COMPANY_DATAS COMPANY_DATAS
         {
             get
@@ -236,7 +236,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("ECU-MEMS", "", XmlElementType.AsClassType, typeof(ECU_MEMS))]
+        [ElementInfoSeqClsOpt("ECU-MEMS", "", XmlElementType.Element, typeof(ECU_MEMS))]
         public ECU_MEMS ECU_MEMS
         {
             get
@@ -256,7 +256,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("ECU-MEM-CONNECTORS", "", XmlElementType.AsClassType, typeof(ECU_MEM_CONNECTORS))]
+        [ElementInfoSeqClsOpt("ECU-MEM-CONNECTORS", "", XmlElementType.Element, typeof(ECU_MEM_CONNECTORS))]
         public ECU_MEM_CONNECTORS ECU_MEM_CONNECTORS
         {
             get

@@ -1,5 +1,5 @@
 namespace odxLib {
-  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "Flow_Type_Group_ChoiceA", "", false, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "Flow_Type_Group_ChoiceA", "", false, false, false)]
   public partial class Flow_Type_Group_ChoiceA : XmlCommonBase {
     public Flow_Type_Group_ChoiceA() : base() { }
     public Flow_Type_Group_ChoiceA(string elementName) : base(elementName) { }
@@ -51,7 +51,7 @@ namespace odxLib {
       get {
         return "";
       }}
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(Inline_Type_Group_Choice_Choice))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_Choice", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(Inline_Type_Group_Choice_Choice))]
     public Inline_Type_Group_Choice_Choice Inline_Type_Group_Choice_Choice {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {
@@ -72,7 +72,7 @@ namespace odxLib {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(Inline_Type_Group_Choice_ChoiceA))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_ChoiceA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(Inline_Type_Group_Choice_ChoiceA))]
     public Inline_Type_Group_Choice_ChoiceA Inline_Type_Group_Choice_ChoiceA {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {
@@ -92,7 +92,7 @@ namespace odxLib {
         }
       }
     }
-    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_ChoiceB", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, typeof(Inline_Type_Group_Choice_ChoiceB))]
+    [LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_ChoiceB", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, typeof(Inline_Type_Group_Choice_ChoiceB))]
     public Inline_Type_Group_Choice_ChoiceB Inline_Type_Group_Choice_ChoiceB {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {

@@ -61,7 +61,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
   /// <summary>
   /// End offset of the memory area to process/check (end address included) for the ECU source memory. 
   /// </summary>
-  [ElementInfoChoicePrimOpt("SOURCE-END-ADDRESS", "", true, null, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [ElementInfoChoicePrimOpt("SOURCE-END-ADDRESS", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String SOURCE_END_ADDRESS
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -91,7 +91,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
   /// <summary>
   /// Total size of all the processed fragments after &lt;b&gt;decompression&lt;/b&gt;. 
   /// </summary>
-  [ElementInfoChoicePrimOpt("UNCOMPRESSED-SIZE", "", true, null, Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [ElementInfoChoicePrimOpt("UNCOMPRESSED-SIZE", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public System.String UNCOMPRESSED_SIZE
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,7 +197,7 @@ public partial class CHECKSUM_RESULT : XmlCommonBase
     }
   }
 
-  [PrimitiveValueInfo(Conversions.ConversionType.XsString, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1)]
+  [PrimitiveValueInfo(Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
   public System.String PrimitiveValue
   {
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -81,7 +81,7 @@
  protected override string TargetNamespace{
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]  get{return "";}
  }
-                  [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+                  [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
      public string OID{
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]  get{return m_OID;}
                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]   set{
@@ -95,7 +95,7 @@
                }
              }
        
-                  [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SEMANTIC","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+                  [LiquidTechnologies.Runtime.AttributeInfoPrimitive("SEMANTIC","",true,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
      public string SEMANTIC{
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]  get{return m_SEMANTIC;}
                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]   set{
@@ -107,7 +107,7 @@
                }
              }
        
-          [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+          [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME","",null,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
          public string SHORT_NAME{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]  get{return m_SHORT_NAME;}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]   set{
@@ -152,7 +152,7 @@
             }
          }
          
-          [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.type_string,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
+          [LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PHYSICAL-DEFAULT-VALUE","",true,null,LiquidTechnologies.Runtime.Conversions.ConversionType.String,null,LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,null)]
          public string PHYSICAL_DEFAULT_VALUE{
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]  get{return m_PHYSICAL_DEFAULT_VALUE;}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]   set{

@@ -1,6 +1,6 @@
 namespace odxLib
 {
-[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, "INTERNAL-CONSTR", "", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "INTERNAL-CONSTR", "", true, false, false)]
 public partial class INTERNAL_CONSTR : LiquidTechnologies.Runtime.XmlCommonBase
 {
 		public INTERNAL_CONSTR() : base() { }
@@ -44,7 +44,7 @@ protected override string TargetNamespace
 return "";
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOWER-LIMIT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(odxLib.LIMIT))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LOWER-LIMIT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.LIMIT))]
  public odxLib.LIMIT LOWER_LIMIT
 {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get
@@ -66,7 +66,7 @@ m_LOWER_LIMIT = value;
 }
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("UPPER-LIMIT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(odxLib.LIMIT))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("UPPER-LIMIT", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.LIMIT))]
  public odxLib.LIMIT UPPER_LIMIT
 {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get
@@ -86,7 +86,7 @@ m_UPPER_LIMIT = value;
 }
 }
 }
-[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SCALE-CONSTRS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexType, typeof(odxLib.SCALE_CONSTRS))]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("SCALE-CONSTRS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.SCALE_CONSTRS))]
  public odxLib.SCALE_CONSTRS SCALE_CONSTRS
 {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get

@@ -9,7 +9,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.None , "INTERN-FLASHDATA", "", true, true, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element , "INTERN-FLASHDATA", "", true, true, false)]
 	public class INTERN_FLASHDATA : XmlCommonBase
 , IFLASHDATA
 	{
@@ -64,7 +64,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			get
@@ -77,7 +77,7 @@ namespace odxLib
 				m_ID=value;
 			}
 		}
-		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			get
@@ -99,7 +99,7 @@ namespace odxLib
 				} while (false);
 			}
 		}
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			get
@@ -112,7 +112,7 @@ namespace odxLib
 				m_SHORT_NAME=value;
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.None, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get
@@ -135,7 +135,7 @@ namespace odxLib
 				} while (false);
 			}
 		}
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.None, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get
@@ -158,7 +158,7 @@ namespace odxLib
 				} while (false);
 			}
 		}
-		[ElementInfoSeqClsMnd("DATAFORMAT", "", XmlObjectBase.XmlElementType.None, typeof(DATAFORMAT), false)]
+		[ElementInfoSeqClsMnd("DATAFORMAT", "", XmlObjectBase.XmlElementType.Element, typeof(DATAFORMAT), false)]
 		public DATAFORMAT DATAFORMAT
 		{
 			get
@@ -173,7 +173,7 @@ namespace odxLib
 				m_DATAFORMAT=value;
 			}
 		}
-		[ElementInfoSeqClsOpt("ENCRYPT-COMPRESS-METHOD", "", XmlObjectBase.XmlElementType.None, typeof(ENCRYPT_COMPRESS_METHOD))]
+		[ElementInfoSeqClsOpt("ENCRYPT-COMPRESS-METHOD", "", XmlObjectBase.XmlElementType.Element, typeof(ENCRYPT_COMPRESS_METHOD))]
 		public ENCRYPT_COMPRESS_METHOD ENCRYPT_COMPRESS_METHOD
 		{
 			get
@@ -196,7 +196,7 @@ namespace odxLib
 				} while (false);
 			}
 		}
-		[ElementInfoSeqPrimMnd("DATA", "", null, Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("DATA", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string DATA
 		{
 			get

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace odxLib 
 { 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "Inline_Type_Group_Choice_Choice", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "Inline_Type_Group_Choice_Choice", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_Choice : XmlCommonBase
 	{
 		public Inline_Type_Group_Choice_Choice() : base() { }
@@ -54,7 +54,7 @@ namespace odxLib
 		}
 		
 
-		[ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_Choice_Choice", "", XmlObjectBase.XmlElementType.Pseudo, typeof(Inline_Type_Group_Choice_Choice_Choice))]
+		[ElementInfoChoiceClsOpt("Inline_Type_Group_Choice_Choice_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(Inline_Type_Group_Choice_Choice_Choice))]
 		public Inline_Type_Group_Choice_Choice_Choice Inline_Type_Group_Choice_Choice_Choice
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace odxLib 
 { 
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Pseudo, "Inline_Type_Group_Choice_ChoiceA", "", false, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "Inline_Type_Group_Choice_ChoiceA", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_ChoiceA : XmlCommonBase
 	{
 		public Inline_Type_Group_Choice_ChoiceA() : base() { }

@@ -1,6 +1,6 @@
 namespace odxLib
 {
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Group, "Inline_Type_Group_Choice_ChoiceB", "", false, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.PseudoElement, "Inline_Type_Group_Choice_ChoiceB", "", false, false, false)]
 	public partial class Inline_Type_Group_Choice_ChoiceB : LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		public Inline_Type_Group_Choice_ChoiceB() : base() { }
@@ -62,7 +62,7 @@ namespace odxLib
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("sub", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(Sub))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("sub", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(Sub))]
 		public Sub Sub
 		{
 			get
@@ -85,7 +85,7 @@ namespace odxLib
 			}
 		}
 
-		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("sup", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Normal, typeof(Sup))]
+		[LiquidTechnologies.Runtime.ElementInfoChoiceClsOptAttribute("sup", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(Sup))]
 		public Sup Sup
 		{
 			get

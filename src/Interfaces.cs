@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib 
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "LINK-COMPARAM-REF", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LINK-COMPARAM-REF", "", true, false, false)]
 	public partial class LINK_COMPARAM_REF : XmlCommonBase
 	{
 		public LINK_COMPARAM_REF() : base() { }
@@ -61,7 +61,7 @@ namespace odxLib
 		}
 		
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID-REF", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID_REF
 		{
 			get 
@@ -75,7 +75,7 @@ namespace odxLib
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("DOCREF", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string DOCREF
 		{
 			get 
@@ -103,7 +103,7 @@ namespace odxLib
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("REVISION", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string REVISION
 		{
 			get 
@@ -117,7 +117,7 @@ namespace odxLib
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("VALUE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string VALUE
 		{
 			get 
@@ -131,7 +131,7 @@ namespace odxLib
 			}
 		}
 		
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(DESCRIPTION))]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get 
@@ -166,7 +166,7 @@ namespace odxLib
 		
 	}// EOF odxLib::LINK_COMPARAM_REF
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "LINK-COMPARAM-REFS", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "LINK-COMPARAM-REFS", "", true, false, false)]
 	public partial class LINK_COMPARAM_REFS : XmlCommonBase
 	{
 	public LINK_COMPARAM_REFS() : base() { }
@@ -209,7 +209,7 @@ namespace odxLib
 		/// There is no setter. Callers fill the collection created in Init, which is the instance
 		/// the runtime reads and writes.
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("LINK-COMPARAM-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("LINK-COMPARAM-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<LINK_COMPARAM_REF> LINK_COMPARAM_REF
 		{
 			get 

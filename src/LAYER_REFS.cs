@@ -9,7 +9,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.NoGroup, XmlObjectBase.XmlElementType.None , "LAYER-REFS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element , "LAYER-REFS", "", true, false, false)]
 	public class LAYER_REFS : XmlCommonBase
 	{
 		internal LAYER_REFS()
@@ -46,7 +46,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[ElementInfoSeqClsCol("LAYER-REF", "", XmlObjectBase.XmlElementType.None)]
+		[ElementInfoSeqClsCol("LAYER-REF", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> LAYER_REF
 		{
 			get

@@ -72,7 +72,7 @@ namespace odxLib  {
 
     // the XML element/attribute definitions
 
-    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.CType_ID, null, WhitespaceUtils.WhitespaceRule.CollapseWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String ID {
       get {
         return m_ID;
@@ -85,7 +85,7 @@ namespace odxLib  {
       }
     }
 
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.CType_ID, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String OID {
       get {
         return m_OID;
@@ -105,7 +105,7 @@ namespace odxLib  {
       }
     }
 
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.CType_ID, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public String SHORT_NAME {
       get {
         return m_SHORT_NAME;

@@ -26,7 +26,7 @@ namespace odxLib {
     /// Each of them has a DATA OBJECT PROPS element that references retrieval information.
     /// </para>
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.NotGroup, XmlObjectBase.XmlElementType.Normal, "MEM", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MEM", "", true, false, false)]
     public partial class MEM : XmlCommonBase {
         public MEM() : base() { }
         public MEM(string elementName) : base(elementName) { }
@@ -77,7 +77,7 @@ namespace odxLib {
             }
         }
         
-        [ElementInfoSeqClsMnd("SESSIONS", "", XmlObjectBase.XmlElementType.Normal, typeof(SESSIONS), true)]
+        [ElementInfoSeqClsMnd("SESSIONS", "", XmlObjectBase.XmlElementType.Element, typeof(SESSIONS), true)]
         public SESSIONS SESSIONS {
             get {
                 return this.m_SESSIONS;
@@ -95,7 +95,7 @@ namespace odxLib {
             }
         }
         
-        [ElementInfoSeqClsMnd("DATABLOCKS", "", XmlObjectBase.XmlElementType.Normal, typeof(DATABLOCKS), true)]
+        [ElementInfoSeqClsMnd("DATABLOCKS", "", XmlObjectBase.XmlElementType.Element, typeof(DATABLOCKS), true)]
         public DATABLOCKS DATABLOCKS {
             get {
                 return this.m_DATABLOCKS;
@@ -109,7 +109,7 @@ namespace odxLib {
             }
         }
         
-        [ElementInfoSeqClsMnd("FLASHDATAS", "", XmlObjectBase.XmlElementType.Normal, typeof(FLASHDATAS), true)]
+        [ElementInfoSeqClsMnd("FLASHDATAS", "", XmlObjectBase.XmlElementType.Element, typeof(FLASHDATAS), true)]
         public FLASHDATAS FLASHDATAS {
             get {
                 return this.m_FLASHDATAS;

@@ -3,7 +3,7 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.ComplexType, "MIN-MAX-LENGTH-TYPE", "", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MIN-MAX-LENGTH-TYPE", "", true, true, false)]
     public partial class MIN_MAX_LENGTH_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
     {
         public MIN_MAX_LENGTH_TYPE() : base() { }
@@ -43,7 +43,7 @@ namespace odxLib
             // The byte-order flag starts with a value parsed from a stored string. The collapse
             // rule trims surrounding whitespace before parsing, so a new object already has a byte
             // order instead of null.
-            this.m_IS_HIGHLOW_BYTE_ORDER = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16482), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE));
+            this.m_IS_HIGHLOW_BYTE_ORDER = new System.Nullable<bool>(LiquidTechnologies.Runtime.Conversions.booleanFromString(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16482), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse));
             this.m_TERMINATION = Enumerations.TERMINATION.ENDMinusOFMinusPDU;
             this.m_MAX_LENGTH = default(System.Nullable<uint>);
             // Starts at 0 because the mandatory minimum needs some value before one is read or
@@ -112,7 +112,7 @@ namespace odxLib
         /// The metadata records "true" as the attribute default, alongside the optional flag and
         /// the collapse rule.
         /// </summary>
-        [AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.BOOLEAN, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public System.Nullable<bool> IS_HIGHLOW_BYTE_ORDER
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,7 +153,7 @@ namespace odxLib
         /// Optional element. No check here ties it to MIN_LENGTH, so the two values are stored
         /// independently.
         /// </summary>
-        [ElementInfoSeqPrimOpt("MAX-LENGTH", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.POSITIVE_INTEGER, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("MAX-LENGTH", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public System.Nullable<uint> MAX_LENGTH
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -178,7 +178,7 @@ namespace odxLib
         /// <summary>
         /// Mandatory element, so it is a plain uint and cannot be left unset.
         /// </summary>
-        [ElementInfoSeqPrimMnd("MIN-LENGTH", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.POSITIVE_INTEGER, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("MIN-LENGTH", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint MIN_LENGTH
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

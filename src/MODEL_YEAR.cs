@@ -3,7 +3,7 @@ namespace odxLib
     using LiquidTechnologies.Runtime;
     
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.ComplexType, "MODEL-YEAR", "", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "MODEL-YEAR", "", true, true, false)]
     public partial class MODEL_YEAR : XmlCommonBase, IINFO_COMPONENT
     {
         public MODEL_YEAR() : base() { }
@@ -82,7 +82,7 @@ namespace odxLib
         /// ID uses the collapse rule, so surrounding whitespace is trimmed and inner runs of
         /// whitespace become single spaces.
         /// </summary>
-        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.ID, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ namespace odxLib
             }
         }
         
-        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ID, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ID, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -142,7 +142,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.ComplexType, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -168,7 +168,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.ComplexType, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace odxLib
             }
         }
         
-        [ElementInfoSeqClsOpt("MATCHING-COMPONENTS", "", XmlObjectBase.XmlElementType.ComplexType, typeof(MATCHING_COMPONENTS))]
+        [ElementInfoSeqClsOpt("MATCHING-COMPONENTS", "", XmlObjectBase.XmlElementType.Element, typeof(MATCHING_COMPONENTS))]
         public MATCHING_COMPONENTS MATCHING_COMPONENTS
         {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace odxLib
         /// breaks into spaces, merges runs of spaces and trims both ends, so " a\t  b " is stored
         /// as "a b".
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.CollapseRule)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)]
         public string ID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace odxLib
         /// an absent OID stays null instead of reaching the whitespace helper. Non-null text is
         /// stored with its whitespace unchanged.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveRule)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string OID
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -51,7 +51,7 @@ namespace odxLib
         /// SHORT-NAME is a mandatory child element whose text is kept with its whitespace exactly
         /// as given.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.StringType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveRule)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve)]
         public string SHORT_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -72,7 +72,7 @@ namespace odxLib
         /// The rename changes the passed object itself, so an object taken from another slot is
         /// afterwards written as LONG-NAME, not under its old tag.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.text_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_))]
         public odxLib.text_ LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -94,7 +94,7 @@ namespace odxLib
                 this.m_LONG_NAME = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
         public odxLib.DESCRIPTION DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -114,7 +114,7 @@ namespace odxLib
                 this.m_DESC = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ADMIN_DATA))]
         public odxLib.ADMIN_DATA ADMIN_DATA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -134,7 +134,7 @@ namespace odxLib
                 this.m_ADMIN_DATA = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.COMPANY_DATAS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("COMPANY-DATAS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.COMPANY_DATAS))]
         public odxLib.COMPANY_DATAS COMPANY_DATAS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ namespace odxLib
                 this.m_COMPANY_DATAS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLE-ECU-JOBS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.MULTIPLE_ECU_JOBS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("MULTIPLE-ECU-JOBS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.MULTIPLE_ECU_JOBS))]
         public odxLib.MULTIPLE_ECU_JOBS MULTIPLE_ECU_JOBS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -174,7 +174,7 @@ namespace odxLib
                 this.m_MULTIPLE_ECU_JOBS = value;
             }
         }
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-DATA-DICTIONARY-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.DIAG_DATA_DICTIONARY_SPEC))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DIAG-DATA-DICTIONARY-SPEC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DIAG_DATA_DICTIONARY_SPEC))]
         public odxLib.DIAG_DATA_DICTIONARY_SPEC DIAG_DATA_DICTIONARY_SPEC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -198,7 +198,7 @@ namespace odxLib
         /// The triple S is part of the element name used when reading and writing, so keep it
         /// exactly as written here.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASSS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, typeof(odxLib.FUNCT_CLASSS))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASSS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.FUNCT_CLASSS))]
         public odxLib.FUNCT_CLASSS FUNCT_CLASSS
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,6 +1,6 @@
 namespace odxLib
 {
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SingleElement, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.RequiredNamedElement, "MULTIPLE-ECU-JOB-SPEC", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOB-SPEC", "", true, true, false)]
     public partial class MULTIPLE_ECU_JOB_SPEC : odxLib.XmlCommonBase, IODX_CATEGORY
     {
         public MULTIPLE_ECU_JOB_SPEC() : base() { }

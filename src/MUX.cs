@@ -4,7 +4,7 @@ namespace odxLib {
     /// <summary>
     /// This is a class that represents the XML Schema complex type 'MUX'
     /// </summary>
-    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, "MUX", "", true, true, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MUX", "", true, true, false)]
     public partial class MUX : XmlCommonBase, ICOMPLEX_DOP, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, IDOP_BASE {
         public MUX() : base() { }
         public MUX(string elementName) : base(elementName) { }
@@ -104,7 +104,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the ID value.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.CDATA, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string ID {
             get {
                 return m_ID;
@@ -121,7 +121,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the OID value.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.CDATA, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string OID {
             get {
                 return m_OID;
@@ -143,7 +143,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the SHORT_NAME value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.CDATA, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
         public string SHORT_NAME {
             get {
                 return m_SHORT_NAME;
@@ -160,7 +160,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the LONG_NAME value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(text_))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME {
             get {
                 return m_LONG_NAME;
@@ -181,7 +181,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the DESC value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(DESCRIPTION))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             get {
                 return m_DESC;
@@ -200,7 +200,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the ADMIN_DATA value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(ADMIN_DATA))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA {
             get {
                 return m_ADMIN_DATA;
@@ -254,7 +254,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the SWITCH_KEY value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SWITCH-KEY", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(SWITCH_KEY), true)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("SWITCH-KEY", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(SWITCH_KEY), true)]
         public SWITCH_KEY SWITCH_KEY {
             get {
                 return m_SWITCH_KEY;
@@ -274,7 +274,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the DEFAULT_CASE value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DEFAULT-CASE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(DEFAULT_CASE))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DEFAULT-CASE", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(DEFAULT_CASE))]
         public DEFAULT_CASE DEFAULT_CASE {
             get {
                 return m_DEFAULT_CASE;
@@ -293,7 +293,7 @@ namespace odxLib {
         /// <summary>
         /// Gets or sets the CASES value.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CASES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Ignore, typeof(CASES))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("CASES", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(CASES))]
         public CASES CASES {
             get {
                 return m_CASES;

@@ -77,7 +77,7 @@ namespace odxLib {
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("RELATION-TYPE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("RELATION-TYPE", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 	public string RELATION_TYPE {
 			get {
 				return m_RELATION_TYPE;

@@ -2,7 +2,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.None, "ODX", "", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Choice, XmlElementType.Element, "ODX", "", true, false, false)]
 	public partial class ODXA : XmlCommonBase
 	{
 		public ODXA() : base() { }
@@ -18,7 +18,7 @@ namespace odxLib
 		protected override void Init()
 		{
 			// Every instance starts at the fixed version with no section chosen.
-			m_MODEL_VERSION = Conversions.stringFromString("2.0.1", WhitespaceUtils.WhitespaceRule.PreserveWhitespace);
+			m_MODEL_VERSION = Conversions.stringFromString("2.0.1", WhitespaceUtils.WhitespaceRule.Preserve);
 			m_DIAG_LAYER_CONTAINER = null;
 			m_COMPARAM_SPEC = null;
 			m_VEHICLE_INFO_SPEC = null;
@@ -56,7 +56,7 @@ namespace odxLib
 
 		protected override string TargetNamespace { get { return ""; } }
 
-		[AttributeInfoPrimitive("MODEL-VERSION", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.PreserveWhitespace, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("MODEL-VERSION", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string MODEL_VERSION
 		{
 			get { return m_MODEL_VERSION; }
@@ -64,12 +64,12 @@ namespace odxLib
 			{
 				// Only the exact text "2.0.1" is accepted and nothing is ever stored. Any other
 				// value throws, so the version stays as Init set it.
-				if (value != Conversions.stringFromString((string)"2.0.1", WhitespaceUtils.WhitespaceRule.PreserveWhitespace))
+				if (value != Conversions.stringFromString((string)"2.0.1", WhitespaceUtils.WhitespaceRule.Preserve))
 					throw new LtInvalidStateException("MODEL_VERSION should have a fixed value of 2.0.1");
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER", "", XmlElementType.None, typeof(DIAG_LAYER_CONTAINER))]
+		[ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER", "", XmlElementType.Element, typeof(DIAG_LAYER_CONTAINER))]
 		public DIAG_LAYER_CONTAINER DIAG_LAYER_CONTAINER
 		{
 			get { return m_DIAG_LAYER_CONTAINER; }
@@ -93,7 +93,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("COMPARAM-SPEC", "", XmlElementType.None, typeof(COMPARAM_SPEC))]
+		[ElementInfoChoiceClsOpt("COMPARAM-SPEC", "", XmlElementType.Element, typeof(COMPARAM_SPEC))]
 		public COMPARAM_SPEC COMPARAM_SPEC
 		{
 			get { return m_COMPARAM_SPEC; }
@@ -113,7 +113,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC", "", XmlElementType.None, typeof(VEHICLE_INFO_SPEC))]
+		[ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC", "", XmlElementType.Element, typeof(VEHICLE_INFO_SPEC))]
 		public VEHICLE_INFO_SPEC VEHICLE_INFO_SPEC
 		{
 			get { return m_VEHICLE_INFO_SPEC; }
@@ -133,7 +133,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("FLASH", "", XmlElementType.None, typeof(FLASH))]
+		[ElementInfoChoiceClsOpt("FLASH", "", XmlElementType.Element, typeof(FLASH))]
 		public FLASH FLASH
 		{
 			get { return m_FLASH; }
@@ -153,7 +153,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC", "", XmlElementType.None, typeof(MULTIPLE_ECU_JOB_SPEC))]
+		[ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC", "", XmlElementType.Element, typeof(MULTIPLE_ECU_JOB_SPEC))]
 		public MULTIPLE_ECU_JOB_SPEC MULTIPLE_ECU_JOB_SPEC
 		{
 			get { return m_MULTIPLE_ECU_JOB_SPEC; }

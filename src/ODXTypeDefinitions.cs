@@ -8,7 +8,7 @@ namespace odxLib
 	/// <summary>
 	///  DETERMINE_NUMBER_OF_ITEMS
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementGroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XeNormal, "DETERMINE-NUMBER-OF-ITEMS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DETERMINE-NUMBER-OF-ITEMS", "", true, false, false)]
 	public partial class DETERMINE_NUMBER_OF_ITEMS : XmlCommonBase
 	{
 		public DETERMINE_NUMBER_OF_ITEMS() : base() { }
@@ -77,7 +77,7 @@ namespace odxLib
 		/// <summary>
 		/// UInt32
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvLong, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public UInt32 BYTE_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -96,7 +96,7 @@ namespace odxLib
 		/// <summary>
 		/// System.Nullable<UInt32>
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvLong, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public System.Nullable<UInt32> BIT_POSITION
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -121,7 +121,7 @@ namespace odxLib
 		/// <summary>
 		/// ODXLINK
 		/// </summary>
-		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XeNormal, typeof(ODXLINK), false)]
+		[LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK DATA_OBJECT_PROP_REF
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,7 +166,7 @@ namespace odxLib
 	/// <summary>
 	///  DIAG_CODED_TYPE
 	/// </summary>
-	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.ElementGroupNone, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XeNormal, "DIAG-CODED-TYPE", "", true, true, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "DIAG-CODED-TYPE", "", true, true, false)]
 	public partial class DIAG_CODED_TYPE : XmlCommonBase, IDIAG_CODED_TYPE, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 	public DIAG_CODED_TYPE() : base() { }
@@ -190,7 +190,7 @@ namespace odxLib
 			// one of them changes, change the other so a fresh instance and a document without the
 			// attribute agree.
 			this.m_IS_HIGHLOW_BYTE_ORDER =
-				Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.WhitespaceCollapse);
+				Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse);
 		} //Init
 		#endregion // Init 
 
@@ -259,7 +259,7 @@ namespace odxLib
 		/// <summary>
 		/// System.Nullable<Boolean>
 		/// </summary>
-		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.ConvBoolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.WhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+		[LiquidTechnologies.Runtime.AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 		public System.Nullable<Boolean> IS_HIGHLOW_BYTE_ORDER
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,7 +6,7 @@ namespace odxLib
 
     #region OEM Class
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, "OEM", "", true, true, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "OEM", "", true, true, false)]
 public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 {
 	public OEM() : base() { }
@@ -93,7 +93,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the ID property.
 	/// Corresponds to the attribute "ID" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.NameType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public string ID
 
 	{
@@ -110,7 +110,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the OID property.
 	/// Corresponds to the attribute "OID" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.NameType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public string OID
 
 	{
@@ -127,7 +127,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the SHORT_NAME property.
 	/// Corresponds to the element "SHORT-NAME" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.NameType, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 	public string SHORT_NAME
 
 	{
@@ -143,7 +143,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the LONG_NAME property.
 	/// Corresponds to the element "LONG-NAME" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, typeof(odxLib.text_))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_))]
 	public text_ LONG_NAME
 
 	{
@@ -172,7 +172,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the DESC property.
 	/// Corresponds to the element "DESC" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, typeof(odxLib.DESCRIPTION))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
 	public DESCRIPTION DESC
 
 	{
@@ -200,7 +200,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	/// Gets or sets the MATCHING_COMPONENTS property.
 	/// Corresponds to the element "MATCHING-COMPONENTS" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MATCHING-COMPONENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, typeof(odxLib.MATCHING_COMPONENTS))]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("MATCHING-COMPONENTS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.MATCHING_COMPONENTS))]
 	public MATCHING_COMPONENTS MATCHING_COMPONENTS
 
 	{

@@ -53,7 +53,7 @@ namespace odxLib
 		#region Access Properties
 
 		protected override string TargetNamespace { get {return "";} }
-		[AttributeInfoPrimitiveAttribute("ID", "",  Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitiveAttribute("ID", "",  Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string ID 
 		{ 
 			get
@@ -69,7 +69,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string OID 
 		{ 
 			get
@@ -89,7 +89,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.ConvertString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1,null)]
 		public string SHORT_NAME 
 		{ 
 			get

@@ -7,7 +7,7 @@ namespace odxLib
 
     #region Ol Class
 
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement, "ol", "", true, false, false)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "ol", "", true, false, false)]
 public partial class Ol:	XmlCommonBase
 {
 	public Ol() : base() { }
@@ -76,7 +76,7 @@ public partial class Ol:	XmlCommonBase
 	/// Gets or sets the Li property.
 	/// Corresponds to the element "li" in the XML namespace "".
 	/// </summary>
-	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("li", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.AnyElement)]
+	[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("li", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 	public XmlObjectCollection<Li> Li
 
 	{

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace odxLib
 {
 	//Complex type: PHYS-CONST
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.NORMAL, "PHYS-CONST", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-CONST", "", true, true, false)]
 	public partial class PHYS_CONST : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
 	{
 		public PHYS_CONST() : base() { }
@@ -140,7 +140,7 @@ namespace odxLib
 		///Object property: Element LONG-NAME 
 		///XSD regex: N/A
 		///</summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.NORMAL, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -169,7 +169,7 @@ namespace odxLib
 		///Object property: Element DESC 
 		///XSD regex: N/A
 		///</summary>
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.NORMAL, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -195,7 +195,7 @@ namespace odxLib
 		///Object property: Element BYTE-POSITION 
 		///XSD regex: N/A
 		///</summary>
-		[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint? BYTE_POSITION
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ namespace odxLib
 		///Object property: Element BIT-POSITION 
 		///XSD regex: N/A
 		///</summary>
-		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public uint? BIT_POSITION
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +267,7 @@ namespace odxLib
 		///Object property: Element PHYS-CONST_Type_Seq_Choice 
 		///XSD regex: N/A
 		///</summary>
-		[ElementInfoSeqClsMnd("PHYS-CONST_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.RANDOM, typeof(PHYS_CONST_Type_Seq_Choice), false)]
+		[ElementInfoSeqClsMnd("PHYS-CONST_Type_Seq_Choice", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(PHYS_CONST_Type_Seq_Choice), false)]
 		public PHYS_CONST_Type_Seq_Choice PHYS_CONST_Type_Seq_Choice
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

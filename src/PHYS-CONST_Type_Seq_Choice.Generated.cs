@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace odxLib
 {
 	//Complex type: PHYS-CONST_Type_Seq_Choice
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.PseudoElement, "", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.PseudoElement, "", "", true, true, false)]
 	public partial class PHYS_CONST_Type_Seq_Choice : XmlCommonBase, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
 	{
 		// The choice that ends a PHYS-CONST, standing inline in it: its DOP, by DOP-REF or

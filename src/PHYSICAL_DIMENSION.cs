@@ -6,7 +6,7 @@ namespace odxLib
 
 
 	// XML Element $element.name - Class PHYSICAL_DIMENSION
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Single, "PHYSICAL-DIMENSION", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSION", "", true, false, false)]
 	public partial class PHYSICAL_DIMENSION : XmlCommonBase
 	{
 		public PHYSICAL_DIMENSION() : base() { }
@@ -68,7 +68,7 @@ namespace odxLib
 		protected text_ m_LONG_NAME;
 
 		// Element $element.name
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Single, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -89,7 +89,7 @@ namespace odxLib
 		protected DESCRIPTION m_DESC;
 
 		// Element $element.name
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Single, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get { return m_DESC; }

@@ -6,7 +6,7 @@ namespace odxLib
 
 
 	// XML Element $element.name - Class PHYSICAL_DIMENSIONS
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Single, "PHYSICAL-DIMENSIONS", "", true, false, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYSICAL-DIMENSIONS", "", true, false, false)]
 	public partial class PHYSICAL_DIMENSIONS : XmlCommonBase
 	{
 		public PHYSICAL_DIMENSIONS() : base() { }
@@ -15,7 +15,7 @@ namespace odxLib
 		protected XmlObjectCollection<PHYSICAL_DIMENSION> m_PHYSICAL_DIMENSION;
 
 		// Element $element.name
-		[ElementInfoSeqClsCol("PHYSICAL-DIMENSION", "", XmlObjectBase.XmlElementType.Single)]
+		[ElementInfoSeqClsCol("PHYSICAL-DIMENSION", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<PHYSICAL_DIMENSION> PHYSICAL_DIMENSION
 		{
 			// There is no setter. The collection is created in Init, and callers add to or remove

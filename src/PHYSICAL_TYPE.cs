@@ -3,7 +3,7 @@ using System;
 #pragma warning disable 1591
 namespace odxLib
 {
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlInvalid, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "PHYSICAL-TYPE", "", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PHYSICAL-TYPE", "", true, false, false)]
 public partial class PHYSICAL_TYPE : global::LiquidTechnologies.Runtime.XmlCommonBase // Anonymous
 {
 		public PHYSICAL_TYPE() : base() { }
@@ -76,7 +76,7 @@ public Enumerations.RADIX? DISPLAY_RADIX
   set { m_DISPLAY_RADIX = value;}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PRECISION", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CtUInt32, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.XmlWhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOpt("PRECISION", "", true, null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public uint? PRECISION
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -3,7 +3,7 @@ using System;
 #pragma warning disable 1591
 namespace odxLib
 {
-[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlInvalid, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, "PHYSICAL-VEHICLE-LINK", "", true, false, false)]
+[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PHYSICAL-VEHICLE-LINK", "", true, false, false)]
 public partial class PHYSICAL_VEHICLE_LINK : global::LiquidTechnologies.Runtime.XmlCommonBase // Anonymous
 {
 		public PHYSICAL_VEHICLE_LINK() : base() { }
@@ -113,7 +113,7 @@ public override Object Clone()
   return newObject;
 }
 
-[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.CtString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.XmlWhitespaceCollapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string ID
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ public string ID
   set { value = (string) CollapseWhitespace(value);m_ID = value;}
 }
 
-[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CtString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.XmlWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string OID
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -144,7 +144,7 @@ public Enumerations.PHYSICAL_LINK_TYPE TYPE
   set { m_TYPE = value;}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.CtString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.XmlWhitespacePreserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 public string SHORT_NAME
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -155,7 +155,7 @@ public string SHORT_NAME
   set { value = (string) PreserveWhitespace(value);m_SHORT_NAME = value;}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(text_))]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]
 public text_ LONG_NAME
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -167,7 +167,7 @@ public text_ LONG_NAME
   set { if (value == null) {m_LONG_NAME = null;} else { SetChildElementName(this, value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460)); m_LONG_NAME = value;}}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(odxLib.DESCRIPTION))]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
 public odxLib.DESCRIPTION DESC
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -178,7 +178,7 @@ public odxLib.DESCRIPTION DESC
   set { if (value == null) {m_DESC = null;} else { SetChildElementName(this, value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290)); m_DESC = value;}}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("VEHICLE-CONNECTOR-PIN-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(odxLib.VEHICLE_CONNECTOR_PIN_REFS), true)]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("VEHICLE-CONNECTOR-PIN-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.VEHICLE_CONNECTOR_PIN_REFS), true)]
 public odxLib.VEHICLE_CONNECTOR_PIN_REFS VEHICLE_CONNECTOR_PIN_REFS
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -189,7 +189,7 @@ public odxLib.VEHICLE_CONNECTOR_PIN_REFS VEHICLE_CONNECTOR_PIN_REFS
   set { ThrowIfPropertyIsNull(this, value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(21416)); if (value != null) {SetChildElementName(this, value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(10020));} m_VEHICLE_CONNECTOR_PIN_REFS = value;}
 }
 
-[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LINK-COMPARAM-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.XmlElement, typeof(odxLib.LINK_COMPARAM_REFS))]
+[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LINK-COMPARAM-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.LINK_COMPARAM_REFS))]
 public odxLib.LINK_COMPARAM_REFS LINK_COMPARAM_REFS
 {
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ namespace odxLib {
     /// <remarks>
     /// Generated class from the PHYS-SEGMENT complexType/>
     /// </remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, XmlObjectBase.XmlElementType.Named, "PHYS-SEGMENT", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-SEGMENT", "", true, true, false)]
     public partial class PHYS_SEGMENT : XmlCommonBase, IPHYS_SEGMENT {
         public PHYS_SEGMENT() : base() { }
         public PHYS_SEGMENT(string elementName) : base(elementName) { }
@@ -86,7 +86,7 @@ namespace odxLib {
         /// <remarks>
         /// ID
         /// </remarks>
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.DotNetString, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string ID {
             get {
                 return this.m_ID;
@@ -102,7 +102,7 @@ namespace odxLib {
         /// <remarks>
         /// OID
         /// </remarks>
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.DotNetString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string OID {
             get {
                 return this.m_OID;
@@ -123,7 +123,7 @@ namespace odxLib {
         /// <remarks>
         /// SHORT-NAME
         /// </remarks>
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.DotNetString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -137,7 +137,7 @@ namespace odxLib {
         /// <remarks>
         /// LONG-NAME
         /// </remarks>
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Named, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME {
             get {
                 return this.m_LONG_NAME;
@@ -158,7 +158,7 @@ namespace odxLib {
         /// <remarks>
         /// DESC
         /// </remarks>
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Named, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             get {
                 return this.m_DESC;
@@ -179,7 +179,7 @@ namespace odxLib {
         /// <remarks>
         /// FILLBYTE
         /// </remarks>
-        [ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.HexBinaryData, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOpt("FILLBYTE", "", true, null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public BinaryData FILLBYTE {
             get {
                 return this.m_FILLBYTE;
@@ -197,7 +197,7 @@ namespace odxLib {
         /// <remarks>
         /// BLOCK-SIZE
         /// </remarks>
-        [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.UInt32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimOpt("BLOCK-SIZE", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public uint? BLOCK_SIZE {
             get {
                 return this.m_BLOCK_SIZE;
@@ -217,7 +217,7 @@ namespace odxLib {
         /// <remarks>
         /// START-ADDRESS
         /// </remarks>
-        [ElementInfoSeqPrimMnd("START-ADDRESS", "", null, Conversions.ConversionType.HexBinaryData, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [ElementInfoSeqPrimMnd("START-ADDRESS", "", null, Conversions.ConversionType.HexBinary, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public BinaryData START_ADDRESS {
             get {
                 return this.m_START_ADDRESS;

@@ -9,7 +9,7 @@ namespace odxLib {
     /// <remarks>
     /// Generated class from the PHYS-SEGMENTS complexType/>
     /// </remarks>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Ordered, XmlObjectBase.XmlElementType.Named, "PHYS-SEGMENTS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PHYS-SEGMENTS", "", true, false, false)]
     public partial class PHYS_SEGMENTS : XmlCommonBase {
         public PHYS_SEGMENTS() : base() { }
         public PHYS_SEGMENTS(string elementName) : base(elementName) { }
@@ -62,7 +62,7 @@ namespace odxLib {
         /// <remarks>
         /// PHYS-SEGMENT
         /// </remarks>
-        [ElementInfoSeqAbsClsCol("PHYS-SEGMENT", "", XmlObjectBase.XmlElementType.Named)]
+        [ElementInfoSeqAbsClsCol("PHYS-SEGMENT", "", XmlObjectBase.XmlElementType.Element)]
         public XmlAbstractObjectCollection<IPHYS_SEGMENT> PHYS_SEGMENT {
             // There is no setter, so callers add or remove segments on this collection in place.
             get {

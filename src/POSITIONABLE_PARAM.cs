@@ -12,7 +12,7 @@ namespace odxLib
 	// Maps the POSITIONABLE-PARAM element as a sequence. OID and SEMANTIC are attributes and
 	// SHORT-NAME is the one mandatory child element. LONG-NAME, DESC, BYTE-POSITION and
 	// BIT-POSITION are optional, and null stands for an absent optional member.
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Unspecified, "POSITIONABLE-PARAM", "", 
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POSITIONABLE-PARAM", "", 
 	            true, true, false)]
 #endregion
 		public partial class POSITIONABLE_PARAM : XmlCommonBase, IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, 
@@ -164,7 +164,7 @@ IPARAM
 
         // See Sequence Attribute of POSITIONABLE_PARAM
 
-        [AttributeInfoPrimitive("OID", "",  true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("OID", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
         public string OID  
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,7 +197,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[AttributeInfoPrimitive("SEMANTIC", "",  true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+			[AttributeInfoPrimitive("SEMANTIC", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 			public string SEMANTIC
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -225,7 +225,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null,WhitespaceUtils.WhitespaceRule.Preserve 
+			[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null,WhitespaceUtils.WhitespaceRule.Preserve 
                 ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
 			public string SHORT_NAME
@@ -250,7 +250,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Unspecified, typeof(text_))]			
+			[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]			
         
 			public text_ LONG_NAME
 			{
@@ -281,7 +281,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Unspecified, typeof(DESCRIPTION))]			
+			[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]			
         
 			public DESCRIPTION DESC
 			{
@@ -309,7 +309,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]			
+			[ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]			
         
 			public System.UInt32? BYTE_POSITION
 			{
@@ -337,7 +337,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]			
+			[ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]			
         
 			public System.UInt32? BIT_POSITION
 			{

@@ -11,7 +11,7 @@ namespace odxLib
 
 	// Maps the POS-OFFSET element as a sequence holding one mandatory hexBinary element,
 	// POSITIVE-OFFSET. It also implements ITARGET_ADDR_OFFSET.
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Unspecified, "POS-OFFSET", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "POS-OFFSET", "", true, true, false)]
 #endregion
 		public partial class POS_OFFSET : XmlCommonBase,
 			ITARGET_ADDR_OFFSET, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable
@@ -78,7 +78,7 @@ namespace odxLib
 
 			// See Sequence Attribute of POS_OFFSET
 			
-			[ElementInfoSeqPrimMnd("POSITIVE-OFFSET", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_hexBinary, null,WhitespaceUtils.WhitespaceRule.Collapse 
+			[ElementInfoSeqPrimMnd("POSITIVE-OFFSET", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.HexBinary, null,WhitespaceUtils.WhitespaceRule.Collapse 
                 ,"", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
 			public LiquidTechnologies.Runtime.BinaryData POSITIVE_OFFSET

@@ -110,7 +110,7 @@ namespace odxLib
     /// <summary>
     /// Accessor for attribute 'ID'.
     /// </summary>
-    [AttributeInfoPrimitive("ID", "", ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+    [AttributeInfoPrimitive("ID", "", ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
     public string ID
     {
       [MethodImpl(MethodImplOptions.NoInlining)] get
@@ -129,7 +129,7 @@ namespace odxLib
     /// <summary>
     /// Accessor for attribute 'OID'.
     /// </summary>
-    [AttributeInfoPrimitive("OID", "", true, ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+    [AttributeInfoPrimitive("OID", "", true, ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
     public string OID
     {
       [MethodImpl(MethodImplOptions.NoInlining)] get
@@ -154,7 +154,7 @@ namespace odxLib
     /// <summary>
     /// Accessor for element 'SHORT-NAME'.
     /// </summary>
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", (string) null, ConversionType.type_string, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", (string) null, ConversionType.String, (string) null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) null)]
     public string SHORT_NAME
     {
       [MethodImpl(MethodImplOptions.NoInlining)] get

@@ -12,7 +12,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"POS-RESPONSES","",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"POS-RESPONSES","",true,false,false)]
 public  partial class POS_RESPONSES:XmlCommonBase 
  {
    public POS_RESPONSES() : base() { }
@@ -77,7 +77,7 @@ protected XmlObjectCollection<POS_RESPONSE> m_POS_RESPONSE;
 ///Gets the POS responses 
 ///</summary>
 
-[ElementInfoSeqClsCol("POS-RESPONSE","", XmlObjectBase.XmlElementType.None)]
+[ElementInfoSeqClsCol("POS-RESPONSE","", XmlObjectBase.XmlElementType.Element)]
 public XmlObjectCollection<POS_RESPONSE> POS_RESPONSE
 {
    [MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"PROG-CODE","",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PROG-CODE","",true,false,false)]
 public  partial class PROG_CODE:XmlCommonBase 
  {
    public PROG_CODE() : base() { }
@@ -75,7 +75,7 @@ protected string m_CODE_FILE;
 /// <summary>
 ///Gets the URI to the program code file, such as source code or linked object code 
 ///</summary>
-[ElementInfoSeqPrimMnd("CODE-FILE","", (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimMnd("CODE-FILE","", (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 public string CODE_FILE
 {
    [MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ protected string m_ENCRYPTION;
 /// <summary>
 ///Gets encryption algorithm for program code (used to install encrypted data files or flash memory) 
 ///</summary>
-[ElementInfoSeqPrimOpt("ENCRYPTION","",true, (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimOpt("ENCRYPTION","",true, (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 public string ENCRYPTION
 {
    [MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ protected string m_SYNTAX;
 /// <summary>
 ///Gets compiler or encryption syntax (e.g.: Keil, Tasking, Modena, ISA16, Infineon xx, etc.) 
 ///</summary>
-[ElementInfoSeqPrimMnd("SYNTAX","", (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimMnd("SYNTAX","", (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 public string SYNTAX
 {
    [MethodImpl(MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ protected string m_REVISION;
 /// <summary>
 ///Gets program code file revision (e.g., 1.0) 
 ///</summary>
-[ElementInfoSeqPrimMnd("REVISION","", (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimMnd("REVISION","", (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 public string REVISION
 {
    [MethodImpl(MethodImplOptions.NoInlining)]
@@ -176,7 +176,7 @@ protected string m_ENTRYPOINT;
 /// <summary>
 ///Gets the logical ECU function where this file shall be loaded to RAM by default (e.g. InitApplication, UpdateFlashDriver) 
 ///</summary>
-[ElementInfoSeqPrimOpt("ENTRYPOINT","",true, (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimOpt("ENTRYPOINT","",true, (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 public string ENTRYPOINT
 {
    [MethodImpl(MethodImplOptions.NoInlining)]

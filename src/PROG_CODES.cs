@@ -12,7 +12,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"PROG-CODES","",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PROG-CODES","",true,false,false)]
 public  partial class PROG_CODES:XmlCommonBase 
  {
    public PROG_CODES() : base() { }
@@ -76,7 +76,7 @@ protected XmlObjectCollection<PROG_CODE> m_PROG_CODE;
 ///Gets all program codes 
 ///</summary>
 
-[ElementInfoSeqClsCol("PROG-CODE","", XmlObjectBase.XmlElementType.None)]
+[ElementInfoSeqClsCol("PROG-CODE","", XmlObjectBase.XmlElementType.Element)]
 public XmlObjectCollection<PROG_CODE> PROG_CODE
 {
    [MethodImpl(MethodImplOptions.NoInlining)]

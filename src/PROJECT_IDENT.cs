@@ -10,7 +10,7 @@ using static LiquidTechnologies.Runtime.Conversions;
 
 
 
-[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None,XmlObjectBase.XmlElementType.None,"PROJECT-IDENT","",true,false,false)]
+[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence,XmlObjectBase.XmlElementType.Element,"PROJECT-IDENT","",true,false,false)]
 public  partial class PROJECT_IDENT:XmlCommonBase 
  {
 		public PROJECT_IDENT() : base() { }
@@ -51,7 +51,7 @@ public Enumerations.PROJ_IDENT_TYPE TYPE
 
 }
 
-[ElementInfoSeqPrimMnd("NAME","", (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimMnd("NAME","", (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 /// <summary>
 ///Gets the string that follows the identification type key in the ECU
 ///</summary>
@@ -74,7 +74,7 @@ public string NAME
 
 protected string m_NAME;
 
-[ElementInfoSeqPrimMnd("VALUE","", (string)null, ConversionType.type_string, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
+[ElementInfoSeqPrimMnd("VALUE","", (string)null, ConversionType.String, (string)null,WhitespaceUtils.WhitespaceRule.Preserve,"",-1,-1,"","","","",-1,-1,-1,(string)null)]
 /// <summary>
 ///Gets the value that the ECU responds
 ///</summary>

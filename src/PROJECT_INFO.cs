@@ -55,7 +55,7 @@ namespace odxLib {
     /// <summary>
     /// Gets or sets a string value for ECU-FAMILY-DESC.
     /// </summary>
-    [ElementInfoSeqPrimOpt("ECU-FAMILY-DESC", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("ECU-FAMILY-DESC", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ECU_FAMILY_DESC {
       get {
         return this.m_ECU_FAMILY_DESC;
@@ -74,7 +74,7 @@ namespace odxLib {
     /// <summary>
     /// Gets or sets a string value for MODIFICATION-LETTER.
     /// </summary>
-    [ElementInfoSeqPrimOpt("MODIFICATION-LETTER", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("MODIFICATION-LETTER", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string MODIFICATION_LETTER {
       get {
         return this.m_MODIFICATION_LETTER;

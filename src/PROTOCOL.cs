@@ -13,7 +13,7 @@ namespace odxLib
 		/// </summary>
 		protected string m_ID;
 
-		[AttributeInfoPrimitive("ID", "", ConversionType.XmlNcnameType, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("ID", "", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string ID
 		{
 			get
@@ -32,7 +32,7 @@ namespace odxLib
 
 		protected string m_OID;
 
-		[AttributeInfoPrimitive("OID", "", true, ConversionType.XmlNcnameType, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("OID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string OID
 		{
 			get
@@ -51,7 +51,7 @@ namespace odxLib
 
 		protected string m_SHORT_NAME;
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.XmlNcnameType, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string SHORT_NAME
 		{
 			get
@@ -317,7 +317,7 @@ namespace odxLib
 
 		protected string m_TYPE;
 
-		[AttributeInfoPrimitive("TYPE", "", ConversionType.XmlNcnameType, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
+		[AttributeInfoPrimitive("TYPE", "", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1L, -1L, "", "", "", "", -1L, -1L, -1L, null)]
 		public string TYPE
 		{
 			get

@@ -65,7 +65,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
 		public string ID_REF
 		{
 			get
@@ -79,7 +79,7 @@ namespace odxLib
 				this.m_ID_REF = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
 		public string DOCREF
 		{
 			get
@@ -111,7 +111,7 @@ namespace odxLib
 				this.m_DOCTYPE = (Nullable<global::odxLib.Enumerations.DOCTYPE>)(value);
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.xsString, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.wsPreserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
 		public string REVISION
 		{
 			get

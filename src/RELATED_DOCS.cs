@@ -9,7 +9,7 @@ namespace odxLib
 
 	
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, "RELATED-DOCS", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "RELATED-DOCS", "", true, false, false)]
 	public  partial class  RELATED_DOCS : global::LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		public RELATED_DOCS() : base() { }
@@ -69,7 +69,7 @@ namespace odxLib
 		/// There is no setter, so callers add or remove items through the returned collection
 		/// instead of replacing it.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("RELATED-DOC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped)]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsCol("RELATED-DOC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]		
 		public global::LiquidTechnologies.Runtime.XmlObjectCollection<RELATED_DOC> RELATED_DOC
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]

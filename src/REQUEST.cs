@@ -9,7 +9,7 @@ namespace odxLib
 
 	
 	
-	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceGroup, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, "REQUEST", "", true, false, false)]
+	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "REQUEST", "", true, false, false)]
 	public  partial class  REQUEST : global::LiquidTechnologies.Runtime.XmlCommonBase
 	{
 		public REQUEST() : base() { }
@@ -96,7 +96,7 @@ namespace odxLib
 		}	
 
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -106,7 +106,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]		
 		public string SHORT_NAME
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -126,7 +126,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, typeof(odxLib.text_))]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("LONG-NAME", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_))]		
 		public odxLib.text_ LONG_NAME
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -136,7 +136,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, typeof(odxLib.DESCRIPTION))]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("DESC", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]		
 		public odxLib.DESCRIPTION DESC
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -146,7 +146,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, typeof(odxLib.ADMIN_DATA))]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOpt("ADMIN-DATA", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ADMIN_DATA))]		
 		public odxLib.ADMIN_DATA ADMIN_DATA
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -156,7 +156,7 @@ namespace odxLib
 		}
 
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNotSkipped, typeof(odxLib.params_), true)]		
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMnd("PARAMS", "", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.params_), true)]		
 		public odxLib.params_ params_
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]

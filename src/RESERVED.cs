@@ -86,7 +86,7 @@ namespace odxLib
         // Attribute OID
         //
         /// <value>The value of the OID attribute</value>
-        [ AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string OID
         {
             get { return m_OID; }
@@ -110,7 +110,7 @@ namespace odxLib
         // Attribute SEMANTIC
         //
         /// <value>The value of the SEMANTIC attribute</value>
-        [ AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string SEMANTIC
         {
             get { return m_SEMANTIC; }
@@ -133,7 +133,7 @@ namespace odxLib
         // Child Element SHORT_NAME
         //
         /// <value>The value of the SHORT_NAME element</value>
-        [ ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string SHORT_NAME
         {
             get { return m_SHORT_NAME; }
@@ -200,7 +200,7 @@ namespace odxLib
         // Child Element BYTE_POSITION
         //
         /// <value>The value of the BYTE_POSITION element</value>
-        [ ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public System.Nullable<uint> BYTE_POSITION
         {
             get { return m_BYTE_POSITION; }
@@ -222,7 +222,7 @@ namespace odxLib
         // Child Element BIT_POSITION
         //
         /// <value>The value of the BIT_POSITION element</value>
-        [ ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public System.Nullable<uint> BIT_POSITION
         {
             get { return m_BIT_POSITION; }
@@ -244,7 +244,7 @@ namespace odxLib
         // Child Element BIT_LENGTH
         //
         /// <value>The value of the BIT_LENGTH element</value>
-        [ ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ ElementInfoSeqPrimMndAttribute("BIT-LENGTH", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public uint BIT_LENGTH
         {
             get { return m_BIT_LENGTH; }
@@ -259,7 +259,7 @@ namespace odxLib
         // Child Element CODED_VALUE
         //
         /// <value>The value of the CODED_VALUE element</value>
-        [ ElementInfoSeqPrimOptAttribute("CODED-VALUE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
+        [ ElementInfoSeqPrimOptAttribute("CODED-VALUE", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null) ]
         public string CODED_VALUE
         {
             get { return m_CODED_VALUE; }

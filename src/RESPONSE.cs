@@ -5,7 +5,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlElementGroupType.Seq,XmlElementType.Cls,"RESPONSE","", true, true, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence,XmlElementType.Element,"RESPONSE","", true, true, false)]
 	public partial class RESPONSE: XmlCommonBase, System.ICloneable, IRESPONSE
 	{
 		public RESPONSE() : base() { }
@@ -64,7 +64,7 @@ namespace odxLib
 			get { return "";}
 		}
 		
-		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.DataTypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			get { return m_ID; }
@@ -77,7 +77,7 @@ namespace odxLib
 			}
 		}
 		
-		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.DataTypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			get { return m_OID; }
@@ -96,7 +96,7 @@ namespace odxLib
 			}
 		}
 		
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.DataTypeString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 				get { return m_SHORT_NAME; }
@@ -107,7 +107,7 @@ namespace odxLib
 			}
 		}
 				
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Cls,  typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element,  typeof(text_))]
 		public text_ LONG_NAME
 		{
 				get { return m_LONG_NAME; }
@@ -128,7 +128,7 @@ namespace odxLib
 			}
 		}
 				
-		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Cls,  typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element,  typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 				get { return m_DESC; }
@@ -146,7 +146,7 @@ namespace odxLib
 			}
 		}
 				
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Cls,  typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlElementType.Element,  typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 				get { return m_ADMIN_DATA; }
@@ -164,7 +164,7 @@ namespace odxLib
 			}
 		}
 				
-		[ElementInfoSeqClsMnd("PARAMS", "", XmlElementType.Cls,  typeof(params_), true)]
+		[ElementInfoSeqClsMnd("PARAMS", "", XmlElementType.Element,  typeof(params_), true)]
 		public params_ params_
 		{
 				get { return m_PARAMS; }

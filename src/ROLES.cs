@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 
 namespace odxLib
 {
-	[XmlObjectInfo(XmlElementGroupType.Seq, XmlElementType.Cls, "ROLES", "", true, false, false)]
+	[XmlObjectInfo(XmlElementGroupType.Sequence, XmlElementType.Element, "ROLES", "", true, false, false)]
 	public partial class ROLES : XmlCommonBase
 	{
 		public ROLES() : base() { }
@@ -14,7 +14,7 @@ namespace odxLib
 		protected override void Init()
 		{
 			// Starts empty, and each ROLE value keeps its whitespace as given.
-			m_ROLE = new XmlSimpleTypeCollection<string>("ROLE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.DataTypeString, 0, -1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
+			m_ROLE = new XmlSimpleTypeCollection<string>("ROLE", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, 0, -1, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, new LiquidTechnologies.Runtime.PrimitiveRestrictions("", -1, -1, "", "", "", "", -1, -1, -1));
 		}
 
 		

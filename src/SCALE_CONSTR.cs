@@ -3,7 +3,7 @@ namespace odxLib
     #pragma warning disable
 
     #region Class SCALE_CONSTR
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTR", "", true, false, false)]
     public partial class SCALE_CONSTR : LiquidTechnologies.Runtime.XmlCommonBase
     {
         public SCALE_CONSTR() : base() { }

@@ -3,7 +3,7 @@ namespace odxLib
     #pragma warning disable
 
     #region Class SCALE_CONSTRS
-    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Seq, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTRS", "", true, false, false)]
+    [LiquidTechnologies.Runtime.XmlObjectInfoAttribute( LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SCALE-CONSTRS", "", true, false, false)]
     public partial class SCALE_CONSTRS : LiquidTechnologies.Runtime.XmlCommonBase
     {
         public SCALE_CONSTRS() : base() { }

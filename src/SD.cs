@@ -12,7 +12,7 @@ namespace odxLib
     /// <para> Type name in target schema: SD </para>
     ///
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"SD", @"", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"SD", @"", true, false, false)]
     public class SD : XmlCommonBase
     {
         public SD() : base() { }
@@ -102,7 +102,7 @@ namespace odxLib
         /// 
         /// <para>Whitespace: collapse</para>
         /// </remarks>
-        [AttributeInfoPrimitiveAttribute(@"SI", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, (string[])null, WhitespaceUtils.WhitespaceRule.COLLAPSE, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute(@"SI", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string[])null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 
         public string SI
         {
@@ -128,7 +128,7 @@ namespace odxLib
         /// 
         /// <para>Whitespace: collapse</para>
         /// </remarks>
-        [AttributeInfoPrimitiveAttribute(@"TI", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, (string[])null, WhitespaceUtils.WhitespaceRule.COLLAPSE, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
+        [AttributeInfoPrimitiveAttribute(@"TI", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string[])null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L, null)]
 
         public string TI
         {
@@ -159,7 +159,7 @@ namespace odxLib
         /// <summary>
         /// Gets/Sets the simple content 
         /// </summary>
-        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, (string[])null, WhitespaceUtils.WhitespaceRule.COLLAPSE, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
+        [PrimitiveValueInfo(LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string[])null, WhitespaceUtils.WhitespaceRule.Collapse, @"", -1L, -1L, @"", @"", @"", @"", -1L, -1L, -1L)]
         public string PrimitiveValue
         {
             get

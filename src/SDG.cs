@@ -12,7 +12,7 @@ namespace odxLib
     /// <para> Type name in target schema: SDG </para>
     ///
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"SDG", @"", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"SDG", @"", true, true, false)]
     public class SDG : XmlCommonBase, ISPECIAL_DATA {
         public SDG() : base() { }
         public SDG(string elementName) : base(elementName) { }
@@ -103,7 +103,7 @@ namespace odxLib
         /// <remarks>
         /// Type: <see cref="SDG_CAPTION">SDG_CAPTION</see>
         /// </remarks>
-        [ElementInfoSeqClsOpt(@"SDG-CAPTION", @"", XmlObjectBase.XmlElementType.None, typeof(SDG_CAPTION))]
+        [ElementInfoSeqClsOpt(@"SDG-CAPTION", @"", XmlObjectBase.XmlElementType.Element, typeof(SDG_CAPTION))]
         public SDG_CAPTION SDG_CAPTION
         {
             get
@@ -127,7 +127,7 @@ namespace odxLib
         /// Type: <see cref="SDG_Type_Choice">SDG_Type_Choice</see>
         ///
         /// </remarks>
-        [ElementInfoSeqClsCol(@"SDG_Type_Choice", @"", XmlObjectBase.XmlElementType.Choice)]
+        [ElementInfoSeqClsCol(@"SDG_Type_Choice", @"", XmlObjectBase.XmlElementType.PseudoElement)]
         public XmlObjectCollection< SDG_Type_Choice > SDG_Type_Choice
         {
             // Getter only, so entries are added or removed through the collection itself and never

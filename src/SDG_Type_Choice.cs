@@ -12,7 +12,7 @@ namespace odxLib
     /// <para> Type name in target schema: None </para>
     ///
     /// </remarks>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.Choice, @"SDG_Type_Choice", @"", false, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, @"SDG_Type_Choice", @"", false, false, false)]
     public class SDG_Type_Choice : XmlCommonBase {
         public SDG_Type_Choice() : base() { }
         public SDG_Type_Choice(string elementName) : base(elementName) { }
@@ -123,7 +123,7 @@ namespace odxLib
         /// <remarks>
         /// Type: <see cref="SDG">SDG</see>
         /// </remarks>
-        [ElementInfoChoiceClsOpt(@"SDG", @"", XmlObjectBase.XmlElementType.None, typeof(SDG))]
+        [ElementInfoChoiceClsOpt(@"SDG", @"", XmlObjectBase.XmlElementType.Element, typeof(SDG))]
         public SDG SDG
         {
             get
@@ -148,7 +148,7 @@ namespace odxLib
         /// <remarks>
         /// Type: <see cref="SD">SD</see>
         /// </remarks>
-        [ElementInfoChoiceClsOpt(@"SD", @"", XmlObjectBase.XmlElementType.None, typeof(SD))]
+        [ElementInfoChoiceClsOpt(@"SD", @"", XmlObjectBase.XmlElementType.Element, typeof(SD))]
         public SD SD
         {
             get

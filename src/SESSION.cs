@@ -7,7 +7,7 @@ namespace odxLib
 
 
 
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "SESSION", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SESSION", "", true, false, false)]
 
 	public partial class  SESSION :  XmlCommonBase
 	{
@@ -143,7 +143,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.text_))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_))]
 		public odxLib.text_ LONG_NAME
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,7 +166,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
 		public odxLib.DESCRIPTION DESC
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -186,7 +186,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("EXPECTED-IDENTS", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.EXPECTED_IDENTS))]
+		[ElementInfoSeqClsOptAttribute("EXPECTED-IDENTS", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.EXPECTED_IDENTS))]
 		public odxLib.EXPECTED_IDENTS EXPECTED_IDENTS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -206,7 +206,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("CHECKSUMS", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.CHECKSUMS))]
+		[ElementInfoSeqClsOptAttribute("CHECKSUMS", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.CHECKSUMS))]
 		public odxLib.CHECKSUMS CHECKSUMS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("SECURITYS", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.SECURITYS))]
+		[ElementInfoSeqClsOptAttribute("SECURITYS", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.SECURITYS))]
 		public odxLib.SECURITYS SECURITYS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -246,7 +246,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsMndAttribute("DATABLOCK-REFS", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.DATABLOCK_REFS), true)]
+		[ElementInfoSeqClsMndAttribute("DATABLOCK-REFS", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.DATABLOCK_REFS), true)]
 		public odxLib.DATABLOCK_REFS DATABLOCK_REFS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +267,7 @@ namespace odxLib
 		}
 
 
-		[ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.Class, typeof(odxLib.SDGS))]
+		[ElementInfoSeqClsOptAttribute("SDGS", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.SDGS))]
 		public odxLib.SDGS SDGS
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]

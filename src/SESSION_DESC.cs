@@ -90,7 +90,7 @@ namespace odxLib {
 
 #region Element Accessors
       ///<summary>OID</summary>
-      [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string OID {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {return m_OID;}
@@ -118,7 +118,7 @@ namespace odxLib {
       }
       }
       ///<summary>SHORT-NAME</summary>
-      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string SHORT_NAME {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {return m_SHORT_NAME;}
@@ -167,7 +167,7 @@ namespace odxLib {
       }
       }
       ///<summary>PARTNUMBER</summary>
-      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"PARTNUMBER", @"", true, null, Conversions.ConversionType.type_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"PARTNUMBER", @"", true, null, Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public string PARTNUMBER {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {return m_PARTNUMBER;}
@@ -184,7 +184,7 @@ namespace odxLib {
       }
       }
       ///<summary>PRIORITY</summary>
-      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"PRIORITY", @"", true, null, Conversions.ConversionType.type_unsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+      [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute(@"PRIORITY", @"", true, null, Conversions.ConversionType.UnsignedInt, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
       public System.Nullable<uint> PRIORITY {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       get {return m_PRIORITY;}

@@ -17,7 +17,7 @@ namespace odxLib
 
   #endregion
 
-  [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIZEDEF-FILTER", "", true, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIZEDEF-FILTER", "", true, true, false)]
   public partial class SIZEDEF_FILTER : global::odxLib.XmlCommonBase, global::odxLib.IFILTER, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable {
 		public SIZEDEF_FILTER() : base() { }
 		public SIZEDEF_FILTER(string elementName) : base(elementName) { }

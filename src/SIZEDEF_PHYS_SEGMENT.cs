@@ -17,7 +17,7 @@ namespace odxLib
 
   #endregion
 
-  [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIZEDEF-PHYS-SEGMENT", "", true, true, false)]
+  [global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SIZEDEF-PHYS-SEGMENT", "", true, true, false)]
   public partial class SIZEDEF_PHYS_SEGMENT : global::odxLib.XmlCommonBase, global::odxLib.IPHYS_SEGMENT, global::LiquidTechnologies.Runtime.XmlObjectInterface, global::System.ICloneable {
 		public SIZEDEF_PHYS_SEGMENT() : base() { }
 		public SIZEDEF_PHYS_SEGMENT(string elementName) : base(elementName) { }

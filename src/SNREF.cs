@@ -17,7 +17,7 @@ namespace odxLib
 
 	#endregion
 
-	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SNREF", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfo(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "SNREF", "", true, false, false)]
 	public partial class SNREF : global::odxLib.XmlCommonBase {
 		public SNREF() : base() { }
 		public SNREF(string elementName) : base(elementName) { }

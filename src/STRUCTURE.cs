@@ -9,7 +9,7 @@ namespace odxLib
     /// <summary>
     /// Complex structure specifying a list of Parameters
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STRUCTURE", "", true, true, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STRUCTURE", "", true, true, false)]
     public partial class @STRUCTURE : XmlCommonBase, IBASIC_STRUCTURE, ICOMPLEX_DOP, IDOP_BASE
     {
         public @STRUCTURE(string elementName) : base(elementName) { }
@@ -187,7 +187,7 @@ namespace odxLib
         /// <summary>
         /// Optional:  Single Occurring (LONG-NAME) - If present, its content shall be treated as documentation.
         /// </summary>
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.None, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -218,7 +218,7 @@ namespace odxLib
         /// <summary>
         /// Optional:  Single Occurring (DESC) - VALID see Description ABSTRACT CLASS see Description
         /// </summary>
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.None, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -248,7 +248,7 @@ namespace odxLib
         /// <summary>
         /// Optional:  Single Occurring (ADMIN-DATA) - VALID see ADMIN_DATA
         /// </summary>
-        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.None, typeof(ADMIN_DATA))]
+        [ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
         public ADMIN_DATA ADMIN_DATA
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -278,7 +278,7 @@ namespace odxLib
         /// <summary>
         /// Optional:  Simple element - Byte Size of a structure. If not specified, the BYTE-SIZE needs to be computed.
         /// </summary>
-        [ElementInfoSeqPrimOpt("BYTE-SIZE", "", true, null, Conversions.ConversionType.nonNegativeInteger_, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BYTE-SIZE", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public uint? BYTE_SIZE
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -308,7 +308,7 @@ namespace odxLib
         /// <summary>
         /// Required:  Single Occurring - <PARAMS><PARAM xsi:type="CODED-CONST">...</PARAM><PARAM xsi:type="CODED-CONST">...</PARAM>... </PARAMS> where the PARAM elements are ordered. The structured contained in the STRUCTURE consists of the PARAMs where every PARAM represents a data type as defined in the DOP-BASE element. (DOP elements are just reused so the access to the DOP properties DIAG-CODED-TYPE, PHYS-TYPE, and DATA-OBJECT-PROP-REFS, DATA-OBJECT-PROP-SNREFS is needed.)
         /// </summary>
-        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.None, typeof(params_), true)]
+        [ElementInfoSeqClsMnd("PARAMS", "", XmlObjectBase.XmlElementType.Element, typeof(params_), true)]
         public params_ params_
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -341,7 +341,7 @@ namespace odxLib
         /// <summary>
         /// Optional:  (IS-VISIBLE attribute) - IS-VISIBLE is a boolean value with the semantic. It is valid to access the structure's PARAMS.
         /// </summary>
-        [AttributeInfoPrimitive("IS-VISIBLE", "", true, Conversions.ConversionType.Boolean_, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
+        [AttributeInfoPrimitive("IS-VISIBLE", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
         public bool? IS_VISIBLE
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -393,7 +393,7 @@ namespace odxLib
     /// <summary>
     /// List of type complex structures (Also in diagnostic data logical view.)
     /// </summary>
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "STRUCTURES", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "STRUCTURES", "", true, false, false)]
     public partial class @STRUCTURES : XmlCommonBase
     {
         public @STRUCTURES(string elementName) : base(elementName) { }
@@ -456,7 +456,7 @@ namespace odxLib
         /// <summary>
         /// Required:  Mutiple Occurring (STRUCTURE)
         /// </summary>
-        [ElementInfoSeqClsCol("STRUCTURE", "", XmlObjectBase.XmlElementType.None)]
+        [ElementInfoSeqClsCol("STRUCTURE", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<STRUCTURE> STRUCTURE
         {
             // There is no setter, so the collection cannot be replaced or set to null from

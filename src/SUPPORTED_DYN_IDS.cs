@@ -20,7 +20,7 @@ namespace odxLib
 			// so an empty list does not meet the schema. Whitespace inside each identifier is
 			// preserved.
 			this.m_SUPPORTED_DYN_ID = new XmlSimpleTypeCollection<string>(temp_xmlns_uri_1, ""
-			, Conversions.ConversionType.type_string, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "",                      -1, -1, -1));
+			, Conversions.ConversionType.String, 1, -1, null, WhitespaceUtils.WhitespaceRule.Preserve, new PrimitiveRestrictions("", -1, -1, "", "", "", "",                      -1, -1, -1));
 			#endregion
 		}
 		#region DeepClone() functions

@@ -91,7 +91,7 @@ namespace odxLib
 		public string ChoiceSelectedElement
 		{[MethodImpl(MethodImplOptions.NoInlining)]get{return _validElement;}}
 		
-		[PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue
 		{
 			[MethodImpl( MethodImplOptions.NoInlining )]
@@ -187,7 +187,7 @@ namespace odxLib
 		public string ChoiceSelectedElement
 		{[MethodImpl(MethodImplOptions.NoInlining)]get{return _validElement;}}
 		
-		[PrimitiveValueInfo( Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
+		[PrimitiveValueInfo( Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1 )]
 		public string PrimitiveValue
 		{
 			[MethodImpl( MethodImplOptions.NoInlining )]

@@ -114,7 +114,7 @@ namespace odxLib {
         }
         
         // "ID" attribute that belongs to this element
-        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID {
             get {
                 return this.m_ID;
@@ -129,7 +129,7 @@ namespace odxLib {
         
         // "OID" attribute that belongs to this element
         // OID attribute is optional
-        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID {
             get {
                 return this.m_OID;
@@ -153,7 +153,7 @@ namespace odxLib {
         
         // "SEMANTIC" attribute that belongs to this element
         // SEMANTIC attribute is optional
-        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SEMANTIC {
             get {
                 return this.m_SEMANTIC;
@@ -174,7 +174,7 @@ namespace odxLib {
         
         // Element is mandatory.
         // <SHORT-NAME>
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME {
             get {
                 return this.m_SHORT_NAME;
@@ -226,7 +226,7 @@ namespace odxLib {
         
         // <KEY-LABEL>
         // Element is optional.
-        [ElementInfoSeqPrimOpt("KEY-LABEL", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("KEY-LABEL", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string KEY_LABEL {
             get {
                 return this.m_KEY_LABEL;
@@ -247,7 +247,7 @@ namespace odxLib {
         
         // <STRUCT-LABEL>
         // Element is optional.
-        [ElementInfoSeqPrimOpt("STRUCT-LABEL", "", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("STRUCT-LABEL", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string STRUCT_LABEL {
             get {
                 return this.m_STRUCT_LABEL;

@@ -20,7 +20,7 @@ namespace odxLib
   ///	&lt;/xs:complexType&gt;
   ///&lt;/xs:element&gt;
   ///</code></remarks>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"TABLES", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"TABLES", "", true, false, false)]
   public partial class TABLES : XmlCommonBase
   {
     public TABLES() : base() { }
@@ -82,7 +82,7 @@ namespace odxLib
     /// There is no setter, so the collection instance never changes. Callers add, remove and
     /// reorder tables through the returned collection itself.
     /// </summary>
-    [ElementInfoSeqClsCol("TABLE", "", XmlElementType.None)]
+    [ElementInfoSeqClsCol("TABLE", "", XmlElementType.Element)]
     public XmlObjectCollection<TABLE> TABLE
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_TABLE; }

@@ -83,7 +83,7 @@ public class TABLE_ChoiceA : XmlCommonBase
     // ----------------------------
 	[ElementInfoChoiceClsOpt("TABLE-ROW-REF",
 	 Namespace="",
-	 ElementType=XmlElementType.ElementOnly,
+	 ElementType=XmlElementType.Element,
 	 DeclaredType=typeof(ODXLINK))]
 	public ODXLINK TABLE_ROW_REF
 	{
@@ -99,7 +99,7 @@ public class TABLE_ChoiceA : XmlCommonBase
     // ----------------------------
 	[ElementInfoChoiceClsOpt("TABLE-ROW",
 	 Namespace="",
-	 ElementType=XmlElementType.ElementOnly,
+	 ElementType=XmlElementType.Element,
 	 DeclaredType=typeof(TABLE_ROW))]
 	public TABLE_ROW TABLE_ROW
 	{

@@ -10,7 +10,7 @@ namespace odxLib
 /// <remarks>
 /// <para>Liquid XML Studio created this class to model an XML Schema element with an anonymous complex type</para>
 /// </remarks>
-[XmlObjectInfo(Namespace="", XmlName="TABLE-ENTRY", XmlElementGroupType=XmlElementGroupType.Sequence, XmlElementType=XmlElementType.ElementOnly, IsNillable=true)]
+[XmlObjectInfo(Namespace="", XmlName="TABLE-ENTRY", XmlElementGroupType=XmlElementGroupType.Sequence, XmlElementType=XmlElementType.Element, IsNillable=true)]
 public class TABLE_ENTRY : XmlCommonBase, IPARAM
 {
 	protected string m_OID;
@@ -171,7 +171,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
     // ----------------------------
 	[ElementInfoSeqClsOpt("LONG-NAME",
 	 Namespace="",
-	 ElementType=XmlElementType.ElementOnly,
+	 ElementType=XmlElementType.Element,
 	 DeclaredType=typeof(text_))]
 	public text_ LONG_NAME
 	{
@@ -186,7 +186,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
     // ----------------------------
 	[ElementInfoSeqClsOpt("DESC",
 	 Namespace="",
-	 ElementType=XmlElementType.ElementOnly,
+	 ElementType=XmlElementType.Element,
 	 DeclaredType=typeof(DESCRIPTION))]
 	public DESCRIPTION DESC
 	{
@@ -215,7 +215,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
     // ----------------------------
 	[ElementInfoSeqClsMnd("TABLE-ROW-REF",
 	 Namespace="",
-	 ElementType=XmlElementType.ElementOnly,
+	 ElementType=XmlElementType.Element,
 	 DeclaredType=typeof(ODXLINK))]
 	public ODXLINK TABLE_ROW_REF
 	{

@@ -13,7 +13,7 @@ namespace odxLib
 	///          An table key allow it to perform a fast search in a table (see TABLE).
 	///        
 	/// </summary>
-	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, "TABLE-KEY", "", false, true, false)]
+	[XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "TABLE-KEY", "", false, true, false)]
 	public partial class TABLE_KEY : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidTechnologies.Runtime.XmlObjectInterface, System.ICloneable, odxLib.IPARAM
 	{
 		public TABLE_KEY() : base() { }
@@ -44,7 +44,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_OID; } 
@@ -61,7 +61,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SEMANTIC 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_SEMANTIC; } 
@@ -78,7 +78,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlString, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_SHORT_NAME; } 
@@ -93,7 +93,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.None, typeof(odxLib.text_))]
+		[ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlElementType.Element, typeof(odxLib.text_))]
 		public odxLib.text_ LONG_NAME 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_LONG_NAME; } 
@@ -111,7 +111,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.None, typeof(odxLib.DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute("DESC", "", XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
 		public odxLib.DESCRIPTION DESC 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_DESC; } 
@@ -128,7 +128,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlUnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public Nullable<uint> BYTE_POSITION 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_BYTE_POSITION; } 
@@ -144,7 +144,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.XmlUnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, null, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public Nullable<uint> BIT_POSITION 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_BIT_POSITION; } 
@@ -160,7 +160,7 @@ namespace odxLib
 		///             As supplied to code generation.
 		///           
 		/// </summary>
-		[ElementInfoSeqClsMndAttribute("TABLE-KEYData", "", XmlElementType.Group, typeof(odxLib.TABLE_KEY_Type), false)]
+		[ElementInfoSeqClsMndAttribute("TABLE-KEYData", "", XmlElementType.PseudoElement, typeof(odxLib.TABLE_KEY_Type), false)]
 		public odxLib.TABLE_KEY_Type TABLE_KEYData 
 		{ 
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_TABLE_KEYData; } 

@@ -61,7 +61,7 @@ namespace odxLib
   ///	&lt;/xs:keyref&gt;
   ///&lt;/xs:element&gt;
   ///</code></remarks>
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, @"TABLE-ROW", "", true, false, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, @"TABLE-ROW", "", true, false, false)]
   public partial class TABLE_ROW : XmlCommonBase
   {
     public TABLE_ROW() : base() { }
@@ -189,7 +189,7 @@ namespace odxLib
 
     #region ID
 
-    [AttributeInfoPrimitive("ID", @"", ConversionType.CTString, null, WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("ID", @"", ConversionType.String, null, WhitespaceRule.Collapse, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string ID
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_ID; }
@@ -207,7 +207,7 @@ namespace odxLib
 
     #region OID
 
-    [AttributeInfoPrimitive("OID", @"", true, ConversionType.CTString, null, WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", @"", true, ConversionType.String, null, WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_OID; }
@@ -230,7 +230,7 @@ namespace odxLib
 
     #region SHORT_NAME
 
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.CTString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.String, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_SHORT_NAME; }
@@ -246,7 +246,7 @@ namespace odxLib
 
     #region LONG_NAME
 
-    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.None, typeof(text_))]
+    [ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(text_))]
     public text_ LONG_NAME
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_LONG_NAME; }
@@ -267,7 +267,7 @@ namespace odxLib
 
     #region DESC
 
-    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.None, typeof(DESCRIPTION))]
+    [ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
     public DESCRIPTION DESC
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_DESC; }
@@ -288,7 +288,7 @@ namespace odxLib
 
     #region KEY
 
-    [ElementInfoSeqPrimMnd("KEY", "", null, ConversionType.CTString, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("KEY", "", null, ConversionType.String, null, WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string KEY
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_KEY; }
@@ -304,7 +304,7 @@ namespace odxLib
 
     #region STRUCTURE_REF
 
-    [ElementInfoSeqClsMnd("STRUCTURE-REF", "", XmlElementType.None, typeof(ODXLINK), false)]
+    [ElementInfoSeqClsMnd("STRUCTURE-REF", "", XmlElementType.Element, typeof(ODXLINK), false)]
     public ODXLINK STRUCTURE_REF
     {
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_STRUCTURE_REF; }

@@ -5,11 +5,11 @@ namespace odxLib
 */
 
 	// Class for conversion from ISO22901-1 data, based on the XmlCommonBase class. 
-	// See XmlObjectInfoAttribute.XmlElementType.Object to understand the purpose of this attribute.
+	// See XmlObjectInfoAttribute.XmlElementType.Element to understand the purpose of this attribute.
 
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 		"TABLE-STRUCT",
 		"",
 		true,		// is complex type
@@ -115,9 +115,9 @@ namespace odxLib
 			"OID",
 			"",
 			true,		// is required
-			LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
 			null,	// a pattern match can be specified in codelists or for new data types
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
 			"",
 			-1,	// no min length
 			-1,	// no max length
@@ -159,9 +159,9 @@ namespace odxLib
 			"SEMANTIC",
 			"",
 			true,		// is required
-			LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
 			null,	// a pattern match can be specified in codelists or for new data types
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
 			"",
 			-1,	// no min length
 			-1,	// no max length
@@ -202,9 +202,9 @@ namespace odxLib
 			"SHORT-NAME",
 			"",
 			null,	// XML namespace URL of substitution group
-			LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertString,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.String,
 			null,	// a pattern match can be specified in codelists or for new data types
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.PreserveWhitespace,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
 			"",
 			-1,	// no min length
 			-1,	// no max length
@@ -235,7 +235,7 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
 			"LONG-NAME",				// Element name
 			"",					// XML namespace URL of type
-			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object,
+			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 			typeof(odxLib.text_)			// initialise property with this type object
 		)]
 		public odxLib.text_ LONG_NAME
@@ -265,7 +265,7 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(
 			"DESC",				// Element name
 			"",					// XML namespace URL of type
-			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object,
+			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 			typeof(odxLib.DESCRIPTION)			// initialise property with this type object
 		)]
 		public odxLib.DESCRIPTION DESC
@@ -298,9 +298,9 @@ namespace odxLib
 			"",
 			true,	// is nillable
 			null,	// XML namespace URL of substitution group
-			LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertUnsignedInt,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt,
 			null,	// a pattern match can be specified in codelists or for new data types
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ReplaceTabCRLFWithSpaceThenCollapse,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
 			"",	// Initial value used when object is created first
 			-1,	// no min length
 			-1,	// no max length
@@ -343,9 +343,9 @@ namespace odxLib
 			"",
 			true,	// is nillable
 			null,	// XML namespace URL of substitution group
-			LiquidTechnologies.Runtime.Conversions.ConversionType.ConvertUnsignedInt,
+			LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt,
 			null,	// a pattern match can be specified in codelists or for new data types
-			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.ReplaceTabCRLFWithSpaceThenCollapse,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
+			LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse,	// normalise whitespace with white space facet (wsFacet="collapse" or wsFacet="replace")
 			"",	// Initial value used when object is created first
 			-1,	// no min length
 			-1,	// no max length
@@ -383,7 +383,7 @@ namespace odxLib
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(
 			"TABLE-KEY-REF",				// Element name
 			"",					// XML namespace URL of type
-			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object,
+			LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 			typeof(odxLib.ODXLINK),			// initialise property with this type object
 			false		// mndElementIsInSubstitutionGroup
 		)]

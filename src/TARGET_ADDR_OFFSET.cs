@@ -5,11 +5,11 @@ namespace odxLib
 */
 
 	// Class for conversion from ISO22901-1 data, based on the XmlCommonBase class. 
-	// See XmlObjectInfoAttribute.XmlElementType.Object to understand the purpose of this attribute.
+	// See XmlObjectInfoAttribute.XmlElementType.Element to understand the purpose of this attribute.
 
 	[LiquidTechnologies.Runtime.XmlObjectInfoAttribute(
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None,
-		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Object,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence,
+		LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,
 		"TARGET-ADDR-OFFSET",
 		"",
 		true,		// is complex type

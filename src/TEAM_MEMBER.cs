@@ -92,7 +92,7 @@ namespace odxLib
 			get { return ""; }
 		}
 
-		[AttributeInfoPrimitive("ID", "", ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("ID", "", ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ID
 		{
 			get { return m_ID; }
@@ -107,7 +107,7 @@ namespace odxLib
 			}
 		}
 
-		[AttributeInfoPrimitive("OID", "", true, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string OID
 		{
 			get { return m_OID; }
@@ -129,7 +129,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME
 		{
 			get { return m_SHORT_NAME; }
@@ -207,7 +207,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("DEPARTMENT", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("DEPARTMENT", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string DEPARTMENT
 		{
 			get { return m_DEPARTMENT; }
@@ -230,7 +230,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("ADDRESS", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("ADDRESS", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ADDRESS
 		{
 			get { return m_ADDRESS; }
@@ -250,7 +250,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("ZIP", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("ZIP", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string ZIP
 		{
 			get { return m_ZIP; }
@@ -270,7 +270,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("CITY", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("CITY", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string CITY
 		{
 			get { return m_CITY; }
@@ -290,7 +290,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("PHONE", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("PHONE", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string PHONE
 		{
 			get { return m_PHONE; }
@@ -310,7 +310,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("FAX", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("FAX", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string FAX
 		{
 			get { return m_FAX; }
@@ -330,7 +330,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimOpt("EMAIL", "", true, null, ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimOpt("EMAIL", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string EMAIL
 		{
 			get { return m_EMAIL; }

@@ -2,7 +2,7 @@ namespace odxLib{
     using LiquidTechnologies.Runtime;
 
 
-    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.ChoiceType, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type", "", false, false, false)]
+    [XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Choice, XmlObjectBase.XmlElementType.PseudoElement, "FIELD_Type", "", false, false, false)]
 	public partial class FIELD_Type : XmlCommonBase
 	{
 		public FIELD_Type() : base() { }
@@ -20,7 +20,7 @@ namespace odxLib{
 
 			// Starts as true to match the attribute's declared default "true", so an element read
 			// without IS-VISIBLE is treated as visible.
-			m_IS_VISIBLE = Conversions.booleanFromString ( "true", WhitespaceUtils.WhitespaceRule.PRESERVE);
+			m_IS_VISIBLE = Conversions.booleanFromString ( "true", WhitespaceUtils.WhitespaceRule.Preserve);
 
 			m_BASIC_STRUCTURE_REF = null;
 			m_ENV_DATA_DESC_REF = null;
@@ -81,7 +81,7 @@ namespace odxLib{
             }
 
 
-		[AttributeInfoPrimitiveAttribute("IS-VISIBLE", "", true, Conversions.ConversionType.BooleanType, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "","", -1, -1, -1, "true")]
+		[AttributeInfoPrimitiveAttribute("IS-VISIBLE", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "","", -1, -1, -1, "true")]
 		public bool? IS_VISIBLE 
 		{
 			get
@@ -101,7 +101,7 @@ namespace odxLib{
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("BASIC-STRUCTURE-REF", "", XmlObjectBase.XmlElementType.ComplexType, typeof(ODXLINK))]
+		[ElementInfoChoiceClsOpt("BASIC-STRUCTURE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK BASIC_STRUCTURE_REF
 		{
 			get
@@ -129,7 +129,7 @@ namespace odxLib{
 			}
 		}
 
-		[ElementInfoChoiceClsOpt("ENV-DATA-DESC-REF", "", XmlObjectBase.XmlElementType.ComplexType, typeof(ODXLINK))]
+		[ElementInfoChoiceClsOpt("ENV-DATA-DESC-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK ENV_DATA_DESC_REF
 		{
 			get
@@ -182,7 +182,7 @@ namespace odxLib{
 
 	}
  
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "FILTER", "", true, true, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FILTER", "", true, true, false)]
 public partial class FILTER : XmlCommonBase, IFILTER
 	{
 		public FILTER() : base() { }
@@ -218,7 +218,7 @@ public partial class FILTER : XmlCommonBase, IFILTER
             }
 
 
-		[ElementInfoSeqPrimMndAttribute("FILTER-START", "", null, Conversions.ConversionType.Base64BinaryType, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "","", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMndAttribute("FILTER-START", "", null, Conversions.ConversionType.Base64BinaryType, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "","", -1, -1, -1, null)]
 		public BinaryData FILTER_START 
 		{
 			get
@@ -246,7 +246,7 @@ public partial class FILTER : XmlCommonBase, IFILTER
 	}
 
 
-	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.SequenceType, XmlObjectBase.XmlElementType.ComplexType, "FILTERS", "", true, false, false)]
+	[XmlObjectInfo( XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "FILTERS", "", true, false, false)]
 	public partial class FILTERS : XmlCommonBase
 	{
 	public FILTERS() : base() { }
@@ -282,7 +282,7 @@ public partial class FILTER : XmlCommonBase, IFILTER
             }
 
 
-		[ElementInfoSeqAbsClsCol("FILTER", "", XmlObjectBase.XmlElementType.ComplexType)]
+		[ElementInfoSeqAbsClsCol("FILTER", "", XmlObjectBase.XmlElementType.Element)]
 		public XmlAbstractObjectCollection<IFILTER> FILTER 
 		{
 			get

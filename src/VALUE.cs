@@ -79,7 +79,7 @@ namespace odxLib {
         /// OID is an optional attribute whose text is kept exactly as written, with no whitespace
         /// trimming.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string OID {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -99,7 +99,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string SEMANTIC {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -121,7 +121,7 @@ namespace odxLib {
         /// SHORT-NAME is a mandatory element in the sequence, read and written with whitespace
         /// preserved.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -179,7 +179,7 @@ namespace odxLib {
         /// Byte position is parsed as an unsigned int after collapsing whitespace. Negative or
         /// non-numeric text cannot be held here.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BYTE-POSITION", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public System.Nullable<uint> BYTE_POSITION {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -202,7 +202,7 @@ namespace odxLib {
         /// Bit position follows the same unsigned int and whitespace collapse rules as byte
         /// position.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.type_unsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("BIT-POSITION", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public System.Nullable<uint> BIT_POSITION {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -223,7 +223,7 @@ namespace odxLib {
         /// The physical default value is kept as raw text, with no numeric conversion and
         /// whitespace preserved.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL-DEFAULT-VALUE", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimOptAttribute("PHYSICAL-DEFAULT-VALUE", "", true, ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, ((string)(null)))]
         public string PHYSICAL_DEFAULT_VALUE {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

@@ -1,6 +1,6 @@
 namespace odxLib
 {
-    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.None, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, @"VEHICLE-INFORMATION", @"", true, false, false)]
+    [global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"VEHICLE-INFORMATION", @"", true, false, false)]
     public partial class VEHICLE_INFORMATION : global::LiquidTechnologies.Runtime.XmlCommonBase
     {
         public VEHICLE_INFORMATION() : base() { }
@@ -125,7 +125,7 @@ namespace odxLib
                 return @"";
             }
         }
-        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"OID", @"", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -150,7 +150,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.XsString, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME", @"", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -168,7 +168,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.text_))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.text_))]
         public global::odxLib.text_ LONG_NAME
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -195,7 +195,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.DESCRIPTION))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.DESCRIPTION))]
         public global::odxLib.DESCRIPTION DESC
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"INFO-COMPONENT-REFS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.INFO_COMPONENT_REFS), true)]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute(@"INFO-COMPONENT-REFS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.INFO_COMPONENT_REFS), true)]
         public global::odxLib.INFO_COMPONENT_REFS INFO_COMPONENT_REFS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -247,7 +247,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VEHICLE-CONNECTORS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.VEHICLE_CONNECTORS))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"VEHICLE-CONNECTORS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.VEHICLE_CONNECTORS))]
         public global::odxLib.VEHICLE_CONNECTORS VEHICLE_CONNECTORS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -270,7 +270,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LOGICAL-LINKS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.LOGICAL_LINKS))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LOGICAL-LINKS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.LOGICAL_LINKS))]
         public global::odxLib.LOGICAL_LINKS LOGICAL_LINKS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -293,7 +293,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ECU-GROUPS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.ECU_GROUPS))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"ECU-GROUPS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ECU_GROUPS))]
         public global::odxLib.ECU_GROUPS ECU_GROUPS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -316,7 +316,7 @@ namespace odxLib
             }
         }
 
-        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"PHYSICAL-VEHICLE-LINKS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.None, typeof(global::odxLib.PHYSICAL_VEHICLE_LINKS))]
+        [global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"PHYSICAL-VEHICLE-LINKS", @"", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.PHYSICAL_VEHICLE_LINKS))]
         public global::odxLib.PHYSICAL_VEHICLE_LINKS PHYSICAL_VEHICLE_LINKS
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

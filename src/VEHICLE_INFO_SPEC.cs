@@ -4,7 +4,7 @@ using LiquidTechnologies.Runtime;
 namespace odxLib
 {
   // VEHICLE_INFO_SPEC
-	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Normal, "VEHICLE-INFO-SPEC", "", true, true, false)]
+	[XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-INFO-SPEC", "", true, true, false)]
 	public partial class VEHICLE_INFO_SPEC : XmlCommonBase, IODX_CATEGORY
 	{
 		public VEHICLE_INFO_SPEC() : base() { }
@@ -117,7 +117,7 @@ namespace odxLib
 				m_SHORT_NAME = value;
 			}
 		}
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Normal, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get
@@ -142,7 +142,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Normal, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get
@@ -164,7 +164,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Normal, typeof(ADMIN_DATA))]
+		[ElementInfoSeqClsOpt("ADMIN-DATA", "", XmlObjectBase.XmlElementType.Element, typeof(ADMIN_DATA))]
 		public ADMIN_DATA ADMIN_DATA
 		{
 			get
@@ -186,7 +186,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Normal, typeof(COMPANY_DATAS))]
+		[ElementInfoSeqClsOpt("COMPANY-DATAS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DATAS))]
 		public COMPANY_DATAS COMPANY_DATAS
 		{
 			get
@@ -208,7 +208,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("INFO-COMPONENTS", "", XmlObjectBase.XmlElementType.Normal, typeof(INFO_COMPONENTS))]
+		[ElementInfoSeqClsOpt("INFO-COMPONENTS", "", XmlObjectBase.XmlElementType.Element, typeof(INFO_COMPONENTS))]
 		public INFO_COMPONENTS INFO_COMPONENTS
 		{
 			get
@@ -230,7 +230,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsMnd("VEHICLE-INFORMATIONS", "", XmlObjectBase.XmlElementType.Normal, typeof(VEHICLE_INFORMATIONS), true)]
+		[ElementInfoSeqClsMnd("VEHICLE-INFORMATIONS", "", XmlObjectBase.XmlElementType.Element, typeof(VEHICLE_INFORMATIONS), true)]
 		public VEHICLE_INFORMATIONS VEHICLE_INFORMATIONS
 		{
 			get

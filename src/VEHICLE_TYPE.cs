@@ -8,7 +8,7 @@ namespace odxLib
 {
     #region VEHICLE-TYPE
 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "VEHICLE-TYPE", "", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-TYPE", "", true, true, false)]
     public partial class VEHICLE_TYPE  : XmlCommonBase, IINFO_COMPONENT, XmlObjectInterface, ICloneable
     {
         public VEHICLE_TYPE() : base() { }

@@ -8,7 +8,7 @@ namespace odxLib
 {
     #region VT
 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Element, "VT", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VT", "", true, false, false)]
     public partial class VT  : XmlCommonBase
     {
         public VT() : base() { }

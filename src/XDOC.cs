@@ -73,7 +73,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimMnd(@"SHORT-NAME", @"", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd(@"SHORT-NAME", @"", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String SHORT_NAME
         {
             get
@@ -135,7 +135,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimOpt(@"NUMBER", @"", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt(@"NUMBER", @"", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String NUMBER
         {
             get
@@ -158,7 +158,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimOpt(@"STATE", @"", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt(@"STATE", @"", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String STATE
         {
             get
@@ -210,7 +210,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimOpt(@"PUBLISHER", @"", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt(@"PUBLISHER", @"", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String PUBLISHER
         {
             get
@@ -230,7 +230,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimOpt(@"URL", @"", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt(@"URL", @"", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String URL
         {
             get
@@ -250,7 +250,7 @@ namespace odxLib
         }
         
         
-        [ElementInfoSeqPrimOpt(@"POSITION", @"", true, null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt(@"POSITION", @"", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, null)]
         public System.String POSITION
         {
             get

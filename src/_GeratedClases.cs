@@ -174,7 +174,7 @@ namespace odxLib
             [MethodImpl(MethodImplOptions.NoInlining)] set { this.m_TYPE = value; }
         }
 
-        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.pstring, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [LiquidTechnologies.Runtime.PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue
         {
             [MethodImpl(MethodImplOptions.NoInlining)] get { return this._primitiveValue; } 

@@ -8,7 +8,7 @@ namespace odxLib
 	/// <summary>
 	/// This class was generated from a schema.
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.GroupSequence, XmlObjectBase.XmlElementType.ElementNamespaceQualified, "CASE", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "CASE", "", true, false, false)]
 	public partial class case_ : XmlCommonBase
 	{
 		public case_() : base() { }
@@ -84,7 +84,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 		public string SHORT_NAME 
 		{
 			get { return m_SHORT_NAME;}
@@ -97,7 +97,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME 
 		{
 			get { return m_LONG_NAME;}
@@ -112,7 +112,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC 
 		{
 			get { return m_DESC;}
@@ -125,7 +125,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsOpt("STRUCTURE-REF", "", XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(ODXLINK))]
+		[ElementInfoSeqClsOpt("STRUCTURE-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK))]
 		public ODXLINK STRUCTURE_REF 
 		{
 			get { return m_STRUCTURE_REF;}
@@ -138,7 +138,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsMnd("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(LIMIT), false)]
+		[ElementInfoSeqClsMnd("LOWER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT), false)]
 		public LIMIT LOWER_LIMIT 
 		{
 			get { return m_LOWER_LIMIT;}
@@ -154,7 +154,7 @@ namespace odxLib
 			}
 		}
 
-		[ElementInfoSeqClsMnd("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.ElementNamespaceQualified, typeof(LIMIT), false)]
+		[ElementInfoSeqClsMnd("UPPER-LIMIT", "", XmlObjectBase.XmlElementType.Element, typeof(LIMIT), false)]
 		public LIMIT UPPER_LIMIT 
 		{
 			get { return m_UPPER_LIMIT;}

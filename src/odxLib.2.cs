@@ -16,7 +16,7 @@ namespace odxLib //XmlSchema :  Namespace "" Location ","
 namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Type "LEADING-LENGTH-INFO-TYPE" Namespace "" 
 {
   // <xs:complexType name="LEADING-LENGTH-INFO-TYPE">
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LEADING-LENGTH-INFO-TYPE", "", true, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LEADING-LENGTH-INFO-TYPE", "", true, true, false)]
   public partial class LEADING_LENGTH_INFO_TYPE : XmlCommonBase, IDIAG_CODED_TYPE
   {
     public LEADING_LENGTH_INFO_TYPE() : base() { }
@@ -45,7 +45,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Typ
       m_BASE_DATA_TYPE = Enumerations.DATA_TYPE.A_INT32;
       // The default is parsed from the same "true" text the attribute declares as its default, so
       // a new object reads as high-low byte order before any XML is loaded.
-      m_IS_HIGHLOW_BYTE_ORDER = Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.COLLAPSE);
+      m_IS_HIGHLOW_BYTE_ORDER = Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse);
       // BIT-LENGTH is a mandatory unsigned element. It stays 0 until it is set or read from XML.
       m_BIT_LENGTH = 0;
     }
@@ -92,7 +92,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Typ
                 m_BASE_DATA_TYPE = value;
             }
         }
-        [AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, Conversions.ConversionType.BOOLEAN, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitive("IS-HIGHLOW-BYTE-ORDER", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_HIGHLOW_BYTE_ORDER
         {
             get
@@ -113,7 +113,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Typ
             }
         }
         // Type has data parts and is XmlCommonBase
-        [ElementInfoSeqPrimMnd("BIT-LENGTH", "", null, Conversions.ConversionType.UINT32, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("BIT-LENGTH", "", null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public UInt32 BIT_LENGTH
         {
             get
@@ -138,7 +138,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LEADING-LENGTH-INFO-TYPE" Typ
 namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY" Namespace "" 
 {
   // <xs:complexType name="LENGTH-KEY">
-  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.None, "LENGTH-KEY", "", false, true, false)]
+  [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "LENGTH-KEY", "", false, true, false)]
   public partial class LENGTH_KEY : XmlCommonBase, IPOSITIONABLE_PARAM
   {
   public LENGTH_KEY() : base() { }
@@ -206,7 +206,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
     #endregion
     #region "Serialisation Overrides and ContenType Operations "
     protected override string TargetNamespace { get { return "";} }
-  [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+  [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
   public string OID
   {
   get
@@ -225,7 +225,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
     }
   }
   }
-      [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+      [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
       public string SEMANTIC
       {
       get
@@ -244,7 +244,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
         }
       }
       }
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.STRING, null, WhitespaceUtils.WhitespaceRule.PRESERVE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         {
             get
@@ -257,7 +257,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 m_SHORT_NAME = value;
             }
         }
-        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.NotNillable, typeof(text_))]
+        [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME
         {
             get
@@ -279,7 +279,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 }
             }
         }
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.NotNillable, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC
         {
             get
@@ -300,7 +300,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 }
             }
         }
-        [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UINT32, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public Nullable<UInt32> BYTE_POSITION
         {
             get
@@ -320,7 +320,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 }
             }
         }
-        [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UINT32, null, WhitespaceUtils.WhitespaceRule.COLLAPSE, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public Nullable<UInt32> BIT_POSITION
         {
             get
@@ -340,7 +340,7 @@ namespace odxLib //XmlSchema : Global ComplexType "LENGTH-KEY" Type "LENGTH-KEY"
                 }
             }
         }
-        [ElementInfoSeqClsMnd("LENGTH-KEYData", "", XmlObjectBase.XmlElementType.NillableSpecified, typeof(LENGTH_KEY_Type), false)]
+        [ElementInfoSeqClsMnd("LENGTH-KEYData", "", XmlObjectBase.XmlElementType.PseudoElement, typeof(LENGTH_KEY_Type), false)]
         public LENGTH_KEY_Type LENGTH_KEYData
         {
             get

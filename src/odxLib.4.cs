@@ -4,7 +4,7 @@ namespace odxLib {
 /// <summary>
 /// There are no comments for NOT-INHERITED-VARIABLES in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.XmlSequence/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,"NOT-INHERITED-VARIABLES","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"NOT-INHERITED-VARIABLES","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
 public partial class NOT_INHERITED_VARIABLES : XmlCommonBase {
 		public NOT_INHERITED_VARIABLES() : base() { }
 		public NOT_INHERITED_VARIABLES(string elementName) : base(elementName) { }
@@ -59,7 +59,7 @@ return c;
 /// <summary>
 /// There are no comments for NOT-INHERITED-VARIABLE in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("NOT-INHERITED-VARIABLE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal)]
+[LiquidTechnologies.Runtime.ElementInfoSeqClsCol("NOT-INHERITED-VARIABLE","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 public XmlObjectCollection<NOT_INHERITED_VARIABLE> /*CommonGenTemplateSupportRules.WriteSeqClsColElementInfoPropertyForContentOrInstancePlural*/NOT_INHERITED_VARIABLE {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -100,7 +100,7 @@ return this;
 /// <summary>
 /// There are no comments for ODX in the schema.
 /// </summary>
-[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.UnorderedChoice/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,"ODX","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
+[LiquidTechnologies.Runtime.XmlObjectInfo(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Choice/*ContentType*/,LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,"ODX","",true/*TypeIsPubliclyConstructable*/,false/*HasImpliedQuotes*/,false/*IsNillable*/)]
 public partial class ODX : XmlCommonBase {
 		public ODX() : base() { }
 		public ODX(string elementName) : base(elementName) { }
@@ -210,7 +210,7 @@ if(value != (string)LiquidTechnologies.Runtime.Conversions.stringFromString(iUdx
 /// <summary>
 /// DIAG-LAYER-CONTAINER is an optional choice element used in the sequence ODX.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,typeof(DIAG_LAYER_CONTAINER))]
+[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("DIAG-LAYER-CONTAINER","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(DIAG_LAYER_CONTAINER))]
 public DIAG_LAYER_CONTAINER /*CommonGenTemplateSupportRules.WriteChoiceElementPropertyIdentifier*/DIAG_LAYER_CONTAINER {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -239,7 +239,7 @@ m_DIAG_LAYER_CONTAINER = value;
 /// <summary>
 /// COMPARAM-SPEC is an optional choice element used in the sequence ODX.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPARAM-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,typeof(COMPARAM_SPEC))]
+[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("COMPARAM-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(COMPARAM_SPEC))]
 public COMPARAM_SPEC /*CommonGenTemplateSupportRules.WriteChoiceElementPropertyIdentifier*/COMPARAM_SPEC {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -265,7 +265,7 @@ m_COMPARAM_SPEC = value;
 /// <summary>
 /// VEHICLE-INFO-SPEC is an optional choice element used in the sequence ODX.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,typeof(VEHICLE_INFO_SPEC))]
+[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("VEHICLE-INFO-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(VEHICLE_INFO_SPEC))]
 public VEHICLE_INFO_SPEC /*CommonGenTemplateSupportRules.WriteChoiceElementPropertyIdentifier*/VEHICLE_INFO_SPEC {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -290,7 +290,7 @@ m_VEHICLE_INFO_SPEC = value;
 /// <summary>
 /// FLASH is an optional choice element used in the sequence ODX.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("FLASH","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,typeof(FLASH))]
+[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("FLASH","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(FLASH))]
 public FLASH /*CommonGenTemplateSupportRules.WriteChoiceElementPropertyIdentifier*/FLASH {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {
@@ -317,7 +317,7 @@ m_FLASH = value;
 /// <summary>
 /// MULTIPLE-ECU-JOB-SPEC is an optional choice element used in the sequence ODX.
 /// </summary>
-[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ElementNormal,typeof(MULTIPLE_ECU_JOB_SPEC))]
+[LiquidTechnologies.Runtime.ElementInfoChoiceClsOpt("MULTIPLE-ECU-JOB-SPEC","",LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element,typeof(MULTIPLE_ECU_JOB_SPEC))]
 public MULTIPLE_ECU_JOB_SPEC /*CommonGenTemplateSupportRules.WriteChoiceElementPropertyIdentifier*/MULTIPLE_ECU_JOB_SPEC {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get {

@@ -143,7 +143,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     /// <summary>
     /// No documentation found.
     /// </summary>
-    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string OID 
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -166,7 +166,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     /// <summary>
     /// No documentation found.
     /// </summary>
-    [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [AttributeInfoPrimitive("SEMANTIC", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SEMANTIC 
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -187,7 +187,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     /// <summary>
     /// SHORT-NAME
     /// </summary>
-    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.type_string, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public string SHORT_NAME 
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -252,7 +252,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     /// <summary>
     /// No documentation found.
     /// </summary>
-    [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("BYTE-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public uint? BYTE_POSITION 
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +276,7 @@ public partial class SYSTEM : XmlCommonBase, odxLib.IPOSITIONABLE_PARAM, LiquidT
     /// <summary>
     /// No documentation found.
     /// </summary>
-    [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.type_unsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+    [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, Conversions.ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
     public uint? BIT_POSITION 
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

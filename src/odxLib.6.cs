@@ -6,7 +6,7 @@ namespace odxLib
 	/// <summary>
 	/// A class representing the localized mixed content element: xsd:element name="VEHICLE-CONNECTOR-PIN", based on the type "VEHICLE-CONNECTOR-PIN". [See schema component SM_XML_Element_FC43A6613EAF4E8B9F78C1A752531AC7 on line 19370 in file ASAM_ODX_Part1_Schema_V201.xsd] [See schema component SM_XML_Element_C62778B7A2CB42CC8FFE065E1554E9F3 on line 19402 in file ASAM_ODX_Part1_Schema_V220.xsd] 
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PIN", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTOR-PIN", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PIN : XmlCommonBase
 	{
 		public VEHICLE_CONNECTOR_PIN() : base() { }
@@ -174,7 +174,7 @@ namespace odxLib
 		/// Gets or sets the value of the LONG_NAME element
 		/// A long descriptive name of the element to be used e.g. for display.
 		/// </summary>
-		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Common, typeof(text_))]
+		[ElementInfoSeqClsOpt("LONG-NAME", "", XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			get { return m_LONG_NAME; }
@@ -197,7 +197,7 @@ namespace odxLib
 		/// Gets or sets the value of the DESC element
 		/// Additional short descriptive details of the element to be shown by tools instantly.
 		/// </summary>
-		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Common, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOpt("DESC", "", XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			get { return m_DESC; }
@@ -258,7 +258,7 @@ namespace odxLib
 	/// <summary>
 	/// A class representing the localized mixed content element: xsd:element name="VEHICLE-CONNECTOR-PIN-REFS", based on the type "VEHICLE-CONNECTOR-PIN-REFS". [See schema component SM_XML_Element_97B2FF2BBE2B4BF79FF085869F441F36 on line 4892 in file ASAM_ODX_Part1_Schema_V201.xsd] [See schema component SM_XML_Element_7A18E2D86B1A486688E6EB9931E42F75 on line 4918 in file ASAM_ODX_Part1_Schema_V220.xsd] 
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PIN-REFS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTOR-PIN-REFS", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PIN_REFS : XmlCommonBase
 	{
 	public VEHICLE_CONNECTOR_PIN_REFS() : base() { }
@@ -321,7 +321,7 @@ namespace odxLib
 		/// Gets the VEHICLE_CONNECTOR_PIN_REF collection
 		/// A reference to a PIN.
 		/// </summary>
-		[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN-REF", "", XmlElementType.Common)]
+		[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN-REF", "", XmlElementType.Element)]
 		public XmlObjectCollection<ODXLINK> VEHICLE_CONNECTOR_PIN_REF
 		{
 			// Get-only: callers change the references through the returned collection and cannot
@@ -354,7 +354,7 @@ namespace odxLib
 	/// <summary>
 	/// A class representing the localized mixed content element: xsd:element name="VEHICLE-CONNECTOR-PINS", based on the type "VEHICLE-CONNECTOR-PINS". [See schema component SM_XML_Element_5037F583D9BA4663AF03D260DCF03520 on line 4923 in file ASAM_ODX_Part1_Schema_V201.xsd] [See schema component SM_XML_Element_852F6676FA2A4FFEB64AAFE8624297F3 on line 4949 in file ASAM_ODX_Part1_Schema_V220.xsd] 
 	/// </summary>
-	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.None, XmlObjectBase.XmlElementType.Common, "VEHICLE-CONNECTOR-PINS", "", true, false, false)]
+	[XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "VEHICLE-CONNECTOR-PINS", "", true, false, false)]
 	public partial class VEHICLE_CONNECTOR_PINS : XmlCommonBase
 	{
 	public VEHICLE_CONNECTOR_PINS() : base() { }
@@ -415,7 +415,7 @@ namespace odxLib
 		/// Gets the VEHICLE_CONNECTOR_PIN collection
 		/// Content parts that are either referenced by a VEHICLE-CONNECTOR-PIN-REF or by a CONNECTIONs
 		/// </summary>
-		[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN", "", XmlElementType.Common)]
+		[ElementInfoSeqClsCol("VEHICLE-CONNECTOR-PIN", "", XmlElementType.Element)]
 		public XmlObjectCollection<VEHICLE_CONNECTOR_PIN> VEHICLE_CONNECTOR_PIN
 		{
 			// Get-only: pins are added or removed through the returned collection, which cannot be

@@ -1,7 +1,7 @@
 namespace odxLib
 {
   
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DATA-OBJECT-PROPS", "", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"DATA-OBJECT-PROPS", "", true, false, false)]
   public partial class DATA_OBJECT_PROPS : LiquidTechnologies.Runtime.XmlCommonBase
   {
     public DATA_OBJECT_PROPS() : base() { }
@@ -47,7 +47,7 @@ namespace odxLib
     /// The property has only a getter, so callers edit this one list in place and can never replace
     /// it.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"DATA-OBJECT-PROP",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"DATA-OBJECT-PROP",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.DATA_OBJECT_PROP> DATA_OBJECT_PROP
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -73,7 +73,7 @@ namespace odxLib
     }
   }
   
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DEFAULT-CASE", "", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"DEFAULT-CASE", "", true, false, false)]
   public partial class DEFAULT_CASE : LiquidTechnologies.Runtime.XmlCommonBase
   {
   public DEFAULT_CASE() : base() { }
@@ -140,7 +140,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME",@"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME",@"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
     public string SHORT_NAME
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -158,7 +158,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, typeof(odxLib.text_))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.text_))]
     public odxLib.text_ LONG_NAME
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -187,7 +187,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, typeof(odxLib.DESCRIPTION))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"DESC",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
     public odxLib.DESCRIPTION DESC
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -213,7 +213,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"STRUCTURE-REF",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, typeof(odxLib.ODXLINK))]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"STRUCTURE-REF",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(odxLib.ODXLINK))]
     public odxLib.ODXLINK STRUCTURE_REF
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -257,7 +257,7 @@ namespace odxLib
   }
   
   
-  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.SequenceType, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement, @"DESCRIPTION", "", true, false, false)]
+  [LiquidTechnologies.Runtime.XmlObjectInfoAttribute(LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, @"DESCRIPTION", "", true, false, false)]
   public partial class DESCRIPTION : LiquidTechnologies.Runtime.XmlCommonBase
   {
   public DESCRIPTION() : base() { }
@@ -300,7 +300,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"TI",@"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Xs_string, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"TI",@"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
     public string TI
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -330,7 +330,7 @@ namespace odxLib
     /// <summary>
     /// Callers add paragraphs through this collection. It cannot be replaced.
     /// </summary>
-    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"p",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.ComplexElement)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute(@"p",@"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
     public LiquidTechnologies.Runtime.XmlObjectCollection<odxLib.P> P
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -77,7 +77,7 @@ namespace odxLib
 				m_BASE_DATA_TYPE = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.type_boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-HIGHLOW-BYTE-ORDER", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 		public global::System.Nullable<bool> IS_HIGHLOW_BYTE_ORDER
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

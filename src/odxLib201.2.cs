@@ -11,7 +11,7 @@ namespace odxLib {
     // This object is an abstraction of an XSD complex type. An XSD complext type
     // can be used to describe elements. And this class describes an element named 'p'
     // /// 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "p", "", false, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "p", "", false, true, false)]
     public partial class P : XmlCommonBase, IFlow, XmlObjectInterface, System.ICloneable {
         public P() : base() { }
         public P(string elementName) : base(elementName) { }
@@ -118,7 +118,7 @@ namespace odxLib {
         // This property contains the primitive value. An example of a primitive
         // value would be the '5' in '<ElementName>5</ElementName>'. This property
         // may throw a XmlGeneratedException when getting or setting the value.
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.SystemString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -245,7 +245,7 @@ namespace odxLib {
         // This property contains the primitive value. An example of a primitive
         // value would be the '5' in '<ElementName>5</ElementName>'. This property
         // may throw a XmlGeneratedException when getting or setting the value.
-        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.SystemString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
+        [PrimitiveValueInfoAttribute(LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1)]
         public string PrimitiveValue {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -287,7 +287,7 @@ namespace odxLib {
     // This object is an abstraction of an XSD complex type. An XSD complext type
     // can be used to describe elements. And this class describes an element named
     // 'PARAM'. /// 
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Class, "PARAM", "", true, true, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "PARAM", "", true, true, false)]
     public partial class PARAM : XmlCommonBase, IPARAM, XmlObjectInterface, System.ICloneable {
     public PARAM() : base() { }
     public PARAM(string elementName) : base(elementName) { }
@@ -363,7 +363,7 @@ namespace odxLib {
         // of how an XSD attribute appears in an XML element declared in the XSD file:
         // 
         //  <ElementName OID="...">
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SystemString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -393,7 +393,7 @@ namespace odxLib {
         // file:
         // 
         //  <ElementName SEMANTIC="...">
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.SystemString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SEMANTIC {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -416,7 +416,7 @@ namespace odxLib {
         /// Gets or sets the primitive element 'SHORT_NAME' (PARAM / SHORT-NAME), which
         /// is of XSD type 'short-name'.
         /// </summary>
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.SystemString, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -435,7 +435,7 @@ namespace odxLib {
         /// Gets or sets the element 'LONG_NAME' (PARAM / LONG-NAME), which is of XSD
         /// type 'text'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Class, typeof(text_))]
+        [ElementInfoSeqClsOptAttribute("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
         public text_ LONG_NAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -460,7 +460,7 @@ namespace odxLib {
         /// Gets or sets the class 'DESC' (PARAM / DESC), which is of XSD type
         /// 'DESCRIPTION'.
         /// </summary>
-        [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Class, typeof(DESCRIPTION))]
+        [ElementInfoSeqClsOptAttribute("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
         public DESCRIPTION DESC {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

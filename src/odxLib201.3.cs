@@ -6,7 +6,7 @@ namespace odxLib
 	
 
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "SDG-CAPTION", @"", true, false, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SDG-CAPTION", @"", true, false, false)]
 	public class SDG_CAPTION : XmlCommonBase
 	{ 
 		public SDG_CAPTION() : base() { }
@@ -153,7 +153,7 @@ namespace odxLib
 		//
 		// Accessors for instance variable: m_LONG_NAME
 		// 
-		[ElementInfoSeqClsOptAttribute (@"LONG-NAME", @"", XmlObjectBase.XmlElementType.Unknown, typeof(text_))]
+		[ElementInfoSeqClsOptAttribute (@"LONG-NAME", @"", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -181,7 +181,7 @@ namespace odxLib
 		//
 		// Accessors for instance variable: m_DESC
 		// 
-		[ElementInfoSeqClsOptAttribute (@"DESC", @"", XmlObjectBase.XmlElementType.Unknown, typeof(DESCRIPTION))]
+		[ElementInfoSeqClsOptAttribute (@"DESC", @"", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -234,7 +234,7 @@ namespace odxLib
 	}// End of SDG_CAPTION 
 
 
-	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Unknown, XmlObjectBase.XmlElementType.Unknown, "SDGS", @"", true, false, false)]
+	[XmlObjectInfo (XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SDGS", @"", true, false, false)]
 	public class SDGS : XmlCommonBase
 	{ 
 	public SDGS() : base() { }
@@ -291,7 +291,7 @@ namespace odxLib
 		//
 		// Accessors for instance variable: m_SDG
 		// 
-		[ElementInfoSeqClsColAttribute (@"SDG", @"", XmlObjectBase.XmlElementType.Unknown)]
+		[ElementInfoSeqClsColAttribute (@"SDG", @"", XmlObjectBase.XmlElementType.Element)]
 		public XmlObjectCollection<SDG> SDG
 		{
 			// There is no setter; callers add to or remove from this collection instead of

@@ -100,7 +100,7 @@ namespace odxLib
         /// <summary>
          /// Defines attribute 'NEGATIVE-OFFSET' element from within XSD: 'xs:sequence'.
          /// </summary>
-        [  global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NEGATIVE-OFFSET", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_base64Binary, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [  global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("NEGATIVE-OFFSET", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.Base64BinaryType, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public   global::LiquidTechnologies.Runtime.BinaryData NEGATIVE_OFFSET
         { 
@@ -175,7 +175,7 @@ namespace odxLib
         /// <summary>
          /// Defines attribute 'SHORT-NAME' element from within XSD: 'xs:string'.
          /// </summary>
-        [  global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.type_string, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [  global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMnd("SHORT-NAME", "", null, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 
         public   string SHORT_NAME
         { 

@@ -6,7 +6,7 @@ namespace odxLib
     
     /// <summary>
     /// Admin data</summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "ADMIN-DATA", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ADMIN-DATA", "", true, false, false)]
     public partial class ADMIN_DATA : XmlCommonBase
     {
         public ADMIN_DATA() : base() { }
@@ -71,7 +71,7 @@ namespace odxLib
         
         /// <summary>
         /// Language</summary>
-        [ElementInfoSeqPrimOptAttribute("LANGUAGE", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOptAttribute("LANGUAGE", "", true, null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string LANGUAGE
         {
             get
@@ -97,7 +97,7 @@ namespace odxLib
         
         /// <summary>
         /// Company document info</summary>
-        [ElementInfoSeqClsOptAttribute("COMPANY-DOC-INFOS", "", XmlObjectBase.XmlElementType.ElementType, typeof(COMPANY_DOC_INFOS))]
+        [ElementInfoSeqClsOptAttribute("COMPANY-DOC-INFOS", "", XmlObjectBase.XmlElementType.Element, typeof(COMPANY_DOC_INFOS))]
         public COMPANY_DOC_INFOS COMPANY_DOC_INFOS
         {
             get
@@ -122,7 +122,7 @@ namespace odxLib
         
         /// <summary>
         /// Document Revisions</summary>
-        [ElementInfoSeqClsOptAttribute("DOC-REVISIONS", "", XmlObjectBase.XmlElementType.ElementType, typeof(DOC_REVISIONS))]
+        [ElementInfoSeqClsOptAttribute("DOC-REVISIONS", "", XmlObjectBase.XmlElementType.Element, typeof(DOC_REVISIONS))]
         public DOC_REVISIONS DOC_REVISIONS
         {
             get
@@ -165,7 +165,7 @@ namespace odxLib
         }
     }
     
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "ALL-VALUE", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "ALL-VALUE", "", true, false, false)]
     public partial class ALL_VALUE : XmlCommonBase
     {
     public ALL_VALUE() : base() { }
@@ -209,7 +209,7 @@ namespace odxLib
     
     /// <summary>
     /// Audience</summary>
-    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.ElementProto, XmlObjectBase.XmlElementType.ElementType, "AUDIENCE", "", true, false, false)]
+    [XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "AUDIENCE", "", true, false, false)]
     public partial class AUDIENCE : XmlCommonBase
     {
     public AUDIENCE() : base() { }
@@ -228,11 +228,11 @@ namespace odxLib
             // Every flag starts at the default its attribute declares (true), not null, so a fresh
             // object holds an explicit value for all five. The string is parsed with the collapse
             // rule, the same rule the attribute declares.
-            m_IS_AFTERSALES = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_DEVELOPMENT = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_SUPPLIER = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_AFTERMARKET = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
-            m_IS_MANUFACTURING = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.collapse))));
+            m_IS_AFTERSALES = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse))));
+            m_IS_DEVELOPMENT = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse))));
+            m_IS_SUPPLIER = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse))));
+            m_IS_AFTERMARKET = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse))));
+            m_IS_MANUFACTURING = new Nullable<bool>(((bool)(Conversions.booleanFromString("true", WhitespaceUtils.WhitespaceRule.Collapse))));
             EF9Zri317dg51Pp7MJ.O5ZivK1cnJWx2U6BMn.XhsmXs9Wy = 0;
         }
         public override Object Clone()
@@ -260,7 +260,7 @@ namespace odxLib
         /// Whether it is applicable for suppliers
         /// 
         /// Default value: true</summary>
-        [AttributeInfoPrimitiveAttribute("IS-SUPPLIER", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-SUPPLIER", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_SUPPLIER
         {
             get
@@ -286,7 +286,7 @@ namespace odxLib
         /// Whether it is applicable for development
         /// 
         /// Default value: true</summary>
-        [AttributeInfoPrimitiveAttribute("IS-DEVELOPMENT", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-DEVELOPMENT", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_DEVELOPMENT
         {
             get
@@ -311,7 +311,7 @@ namespace odxLib
         /// Whether it is applicable for manufacturing
         /// 
         /// Default value: true</summary>
-        [AttributeInfoPrimitiveAttribute("IS-MANUFACTURING", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-MANUFACTURING", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_MANUFACTURING
         {
             get
@@ -336,7 +336,7 @@ namespace odxLib
         /// Whether it is applicable for aftersales
         /// 
         /// Default value: true</summary>
-        [AttributeInfoPrimitiveAttribute("IS-AFTERSALES", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-AFTERSALES", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_AFTERSALES
         {
             get
@@ -361,7 +361,7 @@ namespace odxLib
         /// Whether it is applicable for aftermarket
         /// 
         /// Default value: true</summary>
-        [AttributeInfoPrimitiveAttribute("IS-AFTERMARKET", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
+        [AttributeInfoPrimitiveAttribute("IS-AFTERMARKET", "", true, Conversions.ConversionType.Boolean, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
         public Nullable<bool> IS_AFTERMARKET
         {
             get

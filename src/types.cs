@@ -7,7 +7,7 @@ namespace odxLib
 {
     // type definition -- inherits from xmlCommonBase
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.seq, XmlObjectBase.XmlElementType.defaultElement, "SWITCH-KEY", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SWITCH-KEY", "", true, false, false)]
     public class SWITCH_KEY : XmlCommonBase {
 		public SWITCH_KEY() : base() { }
 		public SWITCH_KEY(string elementName) : base(elementName) { }
@@ -76,7 +76,7 @@ namespace odxLib
         protected override string TargetNamespace { get { return "";  } }  
 
 
-        [ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, ConversionType.UINT32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("BYTE-POSITION", "", null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public UInt32 BYTE_POSITION
         { 
             get 
@@ -94,7 +94,7 @@ namespace odxLib
                 /// The byte position is mandatory and always written, while a null bit position
                 /// leaves its element out.
                 /// </summary>
-                [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, ConversionType.UINT32, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+                [ElementInfoSeqPrimOpt("BIT-POSITION", "", true, null, ConversionType.UnsignedInt, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public UInt32? BIT_POSITION
         { 
             get 
@@ -116,7 +116,7 @@ namespace odxLib
         }
 
 
-			[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.defaultElement, typeof(ODXLINK), false)]
+			[ElementInfoSeqClsMnd("DATA-OBJECT-PROP-REF", "", XmlObjectBase.XmlElementType.Element, typeof(ODXLINK), false)]
 		public ODXLINK DATA_OBJECT_PROP_REF
 		    { 
 			    get { return m_DATA_OBJECT_PROP_REF; } 
@@ -151,7 +151,7 @@ namespace odxLib
 
     // type definition -- inherits from xmlCommonBase
 
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.seq, XmlObjectBase.XmlElementType.defaultElement, "SW-VARIABLE", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "SW-VARIABLE", "", true, false, false)]
     public class SW_VARIABLE : XmlCommonBase {
     public SW_VARIABLE() : base() { }
     public SW_VARIABLE(string elementName) : base(elementName) { }
@@ -218,7 +218,7 @@ namespace odxLib
 		/// <summary>
 		/// OID is written as an XML attribute, not a child element, and null leaves it out.
 		/// </summary>
-		[AttributeInfoPrimitive("OID", "", true, ConversionType.UCS2_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+		[AttributeInfoPrimitive("OID", "", true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
 			public string OID
 		    { 
 			    get 
@@ -240,7 +240,7 @@ namespace odxLib
 		    }
 
 
-        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.UCS2_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimMnd("SHORT-NAME", "", null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME
         { 
             get 
@@ -255,7 +255,7 @@ namespace odxLib
         }
 
 
-            [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.defaultElement, typeof(text_))]
+            [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]
 		public text_ LONG_NAME
 		    { 
 			    get { return m_LONG_NAME; } 
@@ -277,7 +277,7 @@ namespace odxLib
 		    }
 
 
-            [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.defaultElement, typeof(DESCRIPTION))]
+            [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(DESCRIPTION))]
 		public DESCRIPTION DESC
 		    { 
 			    get { return m_DESC; } 
@@ -298,7 +298,7 @@ namespace odxLib
 		    }
 
 
-        [ElementInfoSeqPrimOpt("ORIGIN", "", true, null, ConversionType.UCS2_STRING, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
+        [ElementInfoSeqPrimOpt("ORIGIN", "", true, null, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ORIGIN
         { 
             get 

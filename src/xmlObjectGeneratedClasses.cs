@@ -5,7 +5,7 @@ namespace odxLib
 {
     #region class COMPARAM_REF
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAM-REF", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-REF", "", true, false, false)]
     public partial class COMPARAM_REF : XmlCommonBase
     {    
     public COMPARAM_REF() : base() { }
@@ -142,7 +142,7 @@ namespace odxLib
              }
         }
 
-        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Type, typeof(odxLib.DESCRIPTION))]
+        [ElementInfoSeqClsOpt("DESC", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.DESCRIPTION))]
         public odxLib.DESCRIPTION DESC
         {
             get { return m_DESC; }
@@ -160,7 +160,7 @@ namespace odxLib
             }
         }
 
-        [ElementInfoSeqClsOpt("PROTOCOL-SNREF", "", XmlObjectBase.XmlElementType.Type, typeof(odxLib.SNREF))]
+        [ElementInfoSeqClsOpt("PROTOCOL-SNREF", "", XmlObjectBase.XmlElementType.Element, typeof(odxLib.SNREF))]
         public odxLib.SNREF PROTOCOL_SNREF
         {
             get { return m_PROTOCOL_SNREF; }
@@ -182,7 +182,7 @@ namespace odxLib
 
     #region class COMPARAM_REFS
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAM-REFS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAM-REFS", "", true, false, false)]
     public partial class COMPARAM_REFS : XmlCommonBase
     {    
     public COMPARAM_REFS() : base() { }
@@ -228,7 +228,7 @@ namespace odxLib
 		    return this;
 		}
 
-        [ElementInfoSeqClsCol("COMPARAM-REF", "", XmlObjectBase.XmlElementType.Type)]
+        [ElementInfoSeqClsCol("COMPARAM-REF", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<odxLib.COMPARAM_REF> COMPARAM_REF
         {
             get { return m_COMPARAM_REF; }
@@ -239,7 +239,7 @@ namespace odxLib
 
     #region class COMPARAMS
     
-    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.XmlElement, XmlObjectBase.XmlElementType.Type, "COMPARAMS", "", true, false, false)]
+    [XmlObjectInfo(XmlObjectBase.XmlElementGroupType.Sequence, XmlObjectBase.XmlElementType.Element, "COMPARAMS", "", true, false, false)]
     public partial class COMPARAMS : XmlCommonBase
     {    
     public COMPARAMS() : base() { }
@@ -283,7 +283,7 @@ namespace odxLib
 		    return this;
 		}
 
-        [ElementInfoSeqClsCol("COMPARAM", "", XmlObjectBase.XmlElementType.Type)]
+        [ElementInfoSeqClsCol("COMPARAM", "", XmlObjectBase.XmlElementType.Element)]
         public XmlObjectCollection<odxLib.COMPARAM> COMPARAM
         {
             get { return m_COMPARAM; }
