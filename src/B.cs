@@ -90,7 +90,7 @@ using LiquidTechnologies.Runtime;
 		{ 
 			get { return _primitiveValue; }
 			// Whitespace is kept as given, matching the Preserve rule declared above.
-			set { _primitiveValue = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve( value );}
+			set { _primitiveValue = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve( value );}
 
 		} 
         #endregion

@@ -81,7 +81,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve( value) ;
+				value = WhitespaceUtils.Preserve( value) ;
 				m_ID_REF = value;
 			}
 		}
@@ -99,7 +99,7 @@ namespace odxLib
 				// Null is stored as is and skips the whitespace handling.
 				if (value != null)
 				{
-					value = (string) WhitespaceUtils.Preserve( value) ;
+					value = WhitespaceUtils.Preserve( value) ;
 				}
 				m_DOCREF = value;
 			}
@@ -131,7 +131,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					value = (string) WhitespaceUtils.Preserve( value) ;
+					value = WhitespaceUtils.Preserve( value) ;
 				}
 				m_REVISION = value;
 			}

@@ -71,7 +71,7 @@ namespace odxLib
                 }
                 // A null value clears the attribute and skips the whitespace step. Preserve keeps
                 // the text as given.
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_OID = value;
             }
         }
@@ -89,7 +89,7 @@ namespace odxLib
                     m_SEMANTIC = null;
                     return;
                 }
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SEMANTIC = value;
             }
         }
@@ -103,7 +103,7 @@ namespace odxLib
             set
             {
                 // Unlike the optional attributes, this setter has no null branch.
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value;
             }
         }
@@ -201,7 +201,7 @@ namespace odxLib
             }
             set
             {
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_CODED_VALUE = value;
             }
         }

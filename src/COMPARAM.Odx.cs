@@ -88,7 +88,7 @@ namespace odxLib
 			{
 				// Collapse turns runs of whitespace into single spaces and trims the ends, so "
 				// A1 \t B " is stored as "A1 B".
-				value = (string) WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -109,7 +109,7 @@ namespace odxLib
 				bool isNotNull = value != null;
 				if (isNotNull)
 				{
-					value = (string) WhitespaceUtils.Preserve(value);
+					value = WhitespaceUtils.Preserve(value);
 					m_OID = value;
 				}
 				else
@@ -130,7 +130,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_PARAM_CLASS = value;
 			}
 		}
@@ -198,7 +198,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}
@@ -264,7 +264,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_PHYSICAL_DEFAULT_VALUE = value;
 			}
 		}

@@ -40,7 +40,7 @@ namespace odxLib
 			{
 				// Collapse turns tabs and line breaks into spaces, merges runs of spaces and trims
 				// both ends, so "  A\t\tB " is stored as "A B".
-				value = (string)WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -62,7 +62,7 @@ namespace odxLib
 					return;
 				}
 				// Preserve keeps the text as given, including leading and trailing spaces.
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			}
 		}
@@ -76,7 +76,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}

@@ -100,7 +100,7 @@ namespace odxLib
             get { return this.m_ID; }
             // Collapse turns tabs and line breaks into spaces, merges runs of spaces and trims the
             // ends, so "  A\t\tB " is stored as "A B".
-            set { this.m_ID = (string)WhitespaceUtils.Collapse(value); }
+            set { this.m_ID = WhitespaceUtils.Collapse(value); }
         }
         
         [AttributeInfoPrimitive("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
@@ -115,7 +115,7 @@ namespace odxLib
                     return;
                 }
                 // OID keeps its whitespace exactly as given, unlike ID.
-                this.m_OID = (string)WhitespaceUtils.Preserve(value); 
+                this.m_OID = WhitespaceUtils.Preserve(value); 
             }
         }
         
@@ -125,7 +125,7 @@ namespace odxLib
         public string SHORT_NAME
         {
             get { return this.m_SHORT_NAME; }
-            set { this.m_SHORT_NAME = (string)WhitespaceUtils.Preserve(value); }
+            set { this.m_SHORT_NAME = WhitespaceUtils.Preserve(value); }
         }
         
         [ElementInfoSeqClsOpt("LONG-NAME", "", XmlObjectBase.XmlElementType.Element, typeof(text_))]

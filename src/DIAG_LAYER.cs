@@ -83,7 +83,7 @@ public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
  // ID is always whitespace-collapsed on set, while OID and SHORT_NAME are preserved as given. The
  // normalised value is what gets stored, so reading ID back can differ from what was written.
- value = (string)WhitespaceUtils.Collapse(value);
+ value = WhitespaceUtils.Collapse(value);
  m_ID = value;} }
 	
 	///<summary>Gets or sets the value of the OID attribute</summary>
@@ -99,7 +99,7 @@ public partial class DIAG_LAYER : XmlCommonBase,IDIAG_LAYER {
 }
 else
     { 
- value = (string)WhitespaceUtils.Preserve(value);
+ value = WhitespaceUtils.Preserve(value);
 m_OID = value;}}}
 	
 	///<summary>Gets or sets the value of the SHORT-NAME element</summary>
@@ -107,7 +107,7 @@ m_OID = value;}}}
 	public string SHORT_NAME {
 	 [MethodImpl(MethodImplOptions.NoInlining)] get { return m_SHORT_NAME;}
 	 [MethodImpl(MethodImplOptions.NoInlining)] set { 
- value = (string)WhitespaceUtils.Preserve(value);
+ value = WhitespaceUtils.Preserve(value);
  m_SHORT_NAME = value;} }
 	
 	///<summary>Gets or sets the value of the LONG-NAME element</summary>
@@ -124,7 +124,7 @@ m_OID = value;}}}
 					 m_LONG_NAME = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "LONG-NAME");
+                    SetElementName(value, "LONG-NAME");
                     m_LONG_NAME = value;				
 }
 }
@@ -142,7 +142,7 @@ m_OID = value;}}}
 					 m_DESC = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "DESC");
+                    SetElementName(value, "DESC");
                     m_DESC = value;				
 }
 }
@@ -158,7 +158,7 @@ m_OID = value;}}}
 					 m_ADMIN_DATA = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "ADMIN-DATA");
+                    SetElementName(value, "ADMIN-DATA");
                     m_ADMIN_DATA = value;				
 }
 }
@@ -174,7 +174,7 @@ m_OID = value;}}}
 					 m_COMPANY_DATAS = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "COMPANY-DATAS");
+                    SetElementName(value, "COMPANY-DATAS");
                     m_COMPANY_DATAS = value;				
 }
 }
@@ -190,7 +190,7 @@ m_OID = value;}}}
 					 m_FUNCT_CLASSS = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "FUNCT-CLASSS");
+                    SetElementName(value, "FUNCT-CLASSS");
                     m_FUNCT_CLASSS = value;				
 }
 }
@@ -208,7 +208,7 @@ m_OID = value;}}}
 				{
                     // Tagging happens on every set, so an object taken from another parent and
                     // assigned here is re-tagged as DIAG-DATA-DICTIONARY-SPEC.
-                    SetElementName((XmlObjectBase)value, "DIAG-DATA-DICTIONARY-SPEC");
+                    SetElementName(value, "DIAG-DATA-DICTIONARY-SPEC");
                     m_DIAG_DATA_DICTIONARY_SPEC = value;				
 }
 }
@@ -224,7 +224,7 @@ m_OID = value;}}}
 					 m_DIAG_COMMS = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "DIAG-COMMS");
+                    SetElementName(value, "DIAG-COMMS");
                     m_DIAG_COMMS = value;				
 }
 }
@@ -240,7 +240,7 @@ m_OID = value;}}}
 					 m_REQUESTS = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "REQUESTS");
+                    SetElementName(value, "REQUESTS");
                     m_REQUESTS = value;				
 }
 }
@@ -256,7 +256,7 @@ m_OID = value;}}}
 					 m_POS_RESPONSES = null;
 				else
 				{
-                    SetElementName((XmlObjectBase)value, "POS-RESPONSES");
+                    SetElementName(value, "POS-RESPONSES");
                     m_POS_RESPONSES = value;				
 }
 }
@@ -272,7 +272,7 @@ m_OID = value;}}}
 				// assignment. Only a non-null value is tagged with NEG-RESPONSES, and null simply
 				// clears the field.
 				if (!bNull)
-                    SetElementName((XmlObjectBase)value, "NEG-RESPONSES");
+                    SetElementName(value, "NEG-RESPONSES");
 				m_NEG_RESPONSES = value;				
 }
 		}
@@ -289,7 +289,7 @@ m_OID = value;}}}
 				{
                     // Global negative responses are tagged separately from NEG-RESPONSES, so both
                     // can be set on one layer and each keeps its own element name.
-                    SetElementName((XmlObjectBase)value, "GLOBAL-NEG-RESPONSES");
+                    SetElementName(value, "GLOBAL-NEG-RESPONSES");
                     m_GLOBAL_NEG_RESPONSES = value;				
 }
 }

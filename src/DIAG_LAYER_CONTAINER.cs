@@ -131,7 +131,7 @@ namespace odxLib
                 // and each inner run becomes one space. For example, "  A \t  B " is stored as "A
                 // B".
                 value = WhitespaceUtils.Collapse(value);
-                m_ID = (string)value; 
+                m_ID = value; 
             }
         }
 
@@ -152,7 +152,7 @@ namespace odxLib
                     // Preserve keeps tabs, newlines and spaces exactly as given.
                     value = WhitespaceUtils.Preserve(value);
 
-                    m_OID = (string)value;
+                    m_OID = value;
                 }
                 else
                 {
@@ -175,7 +175,7 @@ namespace odxLib
                 // SHORT-NAME uses the preserve rule, so surrounding spaces are kept and are not
                 // trimmed like ID.
                 value = WhitespaceUtils.Preserve(value);
-                m_SHORT_NAME = (string)value; 
+                m_SHORT_NAME = value; 
 			}
         }
 

@@ -164,7 +164,7 @@ namespace odxLib
 					return;
 				}
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
-				m_OID = (string)value;
+				m_OID = value;
 			}
 		}
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"IS-READ-BEFORE-WRITE", @"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, @"", -1, -1, @"", @"", @"", @"", -1, -1, -1, "false")]
@@ -203,7 +203,7 @@ namespace odxLib
 			{
 				// SHORT-NAME uses the preserve rule, so whitespace is stored exactly as given.
 				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
-				m_SHORT_NAME = (string)value;
+				m_SHORT_NAME = value;
 			}
 		}
 		[LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute(@"LONG-NAME", @"", LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(text_))]

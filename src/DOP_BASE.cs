@@ -84,7 +84,7 @@ namespace odxLib
             // Whitespace is collapsed on assignment, matching the COLLAPSE rule declared for the
             // ID attribute.
             [MethodImpl(MethodImplOptions.NoInlining)]
-                set { m_ID = (string)WhitespaceUtils.Collapse( value ); }
+                set { m_ID = WhitespaceUtils.Collapse( value ); }
 		} // ID
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace odxLib
             // Null clears the optional OID and bypasses the whitespace handling. Any other value
             // keeps its whitespace as given.
             [MethodImpl(MethodImplOptions.NoInlining)]
-                set { if (value != null) m_OID = (string)WhitespaceUtils.Preserve( value );
+                set { if (value != null) m_OID = WhitespaceUtils.Preserve( value );
 				else m_OID=null; }
 		} // OID
 
@@ -111,7 +111,7 @@ namespace odxLib
             { [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_SHORT_NAME; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-                set { m_SHORT_NAME = (string)WhitespaceUtils.Preserve( value ); }
+                set { m_SHORT_NAME = WhitespaceUtils.Preserve( value ); }
 		} // SHORT_NAME
 
 		/// <summary>

@@ -169,7 +169,7 @@ using Runtime = LiquidTechnologies.Runtime;
 		set {
 			// Collapsing trims the ends and reduces inner whitespace runs to one space, so "  P01
 			// 23 " is stored as "P01 23".
-			value = (string)WhitespaceUtils.Collapse((string)value);
+			value = WhitespaceUtils.Collapse(value);
 			m_ID = value;
 		}
 		}
@@ -202,7 +202,7 @@ using Runtime = LiquidTechnologies.Runtime;
 				m_OID = null;
 			}
 			else {
-				value = (string)WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			}
 		}
@@ -229,7 +229,7 @@ using Runtime = LiquidTechnologies.Runtime;
 			}
 		}
 		set {
-			value = (string)WhitespaceUtils.Preserve((string)value);
+			value = WhitespaceUtils.Preserve(value);
 			m_SHORT_NAME = value;
 		}
 		}
@@ -288,7 +288,7 @@ using Runtime = LiquidTechnologies.Runtime;
 				m_DISPLAY_TROUBLE_CODE = null;
 			}
 			else {
-				value = (string)WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				m_DISPLAY_TROUBLE_CODE = value;
 			}
 		}
@@ -315,11 +315,11 @@ using Runtime = LiquidTechnologies.Runtime;
 		}
 		set {
 			// Null is rejected because TEXT is a mandatory element.
-			this.Throw_IfPropertyIsNull((object)value, (string)"DTC-TEXT");
+			this.Throw_IfPropertyIsNull(value, "DTC-TEXT");
 			if(value != null) {
 				// The assigned object is renamed to "TEXT", so whatever name it was created
 				// with is replaced.
-				this.SetElementName((XmlObjectBase)value, (string)"TEXT");
+				this.SetElementName(value, "TEXT");
 				m_TEXT = value;
 			}
 			else {
@@ -385,7 +385,7 @@ using Runtime = LiquidTechnologies.Runtime;
 		set {
 			if(value != null) {
 				// The assigned SDGS object is renamed to "SDGS" before it is stored.
-				this.SetElementName((XmlObjectBase)value, (string)"SDGS");
+				this.SetElementName(value, "SDGS");
 				m_SDGS = value;
 			}
 			else {

@@ -104,7 +104,7 @@ namespace odxLib
                     // XML Schema collapse trims both ends and turns each run of whitespace into
                     // one space, so " x  y " becomes "x y". A null value skips this step and
                     // clears the attribute.
-                    value = (string)WhitespaceUtils.Collapse((string)value);
+                    value = WhitespaceUtils.Collapse(value);
                     m_OID = value;
                 }
             }
@@ -128,7 +128,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = (string)WhitespaceUtils.Collapse((string)value);
+                    value = WhitespaceUtils.Collapse(value);
                     m_SEMANTIC = value;
                 }
             }
@@ -149,7 +149,7 @@ namespace odxLib
                 // SHORT-NAME is a mandatory element, so unlike OID and SEMANTIC there is no null
                 // branch here. The value is collapsed before it is stored, so "  ab   cd " is kept
                 // as "ab cd".
-                value = (string)WhitespaceUtils.Collapse((string)value);
+                value = WhitespaceUtils.Collapse(value);
                      m_SHORT_NAME = value;
             }
         }

@@ -128,7 +128,7 @@ namespace odxLib
       {
         // ID collapses whitespace, matching the Collapse rule on its attribute; OID and SHORT_NAME
         // preserve it instead.
-        value = ((string)(WhitespaceUtils.Collapse(value)));
+        value = (WhitespaceUtils.Collapse(value));
         this.m_ID = value;
        }
     }
@@ -152,7 +152,7 @@ namespace odxLib
         }
         else
         {
-          value = ((string)(WhitespaceUtils.Preserve(value)));
+          value = (WhitespaceUtils.Preserve(value));
           this.m_OID = value;
         }
        }
@@ -170,7 +170,7 @@ namespace odxLib
        }
       set
       {
-        value = ((string)(WhitespaceUtils.Preserve(value)));
+        value = (WhitespaceUtils.Preserve(value));
         this.m_SHORT_NAME = value;
        }
     }

@@ -236,7 +236,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "LONG-NAME");
+					this.SetElementName(value, "LONG-NAME");
 					m_LONG_NAME = value;
 				}
 			}
@@ -263,7 +263,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "DESC");
+					this.SetElementName(value, "DESC");
 					m_DESC = value;
 				}
 			}
@@ -290,7 +290,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "ADMIN-DATA");
+					this.SetElementName(value, "ADMIN-DATA");
 					m_ADMIN_DATA = value;
 				}
 			}
@@ -357,7 +357,7 @@ namespace odxLib
 				}
 				else
 				{
-					this.SetElementName((XmlObjectBase)value, "DETERMINE-NUMBER-OF-ITEMS");
+					this.SetElementName(value, "DETERMINE-NUMBER-OF-ITEMS");
 					m_DETERMINE_NUMBER_OF_ITEMS = value;
 				}
 			}

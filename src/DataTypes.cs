@@ -106,7 +106,7 @@ namespace odxLib {
         if (value != null) {
           // SetElementName renames the object that is passed in. If one text_ instance is assigned
           // to two properties, it keeps the name from the last assignment.
-          SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "LONG-NAME");
+          SetElementName(value, "LONG-NAME");
           m_LONG_NAME = value;
         } else {
           m_LONG_NAME = null;
@@ -121,7 +121,7 @@ namespace odxLib {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set {
         if (value != null) {
-          SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "DESC");
+          SetElementName(value, "DESC");
           m_DESC = value;
         } else {
           m_DESC = null;
@@ -136,7 +136,7 @@ namespace odxLib {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set {
         if (value != null) {
-          SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "ADMIN-DATA");
+          SetElementName(value, "ADMIN-DATA");
           m_ADMIN_DATA = value;
         } else {
           m_ADMIN_DATA = null;
@@ -151,7 +151,7 @@ namespace odxLib {
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set {
         if (value != null) {
-          SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)value, "COMPANY-DATAS");
+          SetElementName(value, "COMPANY-DATAS");
           m_COMPANY_DATAS = value;
         } else {
           m_COMPANY_DATAS = null;

@@ -125,7 +125,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		{
 			// Whitespace is kept unchanged, matching the Preserve rule declared on the attribute
 			// above.
-			value = (string)WhitespaceUtils.Preserve((string)value);
+			value = WhitespaceUtils.Preserve(value);
 		}
 	}
 	m_OID = value; 
@@ -152,7 +152,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 	if (true)		//Yes this is intential!
 	{
 		// Same Preserve rule as OID, here applied without a null check.
-		value = (string)WhitespaceUtils.Preserve((string)value);
+		value = WhitespaceUtils.Preserve(value);
 	}
 	m_SHORT_NAME = value; 
   } 
@@ -179,7 +179,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		{
 			// Renames the assigned object to LONG-NAME so it is written under this tag whatever
 			// name it was created with.
-			SetElementName((XmlObjectBase)value, "LONG-NAME");
+			SetElementName(value, "LONG-NAME");
 		}
 	}
 	m_LONG_NAME = value; 
@@ -206,7 +206,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		if (true)		//Yes this is intential!
 		{
 			// Same renaming as LONG_NAME, here to DESC.
-			SetElementName((XmlObjectBase)value, "DESC");
+			SetElementName(value, "DESC");
 		}
 	}
 	m_DESC = value; 
@@ -234,7 +234,7 @@ LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, 
 		{
 			// Renaming runs only for non-null values; null then goes to Throw_IfPropertyIsNull
 			// before the field is written, so if that throws the old reference is kept.
-			SetElementName((XmlObjectBase)value, "LOGICAL-LINK-REFS");
+			SetElementName(value, "LOGICAL-LINK-REFS");
 		}
 	}
 	if ((null == value))

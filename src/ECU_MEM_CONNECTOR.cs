@@ -76,15 +76,15 @@ namespace odxLib {
 		/// normalised before storage.
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-		public string ID { get { return m_ID; } set { value = (string)WhitespaceUtils.Collapse(value); m_ID = value; } }
+		public string ID { get { return m_ID; } set { value = WhitespaceUtils.Collapse(value); m_ID = value; } }
 		/// <summary>
 		/// OID is optional: null means the attribute is left out. Any other value keeps its
 		/// whitespace as given.
 		/// </summary>
 		[LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-		public string OID { get { return m_OID; } set { if (null == value) { m_OID = null; return; } value = (string)WhitespaceUtils.Preserve(value); m_OID = value; } }
+		public string OID { get { return m_OID; } set { if (null == value) { m_OID = null; return; } value = WhitespaceUtils.Preserve(value); m_OID = value; } }
 		[LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, Conversions.ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
-		public string SHORT_NAME { get { return m_SHORT_NAME; } set { value = (string)WhitespaceUtils.Preserve(value); m_SHORT_NAME = value; } }
+		public string SHORT_NAME { get { return m_SHORT_NAME; } set { value = WhitespaceUtils.Preserve(value); m_SHORT_NAME = value; } }
 		/// <summary>
 		/// Setting a child element renames the given object to "LONG-NAME", whatever element name
 		/// it carried before, so it is written under this tag. Null removes the optional element.

@@ -71,7 +71,7 @@ namespace odxLib
       { 
         // Collapse trims both ends and folds inner whitespace runs to one space, e.g. "  AB   C "
         // is stored as "AB C".
-        value = (string)WhitespaceUtils.Collapse(value); 
+        value = WhitespaceUtils.Collapse(value); 
         m_ID = value; 
       }
       
@@ -95,7 +95,7 @@ namespace odxLib
           m_OID = null;
           return; 
         }
-        value = (string)WhitespaceUtils.Preserve(value); 
+        value = WhitespaceUtils.Preserve(value); 
         m_OID = value; 
       }
     }
@@ -113,7 +113,7 @@ namespace odxLib
       set 
       { 
         // Preserve leaves the text as given, unlike the collapsing ID setter.
-        value = (string)WhitespaceUtils.Preserve(value); 
+        value = WhitespaceUtils.Preserve(value); 
         m_SHORT_NAME = value; 
       }
     }

@@ -100,7 +100,7 @@ namespace odxLib
             }
             set
             {
-                value = ((string)(WhitespaceUtils.Collapse(value)));
+                value = (WhitespaceUtils.Collapse(value));
                 m_ID = value;
             }
         }
@@ -120,7 +120,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = ((string)(WhitespaceUtils.Preserve(value)));
+                    value = (WhitespaceUtils.Preserve(value));
                     m_OID = value;
                 }
                 return;
@@ -136,7 +136,7 @@ namespace odxLib
             }
             set
             {
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 m_SHORT_NAME = value;
             }
         }

@@ -35,7 +35,7 @@ namespace odxLib
                  // ID uses the Collapse rule from its attribute, so whitespace runs shrink to one
                  // space and the ends are trimmed before storing. For example, "  a   b " becomes
                  // "a b". OID and SHORT_NAME keep their whitespace as given.
-                 value = (string)WhitespaceUtils.Collapse(value);
+                 value = WhitespaceUtils.Collapse(value);
                 m_ID = value; 
             } 
         }
@@ -53,7 +53,7 @@ namespace odxLib
                     m_OID = null;
                     return;
                 }
-                value = (string)WhitespaceUtils.Preserve(value);
+                value = WhitespaceUtils.Preserve(value);
                 m_OID = value; 
             } 
         }
@@ -63,7 +63,7 @@ namespace odxLib
             get {return m_SHORT_NAME;} 
             set 
             {
-                value = (string)WhitespaceUtils.Preserve(value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value; 
             } 
         }

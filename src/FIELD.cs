@@ -100,7 +100,7 @@ namespace odxLib
 			{
 				// The collapse rule trims leading and trailing whitespace and folds inner runs to
 				// one space, so "  A1   B " is stored as "A1 B".
-				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -125,7 +125,7 @@ namespace odxLib
 					m_OID = null;
 				else
 				{
-					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				}
 				m_OID = value;
 			}
@@ -146,7 +146,7 @@ namespace odxLib
 			set
 			{
 				// SHORT_NAME keeps its whitespace exactly as given, unlike ID.
-				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}

@@ -162,7 +162,7 @@ namespace odxLib {
 			get { return m_ID;}
 				
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set {value = (string)WhitespaceUtils.Collapse(value);
+			set {value = WhitespaceUtils.Collapse(value);
 				m_ID = value;				
 			}	
 		}
@@ -176,7 +176,7 @@ namespace odxLib {
 			set {
 				// Null is accepted and stored as-is, marking OID as not set. Only non-null values
 				// go through Preserve, which keeps whitespace exactly as given.
-				if (value != null) {value = (string)WhitespaceUtils.Preserve(value);}
+				if (value != null) {value = WhitespaceUtils.Preserve(value);}
 				else
 				{
 					m_OID = null;
@@ -191,7 +191,7 @@ namespace odxLib {
 			get { return m_SHORT_NAME;}
 				
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set {value = (string)WhitespaceUtils.Preserve(value);
+			set {value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;				
 			}	
 		}

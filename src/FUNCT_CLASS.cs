@@ -73,7 +73,7 @@ namespace odxLib {
         /// The attribute metadata and the setter must agree on the Collapse rule, or values read
         /// from XML and values set in code would be normalised differently.
         /// </summary>
-        [AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
+        [AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string ID {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -83,12 +83,12 @@ namespace odxLib {
             set {
                 // Collapse trims the ends and turns each run of whitespace into one space, so "
                 // AB   12 " is stored as "AB 12".
-                value = ((string)(WhitespaceUtils.Collapse(value)));
+                value = (WhitespaceUtils.Collapse(value));
                 this.m_ID = value;
             }
         }
         
-        [AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
+        [AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string OID {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -103,12 +103,12 @@ namespace odxLib {
                     return;
                 }
                 // Preserve keeps the text exactly as given, so padding in an OID is significant.
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 this.m_OID = value;
             }
         }
         
-        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), null)]
+        [ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, null)]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -118,7 +118,7 @@ namespace odxLib {
             set {
                 // Unlike OID, there is no null check here because SHORT-NAME is a mandatory
                 // element.
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 this.m_SHORT_NAME = value;
             }
         }

@@ -106,7 +106,7 @@ namespace odxLib
             {
                 // Collapse trims the ends and turns each run of whitespace into one space, so "  A
                 // B " is stored as "A B".
-                value = (string) WhitespaceUtils.Collapse(value);
+                value = WhitespaceUtils.Collapse(value);
                 m_ID = value;
             }
         }
@@ -129,7 +129,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = (string) WhitespaceUtils.Preserve(value);
+                    value = WhitespaceUtils.Preserve(value);
                     m_OID = value;
                 }
             }
@@ -146,7 +146,7 @@ namespace odxLib
             set
             {
                 // SHORT-NAME is a mandatory element whose whitespace is kept exactly as given.
-                value = (string) WhitespaceUtils.Preserve(value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value;
             }
         }

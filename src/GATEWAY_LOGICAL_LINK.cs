@@ -120,7 +120,7 @@ namespace odxLib
 					m_OID = null;
 					return;
 				}
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			}
 		}
@@ -134,7 +134,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}
@@ -330,7 +330,7 @@ namespace odxLib
 					m_SEMANTIC = null;
 					return;
 				}
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SEMANTIC = value;
 			}
 		}

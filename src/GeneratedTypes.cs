@@ -79,7 +79,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
         m_SOURCE_END_ADDRESS = null;
         return;
       }
-      value = (string) WhitespaceUtils.Preserve((string) value);
+      value = WhitespaceUtils.Preserve(value);
       // ClearChoice must run before the field is stored, because it nulls both fields. In the
       // other order the new value would be wiped. It also records this element as the selected
       // one.
@@ -107,7 +107,7 @@ public partial class CHECKSUM_ChoiceA : XmlCommonBase
         m_UNCOMPRESSED_SIZE = null;
         return;
       }
-      value = (string) WhitespaceUtils.Preserve((string) value);
+      value = WhitespaceUtils.Preserve(value);
       // As for SOURCE_END_ADDRESS, clearing comes before the store, so this value survives and the
       // other one is dropped.
       ClearChoice(iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16806));
@@ -208,7 +208,7 @@ public partial class CHECKSUM_RESULT : XmlCommonBase
     [MethodImpl(MethodImplOptions.NoInlining)]
     set
     {
-      value = (string) WhitespaceUtils.Preserve((string) value);
+      value = WhitespaceUtils.Preserve(value);
       _primitiveValue = value;
     }
   }

@@ -86,7 +86,7 @@ namespace odxLib
 				{
 					// Under the Preserve rule the text is stored as given, with no trimming or
 					// collapsing; null skips the call and leaves the attribute absent.
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_OID = value;
 				}
 			}
@@ -109,7 +109,7 @@ namespace odxLib
 				}
 				else
 				{
-					value = (string)WhitespaceUtils.Preserve((string)value);
+					value = WhitespaceUtils.Preserve(value);
 					m_SEMANTIC = value;
 				}
 			}
@@ -126,7 +126,7 @@ namespace odxLib
 [MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve((string)value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}
@@ -151,7 +151,7 @@ namespace odxLib
 					// Renames the given object so it is written as LONG-NAME whatever element name
 					// it was built with; the object is stored by reference, so later edits by the
 					// caller show up here.
-					SetElementName((XmlObjectBase)value, "LONG-NAME");
+					SetElementName(value, "LONG-NAME");
 					m_LONG_NAME = value;
 				}
 			}
@@ -176,7 +176,7 @@ namespace odxLib
 				{
 					// Same as LONG_NAME: the assigned object is renamed to DESC and kept by
 					// reference.
-					SetElementName((XmlObjectBase)value, "DESC");
+					SetElementName(value, "DESC");
 					m_DESC = value;
 				}
 			}

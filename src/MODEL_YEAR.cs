@@ -94,7 +94,7 @@ namespace odxLib
             set
             {
                 // For example, "  MY   2020 " is stored as "MY 2020".
-                value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value)));
+                value = (LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value));
                 this.m_ID = value;
             }
         }
@@ -119,7 +119,7 @@ namespace odxLib
                     return;
                 }
                 // Unlike ID, OID keeps its whitespace exactly as given.
-                value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                value = (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
                 this.m_OID = value;
             }
         }
@@ -137,7 +137,7 @@ namespace odxLib
             {
                 // Whitespace is kept as given. There is no null branch here because SHORT-NAME is
                 // a mandatory element.
-                value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                value = (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
                 this.m_SHORT_NAME = value;
             }
         }

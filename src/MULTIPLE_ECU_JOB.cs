@@ -2,7 +2,7 @@ using System;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType) (0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), "MULTIPLE-ECU-JOB", "", true, false, false)]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "MULTIPLE-ECU-JOB", "", true, false, false)]
 	public partial class MULTIPLE_ECU_JOB : XmlCommonBase
 	{
 		public MULTIPLE_ECU_JOB() : base() { }
@@ -69,14 +69,14 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (23), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (3), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), (string) (null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string) (null))]
 		public string ID
 		{
 			set
 			{
 				// ID uses collapse, unlike OID, SEMANTIC and SHORT_NAME. Runs of whitespace become
 				// one space and the ends are trimmed, so "  ab   cd " is stored as "ab cd".
-				value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Collapse((string) (value));
+				value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				this.m_ID = value;
 				return;
 			}
@@ -86,7 +86,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (23), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (1), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), (string) (null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) (null))]
 		public string OID
 		{
 			set
@@ -99,7 +99,7 @@ namespace odxLib
 				{
 					// Preserve keeps the text exactly as given, so leading, trailing and repeated
 					// spaces survive.
-					value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string) (value));
+					value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					this.m_OID = value;
 				}
 				return;
@@ -110,7 +110,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (23), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (1), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), (string) (null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) (null))]
 		public string SEMANTIC
 		{
 			set
@@ -121,7 +121,7 @@ namespace odxLib
 				}
 				else
 				{
-					value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string) (value));
+					value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					this.m_SEMANTIC = value;
 				}
 				return;
@@ -132,7 +132,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SECURITY-ACCESS-LEVEL", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (9), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (3), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), (string) (null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SECURITY-ACCESS-LEVEL", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, (string) (null))]
 		public System.Nullable<uint> SECURITY_ACCESS_LEVEL
 		{
 			set
@@ -155,7 +155,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-EXECUTABLE", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (24), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (3), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), "true")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-EXECUTABLE", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "true")]
 		public System.Nullable<bool> IS_EXECUTABLE
 		{
 			set
@@ -177,7 +177,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-REDUCED-RESULT-ENABLED", "", true, (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (24), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (3), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), "false")]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-REDUCED-RESULT-ENABLED", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", -1, -1, "", "", "", "", -1, -1, -1, "false")]
 		public System.Nullable<bool> IS_REDUCED_RESULT_ENABLED
 		{
 			set
@@ -199,14 +199,14 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string) (null), (global::LiquidTechnologies.Runtime.Conversions.ConversionType) (23), (string) (null), (global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule) (1), "", (long) (-1), (long) (-1), "", "", "", "", (long) (-1), (long) (-1), (long) (-1), (string) (null))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", (string) (null), global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string) (null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string) (null))]
 		public string SHORT_NAME
 		{
 			set
 			{
 				// SHORT_NAME has no null branch, unlike OID and SEMANTIC. Its value goes straight
 				// through Preserve.
-				value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string) (value));
+				value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				this.m_SHORT_NAME = value;
 				return;
 			}
@@ -216,7 +216,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.text_))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("LONG-NAME", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.text_))]
 		public global::odxLib.text_ LONG_NAME
 		{
 			set
@@ -241,7 +241,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.DESCRIPTION))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("DESC", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.DESCRIPTION))]
 		public global::odxLib.DESCRIPTION DESC
 		{
 			set
@@ -263,7 +263,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.ADMIN_DATA))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("ADMIN-DATA", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.ADMIN_DATA))]
 		public global::odxLib.ADMIN_DATA ADMIN_DATA
 		{
 			set
@@ -285,7 +285,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.SDGS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("SDGS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.SDGS))]
 		public global::odxLib.SDGS SDGS
 		{
 			set
@@ -307,7 +307,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASS-REFS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.FUNCT_CLASS_REFS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("FUNCT-CLASS-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.FUNCT_CLASS_REFS))]
 		public global::odxLib.FUNCT_CLASS_REFS FUNCT_CLASS_REFS
 		{
 			set
@@ -329,7 +329,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PROG-CODES", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.PROG_CODES), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("PROG-CODES", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.PROG_CODES), true)]
 		public global::odxLib.PROG_CODES PROG_CODES
 		{
 			set
@@ -352,7 +352,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUT-PARAMS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.INPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("INPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.INPUT_PARAMS))]
 		public global::odxLib.INPUT_PARAMS INPUT_PARAMS
 		{
 			set
@@ -374,7 +374,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUT-PARAMS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.OUTPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.OUTPUT_PARAMS))]
 		public global::odxLib.OUTPUT_PARAMS OUTPUT_PARAMS
 		{
 			set
@@ -396,7 +396,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-OUTPUT-PARAMS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.NEG_OUTPUT_PARAMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NEG-OUTPUT-PARAMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.NEG_OUTPUT_PARAMS))]
 		public global::odxLib.NEG_OUTPUT_PARAMS NEG_OUTPUT_PARAMS
 		{
 			set
@@ -418,7 +418,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("DIAG-LAYER-REFS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.DIAG_LAYER_REFS), true)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("DIAG-LAYER-REFS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.DIAG_LAYER_REFS), true)]
 		public global::odxLib.DIAG_LAYER_REFS DIAG_LAYER_REFS
 		{
 			set
@@ -439,7 +439,7 @@ namespace odxLib
 			}
 		}
 		
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("AUDIENCE", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType) (0), typeof(global::odxLib.AUDIENCE), false)]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsMndAttribute("AUDIENCE", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.AUDIENCE), false)]
 		public global::odxLib.AUDIENCE AUDIENCE
 		{
 			set

@@ -18,7 +18,7 @@ namespace odxLib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse((string)value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
                 this.m_ID = value;
             }
         }
@@ -43,7 +43,7 @@ namespace odxLib
                     this.m_OID = null;
                     return;
                 }
-                value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 this.m_OID = value;
             }
         }
@@ -62,7 +62,7 @@ namespace odxLib
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
-                value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 this.m_SHORT_NAME = value;
             }
         }

@@ -33,7 +33,7 @@ namespace odxLib {
             // This default is parsed from the same "false" text given as the IS-VISIBLE default in
             // the attribute metadata, so an object that was never set starts with visibility false
             // rather than with no value.
-            m_IS_VISIBLE = ((bool)(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", ((LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule)(LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)))));
+            m_IS_VISIBLE = ((bool)(LiquidTechnologies.Runtime.Conversions.booleanFromString("false", LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse)));
             m_BYTE_POSITION = 0;
             // SWITCH-KEY is the one mandatory child object, so Init creates it rather than leaving
             // it null. A freshly built MUX therefore always has a switch key, and Clone copies it.
@@ -113,7 +113,7 @@ namespace odxLib {
                 // XML Schema collapse trims the ends, turns tabs and newlines into spaces and
                 // merges runs of spaces, so "  a\t b " is stored as "a b".
                 value =
-                    ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value)));
+                    (LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value));
                 m_ID = value;
             }
         }
@@ -131,7 +131,7 @@ namespace odxLib {
                 // its whitespace unchanged.
                 if ((value != null)) {
                     value =
-                        ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                        (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
                     m_OID = value;
                 }
                 else {
@@ -152,7 +152,7 @@ namespace odxLib {
                 // SHORT-NAME uses the preserve rule, so leading, trailing and inner whitespace is
                 // kept exactly as given. It defaults to "" because the element is mandatory.
                 value =
-                    ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+                    (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
                 m_SHORT_NAME = value;
             }
         }

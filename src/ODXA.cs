@@ -64,7 +64,7 @@ namespace odxLib
 			{
 				// Only the exact text "2.0.1" is accepted and nothing is ever stored. Any other
 				// value throws, so the version stays as Init set it.
-				if (value != Conversions.stringFromString((string)"2.0.1", WhitespaceUtils.WhitespaceRule.Preserve))
+				if (value != Conversions.stringFromString("2.0.1", WhitespaceUtils.WhitespaceRule.Preserve))
 					throw new LtInvalidStateException("MODEL_VERSION should have a fixed value of 2.0.1");
 			}
 		}

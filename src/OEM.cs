@@ -102,7 +102,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	    // ID uses the collapse whitespace rule: leading and trailing whitespace is removed and
 	    // inner runs become one space, so "  ECU   1 " is stored as "ECU 1".
 	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	    set { value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value); m_ID = value; }
+	    set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value); m_ID = value; }
 	}
 
 
@@ -119,7 +119,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	    // Null is stored as null without calling Preserve, which is how the optional OID attribute
 	    // is cleared. Any other value keeps its whitespace unchanged.
 	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	    set { if (value == null) m_OID = null; else { value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_OID = value; } }
+	    set { if (value == null) m_OID = null; else { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);m_OID = value; } }
 	}
 
 
@@ -135,7 +135,7 @@ public partial class OEM:	XmlCommonBase, IINFO_COMPONENT
 	    get { return m_SHORT_NAME; }
 	    // SHORT_NAME keeps its whitespace exactly as given, unlike ID.
 	    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	    set { value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_SHORT_NAME = value; }
+	    set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_SHORT_NAME = value; }
 	}
 
 

@@ -64,7 +64,7 @@ namespace odxLib
 			{
 				// ID collapses whitespace to match the Collapse rule on its attribute. SHORT_NAME
 				// and OID keep their whitespace as given.
-				value = (string)WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -79,7 +79,7 @@ namespace odxLib
 			set
 			{
 				// Null clears OID, so the optional OID attribute is left out.
-				if(value != null) value = (string)WhitespaceUtils.Preserve(value);
+				if(value != null) value = WhitespaceUtils.Preserve(value);
 				if ( (object)value == null )
 				{
 					m_OID = null;
@@ -98,7 +98,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}

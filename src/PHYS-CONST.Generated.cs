@@ -89,7 +89,7 @@ namespace odxLib
 				// Null is stored as it is, which leaves the optional OID attribute unset. Only
 				// non-null text goes through the Preserve whitespace rule.
 				if (!ReferenceEquals(value, null))
-					value = (string) WhitespaceUtils.Preserve(value);
+					value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			}
 		}
@@ -111,7 +111,7 @@ namespace odxLib
 			{
 				// Same rule as OID: null leaves the optional SEMANTIC attribute unset.
 				if (!ReferenceEquals(value, null))
-					value = (string) WhitespaceUtils.Preserve(value);
+					value = WhitespaceUtils.Preserve(value);
 				m_SEMANTIC = value;
 			}
 		}
@@ -131,7 +131,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}
@@ -258,7 +258,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				value = (string) WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_PHYS_CONSTANT_VALUE = value;
 			}
 		}

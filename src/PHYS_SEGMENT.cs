@@ -94,7 +94,7 @@ namespace odxLib {
             set {
                 // ID collapses whitespace, so "  a   b " is stored as "a b", while OID and
                 // SHORT_NAME keep whitespace exactly as given.
-                value = ((string)(WhitespaceUtils.Collapse(((string)(value)))));
+                value = WhitespaceUtils.Collapse(value);
                 this.m_ID = value;
             }
         }
@@ -115,7 +115,7 @@ namespace odxLib {
                     return;
                 }
                 
-                value = ((string)(WhitespaceUtils.Preserve(((string)(value)))));
+                value = WhitespaceUtils.Preserve(value);
                 this.m_OID = value;
             }
         }
@@ -129,7 +129,7 @@ namespace odxLib {
                 return this.m_SHORT_NAME;
             }
             set {
-                value = ((string)(WhitespaceUtils.Preserve(((string)(value)))));
+                value = WhitespaceUtils.Preserve(value);
                 this.m_SHORT_NAME = value;
             }
         }

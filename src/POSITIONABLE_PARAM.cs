@@ -164,7 +164,7 @@ IPARAM
 
         // See Sequence Attribute of POSITIONABLE_PARAM
 
-        [AttributeInfoPrimitive("OID", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+        [AttributeInfoPrimitive("OID", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
         public string OID  
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,7 +197,7 @@ IPARAM
 
 			// See Sequence Attribute of POSITIONABLE_PARAM
 			
-			[AttributeInfoPrimitive("SEMANTIC", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
+			[AttributeInfoPrimitive("SEMANTIC", "",  true, ConversionType.String, null, WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", (Int64)(-1), (Int64)(-1), (Int64)(-1), null)]
 			public string SEMANTIC
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -392,7 +392,7 @@ IPARAM
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static object PreserveWhitespace(object o){
-			return (object)((string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)o));
+			return (object)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)o));
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void AssignElementName(object o, object s, object u){((LiquidTechnologies.Runtime.XmlObjectBase)o).SetElementName((LiquidTechnologies.Runtime.XmlObjectBase)s, (string)u);}

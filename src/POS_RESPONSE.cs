@@ -121,7 +121,7 @@ namespace odxLib
       {
         // ID collapses whitespace: runs fold to one space and ends are trimmed, so "  a   b " is
         // stored as "a b".
-        value = (string) WhitespaceUtils.Collapse(value);
+        value = WhitespaceUtils.Collapse(value);
         m_ID = value;
       }
     }
@@ -145,7 +145,7 @@ namespace odxLib
         }
         else
         {
-          value = (string) WhitespaceUtils.Preserve(value);
+          value = WhitespaceUtils.Preserve(value);
           m_OID = value;
         }
       }
@@ -164,7 +164,7 @@ namespace odxLib
       [MethodImpl(MethodImplOptions.NoInlining)] set
       {
         // SHORT-NAME keeps whitespace exactly as given, unlike ID, which collapses it.
-        value = (string) WhitespaceUtils.Preserve(value);
+        value = WhitespaceUtils.Preserve(value);
         m_SHORT_NAME = value;
       }
     }
@@ -189,7 +189,7 @@ namespace odxLib
         {
           // The child is renamed so it serializes as this property's element, whatever name it was
           // built with.
-          SetElementName((XmlObjectBase) value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
+          SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16460));
           m_LONG_NAME = value;
         }
       }
@@ -213,7 +213,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName((XmlObjectBase) value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
+          SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16290));
           m_DESC = value;
         }
       }
@@ -237,7 +237,7 @@ namespace odxLib
         }
         else
         {
-          SetElementName((XmlObjectBase) value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(176));
+          SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(176));
           m_ADMIN_DATA = value;
         }
       }
@@ -259,7 +259,7 @@ namespace odxLib
         // non-null value is renamed.
         Throw_IfPropertyIsNull(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(16542));
         if (value != null)
-          SetElementName((XmlObjectBase) value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(7290));
+          SetElementName(value, iUdxQNdqXPMplkLKnU.hBS5Er2AQ2Tp3vajRY.yqAdagpHU(7290));
         m_PARAMS = value;
       }
     }

@@ -25,7 +25,7 @@ namespace odxLib
 				// ID uses the XML Schema "collapse" rule: whitespace runs become one space and the
 				// ends are trimmed. For example, "  A \t B " is stored as "A B". The other string
 				// properties keep their whitespace as given.
-				value = (string)WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 				m_ID = value;
 			}
 		}
@@ -43,7 +43,7 @@ namespace odxLib
 			{
 				if (value != null)
 				{
-					value = (string)WhitespaceUtils.Preserve(value);
+					value = WhitespaceUtils.Preserve(value);
 				}
 				m_OID = value;
 			}
@@ -60,7 +60,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}
@@ -326,7 +326,7 @@ namespace odxLib
 			}
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_TYPE = value;
 			}
 		}

@@ -4,7 +4,7 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOLS", "", (bool)(true), (bool)(false), (bool)(false))]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PROTOCOLS", "", true, false, false)]
 	public partial class PROTOCOLS : global::odxLib.XmlCommonBase
 	{
 		public PROTOCOLS() : base() { }
@@ -13,7 +13,7 @@ namespace odxLib
 
 		protected override void Init()
 		{
-			m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL>("PROTOCOL", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL>("PROTOCOL", "", 1, -1, false);
 		}
 		/// <summary>
 		/// Each PROTOCOL is cloned in order, so the copy holds separate items in the same sequence.
@@ -39,7 +39,7 @@ namespace odxLib
 		/// The property is get-only, so callers add or remove items on this collection rather than
 		/// replacing it.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.PROTOCOL> PROTOCOL
 		{
 			get

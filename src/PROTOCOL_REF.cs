@@ -5,7 +5,7 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOL-REF", "", (bool)(true), (bool)(true), (bool)(false))]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PROTOCOL-REF", "", true, true, false)]
 	public partial class PROTOCOL_REF : global::odxLib.XmlCommonBase, global::odxLib.IPARENT_REF
 	{
 		public PROTOCOL_REF() : base() { }
@@ -65,7 +65,7 @@ namespace odxLib
 				return "";
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID-REF", "", global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)(null))]
 		public string ID_REF
 		{
 			get
@@ -75,11 +75,11 @@ namespace odxLib
 			set
 			{
 				// ID_REF has no null check, unlike DOCREF and REVISION.
-				value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)(value)));
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				this.m_ID_REF = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("DOCREF", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)(null))]
 		public string DOCREF
 		{
 			get
@@ -94,7 +94,7 @@ namespace odxLib
 					this.m_DOCREF = default(string);
 					return;
 				}
-				value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)(value)));
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				this.m_DOCREF = value;
 			}
 		}
@@ -111,7 +111,7 @@ namespace odxLib
 				this.m_DOCTYPE = (Nullable<global::odxLib.Enumerations.DOCTYPE>)(value);
 			}
 		}
-		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (long)(-1), (long)(-1), "", "", "", "", (long)(-1), (long)(-1), (long)(-1), (string)(null))]
+		[global::LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("REVISION", "", true, global::LiquidTechnologies.Runtime.Conversions.ConversionType.String, (string)(null), global::LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", -1, -1, "", "", "", "", -1, -1, -1, (string)(null))]
 		public string REVISION
 		{
 			get
@@ -126,11 +126,11 @@ namespace odxLib
 					this.m_REVISION = default(string);
 					return;
 				}
-				value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)(value)));
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				this.m_REVISION = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(global::odxLib.NOT_INHERITED_DIAG_COMMS))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-DIAG-COMMS", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.NOT_INHERITED_DIAG_COMMS))]
 		public global::odxLib.NOT_INHERITED_DIAG_COMMS NOT_INHERITED_DIAG_COMMS
 		{
 			get
@@ -146,11 +146,11 @@ namespace odxLib
 					m_NOT_INHERITED_DIAG_COMMS = default(global::odxLib.NOT_INHERITED_DIAG_COMMS);
 					return;
 				}
-				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT-INHERITED-DIAG-COMMS"));
+				SetElementName(value, "NOT-INHERITED-DIAG-COMMS");
 				m_NOT_INHERITED_DIAG_COMMS = value;
 			}
 		}
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), typeof(global::odxLib.NOT_INHERITED_VARIABLES))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsOptAttribute("NOT-INHERITED-VARIABLES", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, typeof(global::odxLib.NOT_INHERITED_VARIABLES))]
 		public global::odxLib.NOT_INHERITED_VARIABLES NOT_INHERITED_VARIABLES
 		{
 			get
@@ -166,7 +166,7 @@ namespace odxLib
 					m_NOT_INHERITED_VARIABLES = default(global::odxLib.NOT_INHERITED_VARIABLES);
 					return;
 				}
-				SetElementName((global::LiquidTechnologies.Runtime.XmlObjectBase)(value), (string)("NOT-INHERITED-VARIABLES"));
+				SetElementName(value, "NOT-INHERITED-VARIABLES");
 				m_NOT_INHERITED_VARIABLES = value;
 			}
 		}

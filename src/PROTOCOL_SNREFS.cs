@@ -4,7 +4,7 @@ using System.Xml.Schema;
 
 namespace odxLib
 {
-	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute((global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType)(0), (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0), "PROTOCOL-SNREFS", "", (bool)(true), (bool)(false), (bool)(false))]
+	[global::LiquidTechnologies.Runtime.XmlObjectInfoAttribute(global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementGroupType.Sequence, global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element, "PROTOCOL-SNREFS", "", true, false, false)]
 	public partial class PROTOCOL_SNREFS : global::odxLib.XmlCommonBase
 	{
 		public PROTOCOL_SNREFS() : base() { }
@@ -13,7 +13,7 @@ namespace odxLib
 
 		protected override void Init()
 		{
-			m_PROTOCOL_SNREF = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF>("PROTOCOL-SNREF", "", (long)(1), (long)(-1), (bool)(false));
+			m_PROTOCOL_SNREF = new global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF>("PROTOCOL-SNREF", "", 1, -1, false);
 		}
 		/// <summary>
 		/// Each SNREF is cloned in order, so the copy holds separate items in the same sequence. An
@@ -39,7 +39,7 @@ namespace odxLib
 		/// The property is get-only, so callers add or remove items on this collection rather than
 		/// replacing it.
 		/// </summary>
-		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL-SNREF", "", (global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType)(0))]
+		[global::LiquidTechnologies.Runtime.ElementInfoSeqClsColAttribute("PROTOCOL-SNREF", "", global::LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)]
 		public global::LiquidTechnologies.Runtime.XmlObjectCollection<global::odxLib.SNREF> PROTOCOL_SNREF
 		{
 			get

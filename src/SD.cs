@@ -115,7 +115,7 @@ namespace odxLib
                 // A null value skips the collapse and is stored as is, which leaves the attribute
                 // absent. Any other value is stored collapsed, so "  a \t b " becomes "a b".
                 if (value != null)
-                    value = (string) WhitespaceUtils.Collapse( (string) value );
+                    value = WhitespaceUtils.Collapse( value );
                 m_SI = value;
             }
         }
@@ -141,7 +141,7 @@ namespace odxLib
                 // Same rule as SI: null means absent, and anything else is stored with runs of
                 // whitespace merged and the ends trimmed.
                 if (value != null)
-                    value = (string) WhitespaceUtils.Collapse( (string) value );
+                    value = WhitespaceUtils.Collapse( value );
                 m_TI = value;
             }
         }
@@ -170,7 +170,7 @@ namespace odxLib
             {
                 // Content is collapsed on every assignment, so the getter only ever returns
                 // normalised text.
-                value = (string) WhitespaceUtils.Collapse( (string) value );
+                value = WhitespaceUtils.Collapse( value );
                 _primitiveValue = value;
             }   
         }

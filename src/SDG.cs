@@ -115,7 +115,7 @@ namespace odxLib
                 // Renames the assigned object so it serialises as SDG-CAPTION. The hyphenated name
                 // cannot be a C# identifier. Null skips the rename and removes the caption.
                 if (value != null)
-                    SetElementName((XmlObjectBase) value, @"SDG-CAPTION");
+                    SetElementName(value, @"SDG-CAPTION");
                 m_SDG_CAPTION = value;
             }
         }

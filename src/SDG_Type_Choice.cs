@@ -137,7 +137,7 @@ namespace odxLib
                 // neither option with an empty selection.
                 ClearChoice((value == null)? "" : @"SDG");
 		        if(value != null)
-		            SetElementName((XmlObjectBase) value, @"SDG");
+		            SetElementName(value, @"SDG");
 		        m_SDG = value;
             }
         }
@@ -161,7 +161,7 @@ namespace odxLib
                 // one of SDG and SD is ever non-null.
                 ClearChoice((value == null)? "" : @"SD");
 		        if(value != null)
-		            SetElementName((XmlObjectBase) value, @"SD");
+		            SetElementName(value, @"SD");
 		        m_SD = value;
             }
         }

@@ -208,7 +208,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("ID", "", LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), ((string)(null)))]
         public string ID {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -225,7 +225,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("OID", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), ((string)(null)))]
         public string OID {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -246,7 +246,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SEMANTIC", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), ((string)(null)))]
         public string SEMANTIC {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -286,7 +286,7 @@ namespace odxLib {
         /// The declared type is unsignedInt and the field is uint, so the range is 0 to 4294967295;
         /// negative or larger values cannot be held.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SECURITY-ACCESS-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("SECURITY-ACCESS-LEVEL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.UnsignedInt, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), ((string)(null)))]
         public System.Nullable<uint> SECURITY_ACCESS_LEVEL {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -305,7 +305,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-MANDATORY", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), "false")]
         public System.Nullable<bool> IS_MANDATORY {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -323,7 +323,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "true")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-EXECUTABLE", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), "true")]
         public System.Nullable<bool> IS_EXECUTABLE {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -340,7 +340,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-FINAL", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), "false")]
         public System.Nullable<bool> IS_FINAL {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -357,7 +357,7 @@ namespace odxLib {
             }
         }
         
-        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), ((string)(null)))]
+        [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute("SHORT-NAME", "", ((string)(null)), LiquidTechnologies.Runtime.Conversions.ConversionType.String, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), ((string)(null)))]
         public string SHORT_NAME {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
@@ -546,7 +546,7 @@ namespace odxLib {
         /// This is an attribute, not a child element, although it sits among the child-element
         /// properties.
         /// </summary>
-        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-REDUCED-RESULT-ENABLED", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", ((long)(-1)), ((long)(-1)), "", "", "", "", ((long)(-1)), ((long)(-1)), ((long)(-1)), "false")]
+        [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute("IS-REDUCED-RESULT-ENABLED", "", true, LiquidTechnologies.Runtime.Conversions.ConversionType.Boolean, ((string)(null)), LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Collapse, "", (-1), (-1), "", "", "", "", (-1), (-1), (-1), "false")]
         public System.Nullable<bool> IS_REDUCED_RESULT_ENABLED {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {

@@ -125,7 +125,7 @@ namespace odxLib
                 // Collapse applies the XML Schema collapse rule. Tabs and newlines become spaces,
                 // runs of spaces shrink to one, and the ends are trimmed. For example, "  _A1\t\tB
                 // " is stored as "_A1 B".
-                value = (string)WhitespaceUtils.Collapse(value);
+                value = WhitespaceUtils.Collapse(value);
                 m_ID = value;
             }
         }
@@ -150,7 +150,7 @@ namespace odxLib
                 {
                     // Preserve keeps the text exactly as given, including leading and trailing
                     // spaces. Null clears the OID, so the attribute is absent.
-                    value = (string)WhitespaceUtils.Preserve(value);
+                    value = WhitespaceUtils.Preserve(value);
                     m_OID = value;
                 }
                 else
@@ -178,7 +178,7 @@ namespace odxLib
             {
                 // SHORT-NAME is stored verbatim under the Preserve rule, so " X " keeps its
                 // spaces. Unlike ID, it is not collapsed.
-                value = (string)WhitespaceUtils.Preserve(value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value;
             }
         }

@@ -122,7 +122,7 @@ namespace odxLib {
             set {
                 // Collapse trims leading and trailing whitespace and merges internal runs, so "  A
                 // B " is stored as "A B".
-                value = ((string)(WhitespaceUtils.Collapse(value)));
+                value = (WhitespaceUtils.Collapse(value));
                 m_ID = value;
             }
         }
@@ -144,7 +144,7 @@ namespace odxLib {
                     }
                     else {
                         // Preserve keeps the text unchanged, spaces and line breaks included.
-                        value = ((string)(WhitespaceUtils.Preserve(value)));
+                        value = (WhitespaceUtils.Preserve(value));
                     }
                 }
                 m_OID = value;
@@ -165,7 +165,7 @@ namespace odxLib {
                         return;
                     }
                     else {
-                        value = ((string)(WhitespaceUtils.Preserve(value)));
+                        value = (WhitespaceUtils.Preserve(value));
                     }
                 }
                 m_SEMANTIC = value;
@@ -182,7 +182,7 @@ namespace odxLib {
             set {
                 // Unlike the optional members there is no null branch, so a null value goes
                 // straight to Preserve.
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 m_SHORT_NAME = value;
             }
         }
@@ -238,7 +238,7 @@ namespace odxLib {
                         return;
                     }
                     else {
-                        value = ((string)(WhitespaceUtils.Preserve(value)));
+                        value = (WhitespaceUtils.Preserve(value));
                     }
                 }
                 m_KEY_LABEL = value;
@@ -259,7 +259,7 @@ namespace odxLib {
                         return;
                     }
                     else {
-                        value = ((string)(WhitespaceUtils.Preserve(value)));
+                        value = (WhitespaceUtils.Preserve(value));
                     }
                 }
                 m_STRUCT_LABEL = value;

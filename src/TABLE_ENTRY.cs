@@ -100,7 +100,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
 			// whitespace rule declared for this attribute.
 			if((value != null))
 			{
-			value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value));
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 			m_OID = value;
 			}
 			else
@@ -126,7 +126,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
 		{
 			if((value != null))
 			{
-			value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value));
+			value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 			m_SEMANTIC = value;
 			}
 			else
@@ -163,7 +163,7 @@ public class TABLE_ENTRY : XmlCommonBase, IPARAM
 	public string SHORT_NAME
 	{
 		get {	return m_SHORT_NAME; }
-		set { value = (string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value)); m_SHORT_NAME = value;}
+		set { value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value); m_SHORT_NAME = value;}
 	}
 
 	// ----------------------------

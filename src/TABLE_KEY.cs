@@ -52,7 +52,7 @@ namespace odxLib
 				// Null removes the optional OID attribute and bypasses the whitespace step; any
 				// other value keeps its whitespace as given.
 				if (value == null) { m_OID = null; return; }
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_OID = value;
 			}
 		}
@@ -69,7 +69,7 @@ namespace odxLib
 				// Same rule as OID: null clears the attribute, and any other string keeps its
 				// whitespace.
 				if (value == null) { m_SEMANTIC = null; return; }
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SEMANTIC = value;
 			}
 		}
@@ -84,7 +84,7 @@ namespace odxLib
 			[MethodImpl(MethodImplOptions.NoInlining)] get { return m_SHORT_NAME; } 
 			// SHORT-NAME is mandatory, so there is no null shortcut here as in OID; Init starts it
 			// at an empty string instead of null.
-			[MethodImpl(MethodImplOptions.NoInlining)] set {value = (string)WhitespaceUtils.Preserve(value);
+			[MethodImpl(MethodImplOptions.NoInlining)] set {value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}

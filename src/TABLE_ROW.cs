@@ -197,8 +197,7 @@ namespace odxLib
       {
         // Collapse trims the ends and turns each run of whitespace into one space, so "  A1   B "
         // is stored as "A1 B". Other string properties here keep whitespace as given.
-        value = (string)(
-        WhitespaceUtils.Collapse(value));
+        value = WhitespaceUtils.Collapse(value);
         m_ID = value;
       }
     }
@@ -220,8 +219,7 @@ namespace odxLib
         	m_OID = null;
   	      return;
         }
-        value = (string)(
-        WhitespaceUtils.Preserve(value));
+        value = WhitespaceUtils.Preserve(value);
         m_OID = value;
       }
     }
@@ -236,8 +234,7 @@ namespace odxLib
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_SHORT_NAME; }
       [MethodImpl (MethodImplOptions.NoInlining)]    set 
       {
-        value = (string)(
-        WhitespaceUtils.Preserve(value));
+        value = WhitespaceUtils.Preserve(value);
         m_SHORT_NAME = value;
       }
     }
@@ -294,8 +291,7 @@ namespace odxLib
       [MethodImpl (MethodImplOptions.NoInlining)]    get { return m_KEY; }
       [MethodImpl (MethodImplOptions.NoInlining)]    set 
       {
-        value = (string)(
-        WhitespaceUtils.Preserve(value));
+        value = WhitespaceUtils.Preserve(value);
         m_KEY = value;
       }
     }

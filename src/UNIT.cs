@@ -88,7 +88,7 @@ namespace odxLib
             {
                 // ID uses the collapse rule. Tabs and line breaks become spaces, runs of spaces
                 // shrink to one, and the ends are trimmed, so " A\t\tB " is stored as "A B".
-                m_ID = (string)WhitespaceUtils.Collapse((string)value);
+                m_ID = WhitespaceUtils.Collapse(value);
             }
         }
 
@@ -109,7 +109,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+                    value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     m_OID = value;
                 }
             }
@@ -125,7 +125,7 @@ namespace odxLib
             set
             {
                 // Unlike ID, the short name keeps its whitespace exactly as given.
-                value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value;
             }
         }
@@ -184,7 +184,7 @@ namespace odxLib
             }
             set
             {
-                value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((string)value);
+                value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 m_DISPLAY_NAME = value;
             }
         }

@@ -70,7 +70,7 @@ namespace odxLib {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 // Null clears OID, and Preserve is applied only to a non-null value.
-                if ((null == ((string)(value)))) {
+                if (null == value) {
                     m_OID = null;
                 }
                 else {

@@ -140,7 +140,7 @@ namespace odxLib
                 {
                     // Applies the Preserve whitespace rule named in the OID attribute declaration.
                     // Null skips it and clears the field instead.
-                    value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                    value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                     this.m_OID = (value);
                 }
                 else
@@ -163,7 +163,7 @@ namespace odxLib
             {
                 // Unlike the OID setter, this has no null branch. Any value, null included, goes
                 // through WhitespaceUtils.Preserve, and whatever that returns is stored.
-                value = (string) global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 this.m_SHORT_NAME = (value);
             }
         }

@@ -73,7 +73,7 @@ namespace odxLib
 			{
 				// ID follows its Collapse rule, for example "  A   B " becomes "A B". OID and
 				// SHORT_NAME keep whitespace as given.
-				value = (string)WhitespaceUtils.Collapse(value);
+				value = WhitespaceUtils.Collapse(value);
 
 				m_ID = value;
 			}
@@ -96,7 +96,7 @@ namespace odxLib
 				}
 				else
 				{
-					value = (string)WhitespaceUtils.Preserve(value);
+					value = WhitespaceUtils.Preserve(value);
 
 					m_OID = value;
 				}
@@ -112,7 +112,7 @@ namespace odxLib
 			
 			set
 			{
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 
 				m_SHORT_NAME = value;
 			}

@@ -36,7 +36,7 @@ namespace odxLib
 			{
 				// Collapse follows the attribute's Collapse rule: for example "  V1   A " is
 				// stored as "V1 A".
-				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Collapse(value);
 				this.m_ID = value;
 			}
 		}
@@ -58,7 +58,7 @@ namespace odxLib
 				}
 				else
 				{
-					value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 					this.m_OID = value;
 				}
 			}
@@ -74,7 +74,7 @@ namespace odxLib
 			set
 			{
 				// Preserve keeps the short name exactly as given, unlike the collapsed ID.
-				value = (string)LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+				value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
 				this.m_SHORT_NAME = value;
 			}
 		}

@@ -95,7 +95,7 @@ namespace odxLib
             }
             set
             {
-                value = ((string)(WhitespaceUtils.Collapse(value)));
+                value = (WhitespaceUtils.Collapse(value));
                 this.m_ID = value;
             }
         }
@@ -119,7 +119,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = ((string)(WhitespaceUtils.Preserve(value)));
+                    value = (WhitespaceUtils.Preserve(value));
                     this.m_OID = value;
                 }
             }
@@ -137,7 +137,7 @@ namespace odxLib
             }
             set
             {
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 this.m_SHORT_NAME = value;
             }
         }
@@ -162,7 +162,7 @@ namespace odxLib
                 }
                 else
                 {
-                    this.SetElementName(((text_)(value)), ((string)("LONG-NAME")));
+                    this.SetElementName(((text_)(value)), ("LONG-NAME"));
                     this.m_LONG_NAME = value;
                 }
             }
@@ -187,7 +187,7 @@ namespace odxLib
                 }
                 else
                 {
-                    this.SetElementName(((DESCRIPTION)(value)), ((string)("DESC")));
+                    this.SetElementName(((DESCRIPTION)(value)), ("DESC"));
                     this.m_DESC = value;
                 }
             }
@@ -212,7 +212,7 @@ namespace odxLib
                 }
                 else
                 {
-                    this.SetElementName(((MATCHING_COMPONENTS)(value)), ((string)("MATCHING-COMPONENTS")));
+                    this.SetElementName(((MATCHING_COMPONENTS)(value)), ("MATCHING-COMPONENTS"));
                     this.m_MATCHING_COMPONENTS = value;
                 }
             }

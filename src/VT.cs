@@ -68,7 +68,7 @@ namespace odxLib
                 }
                 else
                 {
-                    value = ((string)(WhitespaceUtils.Preserve(value)));
+                    value = (WhitespaceUtils.Preserve(value));
                     this.m_TI = value;
                 }
             }
@@ -87,7 +87,7 @@ namespace odxLib
             }
             set
             {
-                value = ((string)(WhitespaceUtils.Preserve(value)));
+                value = (WhitespaceUtils.Preserve(value));
                 this._primitiveValue = value;
             }
         }

@@ -92,7 +92,7 @@ namespace odxLib
 			{ 
 				// Whitespace is kept exactly as given, matching the preserve rule in the
 				// attribute.
-				value = (string)WhitespaceUtils.Preserve(value);
+				value = WhitespaceUtils.Preserve(value);
 				m_SHORT_NAME = value;
 			}
 		}

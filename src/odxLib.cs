@@ -140,7 +140,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME",@"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+    [LiquidTechnologies.Runtime.ElementInfoSeqPrimMndAttribute(@"SHORT-NAME",@"", null, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (-1), (-1), @"", @"", @"", @"", (-1), (-1), (-1), null)]
     public string SHORT_NAME
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,7 +153,7 @@ namespace odxLib
       {
         // Whitespace is kept exactly as given, matching the Preserve rule on the attribute above.
         // Unlike TI, there is no null check here.
-        value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+        value = (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
         this.m_SHORT_NAME = value;
       }
     }
@@ -300,7 +300,7 @@ namespace odxLib
       }
     }
     
-    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"TI",@"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", ((long)(-1)), ((long)(-1)), @"", @"", @"", @"", ((long)(-1)), ((long)(-1)), ((long)(-1)), null)]
+    [LiquidTechnologies.Runtime.AttributeInfoPrimitiveAttribute(@"TI",@"", true, LiquidTechnologies.Runtime.Conversions.ConversionType.String, null, LiquidTechnologies.Runtime.WhitespaceUtils.WhitespaceRule.Preserve, @"", (-1), (-1), @"", @"", @"", @"", (-1), (-1), (-1), null)]
     public string TI
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -316,7 +316,7 @@ namespace odxLib
           {
             // Null skips this branch and clears the attribute. Any other value keeps its
             // whitespace unchanged.
-            value = ((string)(LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value)));
+            value = (LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value));
             this.m_TI = value;
           }
         }

@@ -89,7 +89,7 @@ namespace odxLib
                 {
                     // This applies the preserve rule declared on the property, so the text is kept
                     // as given.
-                    value = ((string)(WhitespaceUtils.Preserve(value)));
+                    value = (WhitespaceUtils.Preserve(value));
                     m_LANGUAGE = value;
                 }
             }

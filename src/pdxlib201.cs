@@ -117,7 +117,7 @@ namespace odxLib
             {
                 // Whitespace is preserved, so leading, trailing and repeated spaces in the text
                 // are kept exactly as given.
-                value = (string)global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
+                value = global::LiquidTechnologies.Runtime.WhitespaceUtils.Preserve(value);
                 this._primitiveValue = value;
             }
         }

@@ -124,7 +124,7 @@ namespace odxLib
 				// Collapse follows the XML Schema rule: tabs and line breaks become spaces, runs
 				// of spaces shrink to one, and the ends are trimmed. For example, "  A1\t B2 " is
 				// stored as "A1 B2".
-				value =  (string) LiquidTechnologies.Runtime.WhitespaceUtils.Collapse((System.String) value);
+				value =  LiquidTechnologies.Runtime.WhitespaceUtils.Collapse((System.String) value);
 				
 				m_ID = value; 
 		}
@@ -153,7 +153,7 @@ namespace odxLib
 				{
 					// Preserve keeps the text as written, so unlike ID, OID keeps its inner and
 					// outer spaces.
-					value = (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
+					value = LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
 					m_OID = value;
 				}
 			}
@@ -174,7 +174,7 @@ namespace odxLib
 			set
 			{
 				// Whitespace is kept exactly as given here, unlike ID, which collapses it.
-				value =  (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
+				value =  LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
 				
 				m_SHORT_NAME = value; 
 		}
@@ -395,7 +395,7 @@ namespace odxLib
 				}
 				else
 				{
-					value =  (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
+					value =  LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
 					// ClearChoice must run before the assignment below because it nulls both
 					// members. In the reverse order, the value just set would be wiped. Calling it
 					// here also drops any SOURCE_END_ADDRESS, so at most one of the two members is
@@ -429,7 +429,7 @@ namespace odxLib
 				}
 				else
 				{
-					value =  (string) LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
+					value =  LiquidTechnologies.Runtime.WhitespaceUtils.Preserve((System.String) value);
 					// This follows the same order as UNCOMPRESSED_SIZE: both members are cleared
 					// and this selection is recorded first, then the value is stored. Any
 					// UNCOMPRESSED_SIZE already set is dropped.

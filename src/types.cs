@@ -229,7 +229,7 @@ namespace odxLib
 			    { 
 				    if (value != null)				    
 				    {
-					    value = (string)WhitespaceUtils.Preserve(value);
+					    value = WhitespaceUtils.Preserve(value);
 				    }
 				    else
 				    {
@@ -249,7 +249,7 @@ namespace odxLib
             } 
             set 
             { 
-                value = (string)WhitespaceUtils.Preserve(value);
+                value = WhitespaceUtils.Preserve(value);
                 m_SHORT_NAME = value;
             }
         }
@@ -311,7 +311,7 @@ namespace odxLib
                 // ORIGIN element.
                 if (value != null)
                 {
-                    value = (string)WhitespaceUtils.Preserve(value);
+                    value = WhitespaceUtils.Preserve(value);
                     m_ORIGIN = value;
                 }
                 else

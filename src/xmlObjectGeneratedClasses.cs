@@ -84,7 +84,7 @@ namespace odxLib
              get { return m_ID_REF; }
              set 
              {
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_ID_REF = value;
              }
         }
@@ -98,7 +98,7 @@ namespace odxLib
                 // Null clears the field rather than being passed to WhitespaceUtils.Preserve.
                 if (value != null)
                 {
-                    value = WhitespaceUtils.Preserve((string)value);
+                    value = WhitespaceUtils.Preserve(value);
                     m_DOCREF = value;
                 }
                 else m_DOCREF = null;
@@ -124,7 +124,7 @@ namespace odxLib
              {
                 if (value != null)
                 {
-                    value = WhitespaceUtils.Preserve((string)value);
+                    value = WhitespaceUtils.Preserve(value);
                     m_REVISION = value;
                 }
                 else m_REVISION = null;
@@ -137,7 +137,7 @@ namespace odxLib
              get { return m_VALUE; }
              set 
              {
-                value = WhitespaceUtils.Preserve((string)value);
+                value = WhitespaceUtils.Preserve(value);
                 m_VALUE = value;
              }
         }
