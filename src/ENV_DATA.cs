@@ -111,7 +111,7 @@ namespace odxLib
         public text_ LONG_NAME
         {
             get { return m_LONG_NAME; }
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_LONG_NAME = null; } else { SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }
+            set { if (value == null) { m_LONG_NAME = null; } else { SetElementName(value, "LONG-NAME"); m_LONG_NAME = value; } }
         }
 
 
@@ -120,7 +120,7 @@ namespace odxLib
         public DESCRIPTION DESC
         {
             get { return m_DESC; }
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_DESC = null; } else { SetElementName(value, "DESC"); m_DESC = value; } }
+            set { if (value == null) { m_DESC = null; } else { SetElementName(value, "DESC"); m_DESC = value; } }
         }
 
 
@@ -129,7 +129,7 @@ namespace odxLib
         public ADMIN_DATA ADMIN_DATA
         {
             get { return m_ADMIN_DATA; }
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_ADMIN_DATA = null; } else { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }
+            set { if (value == null) { m_ADMIN_DATA = null; } else { SetElementName(value, "ADMIN-DATA"); m_ADMIN_DATA = value; } }
         }
 
 
@@ -149,7 +149,7 @@ namespace odxLib
             get { return m_PARAMS; }
             // Throw_IfPropertyIsNull runs before the assignment, so a null value never replaces
             // the current list.
-            set { Throw_IfPropertyIsNull(value, "params_"); bool internal_IsNull = value == null; if (!internal_IsNull) { SetElementName(value, "PARAMS"); } m_PARAMS = value; }
+            set { Throw_IfPropertyIsNull(value, "params_"); if (value != null) { SetElementName(value, "PARAMS"); } m_PARAMS = value; }
         }
 
         #endregion
@@ -164,7 +164,7 @@ namespace odxLib
             get { return m_ENV_DATA_Type_Choice; }
             // The choice gets no SetElementName call, unlike the other children, because its
             // attribute marks it as a Choice rather than a named element.
-            set { bool internal_IsNull = value == null; if (internal_IsNull) { m_ENV_DATA_Type_Choice = null; } else { m_ENV_DATA_Type_Choice = value; } }
+            set { if (value == null) { m_ENV_DATA_Type_Choice = null; } else { m_ENV_DATA_Type_Choice = value; } }
         }
 
         #endregion
