@@ -90,20 +90,34 @@ namespace odxLib
 			typeMap23 = CreateTypeMap(typeof(ITARGET_ADDR_OFFSET));
 		}
 
+		/// <summary>The non-abstract classes of real elements with their XmlObjectInfo, read from the assembly once for all tables.</summary>
+		private static readonly List<KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute>> elementClasses = FindElementClasses();
+
+		private static List<KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute>> FindElementClasses()
+		{
+			List<KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute>> classes = new List<KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute>>();
+			foreach (Type t in typeof(ClassFactory).Assembly.GetTypes())
+			{
+				LiquidTechnologies.Runtime.XmlObjectInfoAttribute info = (LiquidTechnologies.Runtime.XmlObjectInfoAttribute)Attribute.GetCustomAttribute(t, typeof(LiquidTechnologies.Runtime.XmlObjectInfoAttribute), false);
+				if (info != null && !t.IsAbstract && info.XmlElementType == LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)
+					classes.Add(new KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute>(t, info));
+			}
+			return classes;
+		}
+
 		/// <summary>The classes of real elements that derive from or implement the type, by namespace and then element name.</summary>
 		private static Dictionary<string, Dictionary<string, Type>> CreateTypeMap(Type baseType)
 		{
 			Dictionary<string, Dictionary<string, Type>> map = new Dictionary<string, Dictionary<string, Type>>();
 			map[""] = new Dictionary<string, Type>();
-			foreach (Type t in typeof(ClassFactory).Assembly.GetTypes())
+			foreach (KeyValuePair<Type, LiquidTechnologies.Runtime.XmlObjectInfoAttribute> c in elementClasses)
 			{
-				LiquidTechnologies.Runtime.XmlObjectInfoAttribute info = (LiquidTechnologies.Runtime.XmlObjectInfoAttribute)Attribute.GetCustomAttribute(t, typeof(LiquidTechnologies.Runtime.XmlObjectInfoAttribute), false);
-				if (info == null || t.IsAbstract || !baseType.IsAssignableFrom(t) || info.XmlElementType != LiquidTechnologies.Runtime.XmlObjectBase.XmlElementType.Element)
+				if (!baseType.IsAssignableFrom(c.Key))
 					continue;
-				string ns = info.Namespace ?? "";
+				string ns = c.Value.Namespace ?? "";
 				if (!map.ContainsKey(ns))
 					map[ns] = new Dictionary<string, Type>();
-				map[ns][info.ElementName] = t;
+				map[ns][c.Value.ElementName] = c.Key;
 			}
 			return map;
 		}
