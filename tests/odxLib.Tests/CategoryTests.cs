@@ -59,6 +59,7 @@ namespace odxLib.Tests
             MULTIPLE_ECU_JOB job = spec.MULTIPLE_ECU_JOBS.MULTIPLE_ECU_JOB.Single();
             Assert.Equal("MEJ_ReadAllVins", job.SHORT_NAME);
             Assert.Equal(new[] { "BV_Engine", "BV_Gearbox" }, job.DIAG_LAYER_REFS.DIAG_LAYER_REF.Select(r => r.ID_REF));
+            Assert.Equal(new bool?[] { false, true, true, true, false }, new[] { job.AUDIENCE.IS_SUPPLIER, job.AUDIENCE.IS_DEVELOPMENT, job.AUDIENCE.IS_MANUFACTURING, job.AUDIENCE.IS_AFTERSALES, job.AUDIENCE.IS_AFTERMARKET });
             Assert.Equal("DOP_Vin", spec.DIAG_DATA_DICTIONARY_SPEC.DATA_OBJECT_PROPS.DATA_OBJECT_PROP.Single().SHORT_NAME);
             Assert.Equal("FC_Identification", spec.FUNCT_CLASSS.FUNCT_CLASS.Single().ID);
         }
